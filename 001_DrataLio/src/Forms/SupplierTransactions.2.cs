@@ -1,0 +1,15 @@
+using System.Windows.Forms;
+using DrataLio.Classes;
+using DrataLio.Controls;
+using DrataLio.Sources;
+
+
+namespace DrataLio.Forms
+{
+    /// <summary>
+    /// Empty subclass so the base screen also resolves under DrataLio.Forms.
+    /// </summary>
+    public class SupplierTransactions : Forms.Suppliers.SupplierTransactions
+    { 
+    }
+}

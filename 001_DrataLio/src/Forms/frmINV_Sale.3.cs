@@ -1,0 +1,738 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlTypes;
+using System.Diagnostics;
+using System.Windows.Forms;
+using DevExpress.Utils;
+using DevExpress.XtraBars;
+using DevExpress.XtraEditors;
+using DevExpress.XtraEditors.Controls;
+using DevExpress.XtraEditors.Repository;
+using DevExpress.XtraGrid.Columns;
+using DevExpress.XtraGrid.Views.Base;
+using DevExpress.XtraGrid.Views.Grid;
+using DevExpress.XtraGrid.Views.Grid.ViewInfo;
+using global::DrataLio.CLS;
+using global::DrataLio.Properties;
+
+namespace DrataLio.Forms
+{
+	public partial class frmINV_Sale : XtraForm
+	{
+		private void rb_SaleType_CheckedChanged(object sender, EventArgs e)
+		{
+			try
+			{
+				RadioButton radioButton = sender as RadioButton;
+				// A radio group raises CheckedChanged for both the button being unchecked and the
+				// one being checked. Only the checked one is acted on.
+				if (radioButton == null || !radioButton.Checked)
+				{
+					return;
+				}
+				// Each sale type writes its ID to SaleTypeID, which later selects the price type
+				// in cbxUNT_SelectedValueChanged. The settings flags are exclusive, so exactly one
+				// is true for types 2 to 4 and none for type 1.
+				switch (radioButton.Name)
+				{
+				case "rb_Normal":
+					((Control)SaleTypeID).Text = "1";
+					Settings.Default.isSaleGomla = false;
+					Settings.Default.isNoProfit = false;
+					Settings.Default.IsOnline = false;
+					break;
+				case "rb_Gomla":
+					((Control)SaleTypeID).Text = "2";
+					Settings.Default.isSaleGomla = true;
+					Settings.Default.isNoProfit = false;
+					Settings.Default.IsOnline = false;
+					break;
+				case "rb_NoProfit":
+					((Control)SaleTypeID).Text = "3";
+					Settings.Default.isSaleGomla = false;
+					Settings.Default.isNoProfit = true;
+					Settings.Default.IsOnline = false;
+					break;
+				case "rb_Online":
+					((Control)SaleTypeID).Text = "4";
+					Settings.Default.isSaleGomla = false;
+					Settings.Default.isNoProfit = false;
+					Settings.Default.IsOnline = true;
+					break;
+				}
+				// The flags are saved at once so other screens reading Settings see the current
+				// sale type. They are cleared again when the form closes.
+				Settings.Default.Save();
+			}
+			catch (Exception ex)
+			{
+				Logger.Error("rb_SaleType_CheckedChanged >> " + ex.Message);
+				Logger.Error("StackTrace >> " + ex.StackTrace);
+				alert.goAlert("فشل تغيير نوع البيع: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
+			}
+		}
+
+		private void DGV_INV_CellValueChanged(object sender, CellValueChangedEventArgs e)
+		{
+			try
+			{
+				CheckDGVCount();
+				string name = e.Column?.Name;
+				if (name == "Qty" || name == "Price" || name == "Discount")
+				{
+					// All three cells must hold values before the total is recomputed. A new row
+					// without them is skipped instead of raising a conversion error.
+					if (((ColumnView)DGV_INV).GetFocusedRowCellValue("Qty") != null && ((ColumnView)DGV_INV).GetFocusedRowCellValue("Price") != null && ((ColumnView)DGV_INV).GetFocusedRowCellValue("Discount") != null)
+					{
+						decimal num = Convert.ToDecimal(((ColumnView)DGV_INV).GetFocusedRowCellValue("Qty"));
+						decimal num2 = Convert.ToDecimal(((ColumnView)DGV_INV).GetFocusedRowCellValue("Price"));
+						decimal num3 = Convert.ToDecimal(((ColumnView)DGV_INV).GetFocusedRowCellValue("Discount"));
+						// The row total is quantity times price minus the row's discount amount,
+						// not a percentage, rounded to 2 places. For example, 3 × 4.99 − 0.50
+						// gives 14.47.
+						decimal value = Math.Round(num * num2 - num3, 2);
+						((ColumnView)DGV_INV).SetFocusedRowCellValue("Total", value);
+						UpdateTotal();
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				Logger.Error("DGV_INV_CellValueChanged >> " + ex.Message);
+				Logger.Error("StackTrace >> " + ex.StackTrace);
+				alert.goAlert("فشل تحديث المجموع للعنصر: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
+			}
+		}
+
+		private void DGV_INV_ShownEditor(object sender, EventArgs e)
+		{
+			try
+			{
+				object focusedRowCellValue = ((ColumnView)DGV_INV).GetFocusedRowCellValue("ProdID");
+				if (focusedRowCellValue == null)
+				{
+					return;
+				}
+				int prodID = Convert.ToInt32(focusedRowCellValue);
+				// The unit list is reloaded for the focused row's product each time an editor
+				// opens, so the unit dropdown always lists that product's units.
+				AddUnits(prodID);
+				string fieldName = ((ColumnView)DGV_INV).FocusedColumn.FieldName;
+				if (fieldName == "Qty" || fieldName == "Price" || fieldName == "Discount")
+				{
+					if (((BaseView)DGV_INV).ActiveEditor is SpinEdit editor)
+					{
+						((Control)editor).BeginInvoke(new Action(delegate
+						{
+							((BaseEdit)editor).SelectAll();
+						}));
+						((Control)editor).MouseUp -= new MouseEventHandler(Editor_Click);
+						((Control)editor).MouseUp += new MouseEventHandler(Editor_Click);
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				Logger.LogException("DGV_INV", "ShownEditor", ex);
+				alert.goAlert("فشل تحميل وحدات المنتج: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
+			}
+		}
+
+		private void Editor_Click(object sender, EventArgs e)
+		{
+			if (sender is SpinEdit editor)
+			{
+				((Control)editor).BeginInvoke(new Action(delegate
+				{
+					((BaseEdit)editor).SelectAll();
+				}));
+			}
+		}
+
+		private void spVat_EditValueChanged(object sender, EventArgs e)
+		{
+			try
+			{
+				UpdateTotal();
+			}
+			catch (Exception ex)
+			{
+				Logger.Error("spVat_EditValueChanged >> " + ex.Message);
+				Logger.Error("StackTrace >> " + ex.StackTrace);
+				alert.goAlert("فشل تحديث الإجمالي بعد تغيير الضريبة: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
+			}
+		}
+
+		private void cbxUNT_SelectedValueChanged(object sender, EventArgs e)
+		{
+			try
+			{
+				if (((ColumnView)DGV_INV).FocusedRowHandle < 0)
+				{
+					return;
+				}
+				if (sender is ComboBoxEdit comboBoxEdit)
+				{
+					string txtUnit = comboBoxEdit.EditValue?.ToString();
+					object focusedRowCellValue = ((ColumnView)DGV_INV).GetFocusedRowCellValue("Qty");
+					object focusedRowCellValue2 = ((ColumnView)DGV_INV).GetFocusedRowCellValue("ProdID");
+					if (!string.IsNullOrWhiteSpace(txtUnit) && focusedRowCellValue != null && focusedRowCellValue2 != null)
+					{
+						int pID = Convert.ToInt32(focusedRowCellValue2);
+						int num = clsFillData.SafeInt(((Control)TextID).Text);
+						decimal txtQty = clsFillData.SafeDecimal(focusedRowCellValue);
+						// When an existing invoice is being edited, the quantity already held by
+						// that invoice is added back to stock, because saving will replace it. For
+						// example, 8 in stock plus 2 on this invoice allows up to 10.
+						decimal d = (IsEditInv() ? clsFillData.GetProdQtyFromOrder(num, pID) : 0m);
+						decimal num2 = clsFillData.GetProdQty(pID) + d;
+						// The requested quantity is converted to the smallest unit before the
+						// comparison, since the stock figure is held in that unit. A larger unit
+						// can therefore exceed stock even when the typed number looks small.
+						decimal prodSmallUnitQty = clsFillData.GetProdSmallUnitQty(pID, txtUnit, txtQty);
+						if (prodSmallUnitQty > num2)
+						{
+							alert.goAlert("لا يوجد كمية كافية من هذا الصنف", "تحذير", frmAlertNotifications.enmType.warning);
+							((ColumnView)DGV_INV).SetFocusedRowCellValue("ProdUnit", comboBoxEdit.OldEditValue);
+							SoundHelper.BEEP(SoundHelper.BeepType.Error);
+							return;
+						}
+						int txtPriceType = clsFillData.SafeInt(((Control)SaleTypeID).Text);
+						decimal prodPriceByUnit = clsFillData.GetPriceByUnit(pID, txtUnit, txtPriceType);
+						decimal d2 = clsFillData.SafeDecimal(((Control)CurrFac).Text);
+						// A missing or non-positive currency factor is treated as 1, so prices
+						// stay in the base currency rather than becoming zero or negative.
+						if (d2 <= 0m)
+						{
+							d2 = 1m;
+						}
+						// The unit price is converted into the selected currency and rounded to 2
+						// places. For example, 12.5 at a factor of 3.75 gives 46.88.
+						decimal value = Math.Round(prodPriceByUnit * d2, 2);
+						decimal d3 = clsFillData.SafeDecimal(((ColumnView)DGV_INV).GetFocusedRowCellValue("Discount"));
+						// The line total is price times quantity minus the row's fixed discount
+						// amount. For example, 46.88 × 2 − 3 gives 90.76.
+						decimal value2 = Math.Round(value * txtQty - d3, 2);
+						((ColumnView)DGV_INV).SetFocusedRowCellValue("ProdUnit", txtUnit);
+						((ColumnView)DGV_INV).SetFocusedRowCellValue("Price", value);
+						((ColumnView)DGV_INV).SetFocusedRowCellValue("Total", value2);
+						return;
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				Logger.LogException("frmINV_Sale", "cbxUNT_SelectedValueChanged", ex);
+				alert.goAlert("فشل تعديل الوحدة أو السعر: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
+			}
+		}
+
+		private void spnEditQTY_EditValueChanging(object sender, ChangingEventArgs e)
+		{
+			try
+			{
+				if (((ColumnView)DGV_INV).FocusedRowHandle < 0)
+				{
+					return;
+				}
+				decimal num = Convert.ToDecimal(e.NewValue);
+				string txtUnit = Convert.ToString(((ColumnView)DGV_INV).GetFocusedRowCellValue("ProdUnit"));
+				object focusedRowCellValue = ((ColumnView)DGV_INV).GetFocusedRowCellValue("ProdID");
+				if (string.IsNullOrWhiteSpace(txtUnit) || focusedRowCellValue == null)
+				{
+					return;
+				}
+				int prodID = Convert.ToInt32(focusedRowCellValue);
+				int num2 = Convert.ToInt32(((Control)TextID).Text);
+				// This uses the same stock allowance as the unit change: stock on hand plus, when
+				// editing, the quantity this invoice already holds.
+				decimal d = (IsEditInv() ? clsFillData.GetProdQtyFromOrder(num2, prodID) : 0m);
+				decimal num3 = clsFillData.GetProdQty(prodID) + d;
+				((SpinEdit)sender).Properties.MaxValue = num3;
+				if (clsFillData.GetProdSmallUnitQty(prodID, txtUnit, num) > num3)
+				{
+					alert.goAlert("لا يوجد كمية كافية من هذا الصنف", "تحذير", frmAlertNotifications.enmType.warning);
+					// Cancelling the change keeps the editor at its old value. The cell is also
+					// reset so the grid row matches.
+					e.Cancel = true;
+					((ColumnView)DGV_INV).SetFocusedRowCellValue("Qty", e.OldValue);
+					SoundHelper.BEEP(SoundHelper.BeepType.Error);
+					return;
+				}
+				decimal num4 = Convert.ToDecimal(((ColumnView)DGV_INV).GetFocusedRowCellValue("Price"));
+				decimal d2 = Convert.ToDecimal(((ColumnView)DGV_INV).GetFocusedRowCellValue("Discount"));
+				// This mirrors the formula in DGV_INV_CellValueChanged, but uses the incoming
+				// value because the cell has not been updated yet.
+				decimal value = Math.Round(num4 * num - d2, 2);
+				((ColumnView)DGV_INV).SetFocusedRowCellValue("Total", value);
+				SoundHelper.BEEP(SoundHelper.BeepType.Increase);
+			}
+			catch (Exception ex)
+			{
+				Logger.Error("spnEditQTY_EditValueChanging >> " + ex.Message);
+				Logger.Error("StackTrace >> " + ex.StackTrace);
+				alert.goAlert("فشل تعديل الكمية: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
+			}
+		}
+
+		private void cbxUNT_Leave(object sender, EventArgs e)
+		{
+			try
+			{
+				// An emptied unit box goes back to its previous value on leave, so a row never
+				// keeps a blank unit.
+				if (sender is ComboBoxEdit comboBoxEdit && string.IsNullOrEmpty(comboBoxEdit.EditValue?.ToString()?.Trim()))
+				{
+					comboBoxEdit.EditValue = comboBoxEdit.OldEditValue;
+				}
+			}
+			catch (Exception ex)
+			{
+				Logger.LogException("frmINV_Sale", "cbxUNT_Leave", ex);
+				alert.goAlert("خطأ أثناء مغادرة حقل الوحدة: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
+			}
+		}
+
+		private void tglSaleType_Toggled(object sender, EventArgs e)
+		{
+			try
+			{
+				string text = cbxCustomer.Text?.Trim();
+				// Switching to credit while the customer is still the cash entry opens the
+				// customer list, so a named customer can be picked.
+				if (tglSaleType.IsOn && text.Equals("CASH", StringComparison.OrdinalIgnoreCase))
+				{
+					cbxCustomer.DroppedDown = true;
+				}
+			}
+			catch (Exception ex)
+			{
+				Logger.LogException("frmINV_Sale", "tglSaleType_Toggled", ex);
+				alert.goAlert("خطأ أثناء تبديل نوع البيع: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
+			}
+		}
+
+		private void cbxCustomer_SelectedValueChanged(object sender, EventArgs e)
+		{
+			try
+			{
+				string text = cbxCustomer.Text?.Trim();
+				bool cusifDebtStatus = clsFillData.GetCusifDebtStatus();
+				bool flag = text.Equals("CASH", StringComparison.OrdinalIgnoreCase);
+				// When the debt setting is on, any named customer forces credit, and the cash
+				// customer forces cash. When it is off, only the cash customer is forced back to
+				// cash; otherwise the toggle is left as the user set it.
+				if (cusifDebtStatus && !flag)
+				{
+					tglSaleType.IsOn = true;
+				}
+				else if (cusifDebtStatus && flag)
+				{
+					if (tglSaleType.IsOn)
+					{
+						tglSaleType.IsOn = false;
+					}
+				}
+				else if (!cusifDebtStatus && flag && tglSaleType.IsOn)
+				{
+					tglSaleType.IsOn = false;
+				}
+			}
+			catch (Exception ex)
+			{
+				Logger.Error("cbxCustomer_SelectedValueChanged >> " + ex.Message);
+				Logger.Error("StackTrace >> " + ex.StackTrace);
+				alert.goAlert("حدث خطأ أثناء تغيير العميل: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
+			}
+		}
+
+		private void cbxCurrency_SelectedValueChanged(object sender, EventArgs e)
+		{
+			try
+			{
+				string text = cbxCurrency.Text?.Trim();
+				if (!string.IsNullOrEmpty(text))
+				{
+					// The grid format changes before the factor is read, and the factor is set
+					// before the second-currency totals and the product search are refreshed,
+					// because those rely on it.
+					ChangeGridFormat();
+					((Control)LC1).Text = text;
+					((BaseEdit)CurrFac).EditValue = clsFillData.GetCurrFactByCName(text);
+				clsFillData.Set2ndCurrCalc(TxtCurr2, lblTotalBill2nd, lblTotalBill, LC1);
+				fillSearchProd();
+				}
+			}
+			catch (Exception ex)
+			{
+				Logger.Error("cbxCurrency_SelectedValueChanged >> " + ex.Message);
+				Logger.Error("StackTrace >> " + ex.StackTrace);
+				alert.goAlert("فشل تحديث العملة المحددة: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
+			}
+		}
+
+		private void cbxCurrency_SelectionChangeCommitted(object sender, EventArgs e)
+		{
+			try
+			{
+				object selectedValue = cbxCurrency.SelectedValue;
+				if (selectedValue != null)
+				{
+					// The currency choice is saved only when the user commits it, not on
+					// programmatic changes. It is reset to 0 on close.
+					Settings.Default.CurrentCurrency = Convert.ToInt32(selectedValue);
+					Settings.Default.Save();
+				clsFillData.Set2ndCurrCalc(TxtCurr2, lblTotalBill2nd, lblTotalBill, LC1);
+				}
+			}
+			catch (Exception ex)
+			{
+				Logger.Error("cbxCurrency_SelectionChangeCommitted >> " + ex.Message);
+				Logger.Error("StackTrace >> " + ex.StackTrace);
+				alert.goAlert("فشل حفظ العملة المحددة: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
+			}
+		}
+
+		private void btnAddProduct_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				string text = ((Control)sl_Product).Text?.Trim();
+				object editValue = ((BaseEdit)sl_Product).EditValue;
+				// The selector's null text counts as no selection, as well as an empty value.
+				if (string.IsNullOrEmpty(text) || editValue == null || editValue.ToString() == ((RepositoryItem)sl_Product.Properties).NullText)
+				{
+					alert.goAlert("عليك اختيار صنف أولاً", "تحذير", frmAlertNotifications.enmType.info);
+					return;
+				}
+				int prodID = Convert.ToInt32(editValue);
+				AddProd2Grid(prodID);
+			}
+			catch (Exception ex)
+			{
+				Logger.Error("btnAddProduct_Click >> " + ex.Message);
+				Logger.Error("StackTrace >> " + ex.StackTrace);
+				alert.goAlert("فشل إضافة الصنف: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
+			}
+		}
+
+		private void DEL_ButtonClick(object sender, ButtonPressedEventArgs e)
+		{
+			try
+			{
+				if (XtraMessageBox.Show("هل أنت متأكد من حذف السجل الحالي؟", "حذف السجلات", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+				{
+					((ColumnView)DGV_INV).DeleteSelectedRows();
+					CheckDGVCount();
+					UpdateTotal();
+					txtBarcode.Clear();
+					((Control)txtBarcode).Focus();
+					SoundHelper.BEEP(SoundHelper.BeepType.RefreshItems);
+				}
+			}
+			catch (Exception ex)
+			{
+				Logger.LogException("frmINV_Sale", "DEL_ButtonClick", ex);
+				alert.goAlert("فشل الحذف: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
+			}
+		}
+
+		private void sl_Product_EditValueChanged(object sender, EventArgs e)
+		{
+			try
+			{
+				((Control)btnAddProduct)?.Focus();
+			}
+			catch (Exception ex)
+			{
+				Logger.Error("sl_Product_EditValueChanged >> " + ex.Message);
+				Logger.Error("StackTrace >> " + ex.StackTrace);
+				alert.goAlert("حدث خطأ أثناء اختيار الصنف: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
+			}
+		}
+
+		private void sl_Product_CloseUp(object sender, CloseUpEventArgs e)
+		{
+			try
+			{
+				((Control)btnAddProduct)?.Focus();
+			}
+			catch (Exception ex)
+			{
+				Logger.Error("sl_Product_CloseUp >> " + ex.Message);
+				Logger.Error("StackTrace >> " + ex.StackTrace);
+				alert.goAlert("حدث خطأ عند غلق قائمة الأصناف: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
+			}
+		}
+
+		private void frmINV_Sale_KeyPress(object sender, KeyPressEventArgs e)
+		{
+			try
+			{
+				// Shift+Enter adds the selected product. A plain Enter is left to the barcode box.
+				if ((Control.ModifierKeys & Keys.Shift) == Keys.Shift && e.KeyChar == '\r' && ((BaseView)DGV_INV).RowCount > 0)
+				{
+					((BaseButton)btnAddProduct).PerformClick();
+				}
+			}
+			catch (Exception ex)
+			{
+				Logger.Error("frmINV_Sale_KeyPress >> Shortcut execution failed: " + ex.Message);
+				Logger.Error("StackTrace >> " + ex.StackTrace);
+				alert.goAlert("فشل تنفيذ مفتاح الاختصار: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
+			}
+		}
+
+		private void txtBarcode_KeyPress(object sender, KeyPressEventArgs e)
+		{
+			try
+			{
+				// Only a plain Enter, without Shift, submits a barcode. This keeps it apart from
+				// the Shift+Enter add shortcut.
+				if (!((Control.ModifierKeys & Keys.Shift) != Keys.Shift && e.KeyChar == '\r'))
+				{
+					return;
+				}
+				string text = ((Control)txtBarcode).Text?.Trim();
+				string text2 = cbxStores.Text?.Trim();
+				string text3 = cbxCurrency.Text?.Trim();
+				if (string.IsNullOrEmpty(text))
+				{
+					alert.goAlert("من فضلك ادخل باركود صحيح", "تحذير", frmAlertNotifications.enmType.warning);
+					txtBarcode.Clear();
+					((Control)txtBarcode).Focus();
+					return;
+				}
+				if (cbxStores.Items.Count == 0 || string.IsNullOrEmpty(text2))
+				{
+					alert.goAlert("من فضلك ادخل مخزن أولاً", "تحذير", frmAlertNotifications.enmType.warning);
+					txtBarcode.Clear();
+					cbxStores.Select();
+					cbxStores.DroppedDown = true;
+					return;
+				}
+				if (string.IsNullOrEmpty(text3))
+				{
+					alert.goAlert("من فضلك اختر عملة أولاً", "تحذير .. بيانات غير مكتملة", frmAlertNotifications.enmType.warning);
+					txtBarcode.Clear();
+					cbxCurrency.Select();
+					cbxCurrency.DroppedDown = true;
+					return;
+				}
+				Dictionary<string, object> dictionary = new Dictionary<string, object> { { "@Barcode", text } };
+				string sQLString = "SELECT Prod_ID FROM Products WHERE Prod_Barcode = @Barcode";
+				// The barcode is passed as a parameter. If several products share a barcode, only
+				// the first row returned is used.
+				DataTable dataTable = db.readDataV2(sQLString, dictionary);
+				if (dataTable.Rows.Count > 0)
+				{
+					int num = Convert.ToInt32(dataTable.Rows[0]["Prod_ID"]);
+					((BaseEdit)sl_Product).EditValue = num;
+					AddProd2Grid(num);
+				}
+				else
+				{
+					alert.goAlert("من فضلك ادخل باركود صحيح", "تحذير", frmAlertNotifications.enmType.warning);
+					txtBarcode.Clear();
+					((Control)txtBarcode).Focus();
+				}
+			}
+			catch (Exception ex)
+			{
+				Logger.Error("txtBarcode_KeyPress >> Barcode processing failed: " + ex.Message);
+				Logger.Error("StackTrace >> " + ex.StackTrace);
+				alert.goAlert("فشل قراءة الباركود: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
+			}
+		}
+
+		private void btnDiscountAll_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				// Invoices sold with no profit cannot take an invoice-wide discount. This check
+				// runs before the permission setting is looked at.
+				if (rb_NoProfit.Checked)
+				{
+					alert.goAlert("هذه الفاتورة من دون ربح ولا يمكن عمل خصم عليها", "تحذير", frmAlertNotifications.enmType.warning);
+					return;
+				}
+				if (!Settings.Default.IsDiscountInSale)
+				{
+					alert.goAlert("لا يمكنك تنفيذ الخصم على فاتورة المبيعات\nمن فضلك راجع مدير النظام", "تحذير", frmAlertNotifications.enmType.warning);
+					return;
+				}
+				ApplyINVDiscount();
+				// The discount percent comes from settings after ApplyINVDiscount runs, so that
+				// call is expected to set or confirm it. The order of these two lines matters.
+				decimal num = Settings.Default.DiscountPercent;
+				if (((BaseView)DGV_INV).DataRowCount > 0)
+				{
+					for (int i = 0; i < ((BaseView)DGV_INV).DataRowCount; i++)
+					{
+						decimal num2 = Convert.ToDecimal(((ColumnView)DGV_INV).GetRowCellValue(i, "Qty"));
+						decimal num3 = Convert.ToDecimal(((ColumnView)DGV_INV).GetRowCellValue(i, "Price"));
+						// The discount is a percentage of the row's current Total, which already
+						// has any earlier row discount taken off. For example, a Total of 20 at 5%
+						// gives 1.00.
+						decimal value = Math.Round(Convert.ToDecimal(((ColumnView)DGV_INV).GetRowCellValue(i, "Total")) * (num / 100m), 2);
+						// The new Total starts again from quantity times price, so the new
+						// discount replaces the old one rather than adding to it. Continuing the
+						// example, 2 × 10 − 1.00 gives 19.00.
+						decimal value2 = Math.Round(num2 * num3 - value, 2);
+						((ColumnView)DGV_INV).SetRowCellValue(i, "Discount", value);
+						((ColumnView)DGV_INV).SetRowCellValue(i, "Total", value2);
+					}
+				}
+				UpdateTotal();
+			}
+			catch (Exception ex)
+			{
+				Logger.Error("btnDiscountAll_Click >> Discount application failed: " + ex.Message);
+				Logger.Error("StackTrace >> " + ex.StackTrace);
+				alert.goAlert("فشل تطبيق الخصم: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
+			}
+		}
+
+		private void btnPrintLastInvoice_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				PrintBill();
+			}
+			catch (Exception ex)
+			{
+				Logger.Error("btnPrintLastInvoice_Click >> Last invoice print failed: " + ex.Message);
+				Logger.Error("StackTrace >> " + ex.StackTrace);
+				alert.goAlert("فشل طباعة الفاتورة الأخيرة: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
+			}
+		}
+
+		private void btnLast5Inv_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				// The recent-invoices window is blocked while an invoice is being edited.
+				if (!IsEditInv())
+				{
+					new frmLast5Sale().Show();
+				}
+				else
+				{
+					alert.goAlert("لا يمكن عرض الفواتير خلال تعديل الفاتورة", "تحذير", frmAlertNotifications.enmType.warning);
+				}
+			}
+			catch (Exception ex)
+			{
+				Logger.LogException("frmINV_Sale", "btnLast5Inv_Click", ex);
+				alert.goAlert("فشل عرض الفواتير الأخيرة: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
+			}
+		}
+
+		private void btnPay_Click(object sender, EventArgs e)
+		{
+			try
+			{
+				// Totals are recomputed before saving, so the saved amounts reflect the latest
+				// grid edits.
+				UpdateTotal();
+				AddBill();
+			}
+			catch (Exception ex)
+			{
+				Logger.LogException("frmINV_Sale", "btnPay_Click", ex);
+				alert.goAlert("حدث خطأ أثناء تنفيذ الدفع: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
+			}
+		}
+
+		private void frmINV_Sale_FormClosing(object sender, FormClosingEventArgs e)
+		{
+			try
+			{
+				// On close, currency and sale-type flags go back to defaults, so the next opening
+				// of the screen starts as a normal sale.
+				Settings.Default.CurrentCurrency = 0;
+				Settings.Default.isSaleGomla = false;
+				Settings.Default.isNoProfit = false;
+				Settings.Default.IsOnline = false;
+				Settings.Default.Save();
+			}
+			catch (Exception ex)
+			{
+				Logger.Error("frmINV_Sale_FormClosing >> Failed to save invoice settings: " + ex.Message);
+				Logger.Error("StackTrace >> " + ex.StackTrace);
+				alert.goAlert("فشل حفظ إعدادات الفاتورة: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
+			}
+		}
+
+		private void DGV_INV_DoubleClick(object sender, EventArgs e)
+		{
+			try
+			{
+				if (sender is GridView gridView && e is DXMouseEventArgs dXMouseEventArgs)
+				{
+					GridHitInfo gridHitInfo = gridView.CalcHitInfo(dXMouseEventArgs.Location);
+					// Only double-clicks on a row or cell pick a product; clicks on headers or
+					// empty space are ignored.
+					if (gridHitInfo.InRow || gridHitInfo.InRowCell)
+					{
+						object rowCellValue = ((ColumnView)gridView).GetRowCellValue(gridHitInfo.RowHandle, "ProdID");
+						if (rowCellValue != null)
+						{
+							((BaseEdit)sl_Product).EditValue = Convert.ToInt32(rowCellValue);
+						}
+					}
+				}
+			}
+			catch (Exception ex)
+			{
+				Logger.LogException("frmINV_Sale", "DGV_INV_DoubleClick", ex);
+				alert.goAlert("فشل تحديد المنتج من خلال النقر: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
+			}
+		}
+
+		private void frmINV_Sale_KeyDown(object sender, KeyEventArgs e)
+		{
+			try
+			{
+				switch (e.KeyCode)
+				{
+				case Keys.F1:
+					((Control)txtBarcode).Focus();
+					((BaseEdit)txtBarcode).SelectAll();
+					SoundHelper.BEEP(SoundHelper.BeepType.FocusBarcode);
+					break;
+				case Keys.F2:
+					btnAddProduct_Click(null, null);
+					break;
+				case Keys.F5:
+					((RepositoryItemLookUpEditBase)sl_Product.Properties).DataSource = null;
+					fillSearchProd();
+					((PopupBaseEdit)sl_Product).ShowPopup();
+					SoundHelper.BEEP(SoundHelper.BeepType.RefreshItems);
+					alert.goAlert("تم تحديث قائمة المنتجات بنجاح", "تحديث قائمة المنتجات", frmAlertNotifications.enmType.info);
+					break;
+				case Keys.F10:
+					btnDiscountAll_Click(null, null);
+					break;
+				case Keys.F12:
+					// F12 saves without the recomputation that btnPay_Click does first.
+					AddBill();
+					SoundHelper.BEEP(SoundHelper.BeepType.SaveInvoice);
+					break;
+				// F3 and F4 are caught here and do nothing.
+				case Keys.F3:
+					break;
+				case Keys.F4:
+					break;
+				}
+			}
+			catch (Exception ex)
+			{
+				Logger.Error("frmINV_Sale_KeyDown >> Shortcut handling failed: " + ex.Message);
+				Logger.Error("StackTrace >> " + ex.StackTrace);
+				alert.goAlert("فشل تنفيذ اختصار لوحة المفاتيح: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
+			}
+		}
+	}
+}

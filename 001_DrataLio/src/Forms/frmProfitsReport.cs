@@ -1,0 +1,18 @@
+using System.Windows.Forms;
+using DrataLio.Forms.Others;
+using DrataLio.Usercontrols.Others;
+using DrataLio.Utilities;
+using DrataLio.Utilities.Others;
+
+namespace DrataLio.Forms
+{
+    /// <summary>
+    /// Base qualified with Others because this class shares its name.
+    /// </summary>
+    public class frmProfitsReport : Others.frmProfitsReport
+    {
+        public frmProfitsReport()
+        {
+        }
+    }
+}
