@@ -1,3 +1,5 @@
+using DrataLio;
+using DrataLio.CLS;
 using DevExpress.XtraEditors;
 using System;
 using System.Data.SqlClient;

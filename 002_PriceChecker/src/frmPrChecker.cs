@@ -1,3 +1,4 @@
+using DrataLio;
 using DevExpress.XtraEditors;
 using System;
 using System.Data;

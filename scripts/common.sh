@@ -1,0 +1,65 @@
+# Shared by test.sh and run.sh: installs, builds, and runs the SQL Server stand-in (stubs/SqlServer).
+export MONO_IOMAP=all DOTNET_CLI_TELEMETRY_OPTOUT=1 DOTNET_NOLOGO=1
+root=$PWD
+sqlserver="dotnet $root/stubs/SqlServer/bin/Debug/net10.0/SqlServer.dll"
+settings=$root/stubs/SqlServer/settings.json
+setting() { python3 -c "import json,sys; s=json.load(open('$settings')); print(eval(sys.argv[1]))" "$1"; }
+
+install_missing() {
+  local need=()
+  command -v mono >/dev/null || need+=(mono-complete)
+  command -v xvfb-run >/dev/null || need+=(xvfb xauth)
+  [ -x /usr/lib/postgresql/15/bin/initdb ] || need+=(postgresql-15)
+  [ -d /usr/share/fonts/truetype/dejavu ] || need+=(fonts-dejavu-core)
+  if [ ${#need[@]} -gt 0 ]; then
+    apt-get update -q && DEBIAN_FRONTEND=noninteractive apt-get install -y -q "${need[@]}"
+  fi
+}
+
+build_all() {
+  dotnet build stubs/SqlServer/SqlServer.csproj -v q -nologo || return 1
+  dotnet build tests/DrataLio.Tests/DrataLio.Tests.csproj -v q -nologo || return 1
+}
+
+start_sqlserver() {
+  local port; port=$(setting 's["port"]')
+  export DRATALIO_SERVER="127.0.0.1,$port" DRATALIO_USER=$(setting 'next(iter(s["logins"]))')
+  export DRATALIO_PASSWORD=$(setting 's["logins"][next(iter(s["logins"]))]')
+  if (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null; then return 0; fi
+  $sqlserver start > "$root/stubs/SqlServer/server.log" 2>&1 &
+  sqlserver_pid=$!
+  for _ in $(seq 1 120); do
+    (exec 3<>/dev/tcp/127.0.0.1/$port) 2>/dev/null && return 0
+    kill -0 $sqlserver_pid 2>/dev/null || break
+    sleep 1
+  done
+  cat "$root/stubs/SqlServer/server.log"; return 1
+}
+
+stop_sqlserver() {
+  [ -n "${sqlserver_pid:-}" ] || return 0
+  kill $sqlserver_pid 2>/dev/null; wait $sqlserver_pid 2>/dev/null; $sqlserver stop >/dev/null 2>&1
+}
+
+# Drops and recreates a database, then loads the project's schema scripts into it.
+reset_database() {
+  local drop; drop=$(mktemp --suffix=.sql)
+  printf 'IF DB_ID(N%s) IS NOT NULL DROP DATABASE [%s];\nGO\nCREATE DATABASE [%s];\n' "'$1'" "$1" "$1" > "$drop"
+  $sqlserver exec master "$drop" || return 1
+  rm -f "$drop"
+  $sqlserver exec "$1" 001_DrataLio/Database/*.sql
+}
+
+# Points a program's connection settings (its .exe.config) at the stand-in.
+point_settings() {
+  python3 - "$1" <<'PY'
+import os, sys, re
+p = sys.argv[1]
+s = open(p, encoding="utf-8").read()
+vals = {"Connection": "LOCAL", "Mode": "SQL", "Server": os.environ["DRATALIO_SERVER"], "Database": os.environ["DRATALIO_DB"],
+        "ServerUserName": os.environ["DRATALIO_USER"], "ServerPassword": os.environ["DRATALIO_PASSWORD"]}
+for k, v in vals.items():
+    s = re.sub(r'(<setting name="%s" serializeAs="String">\s*)(<value\s*/>|<value>[^<]*</value>)' % k, lambda m: m.group(1) + "<value>%s</value>" % v, s)
+open(p, "w", encoding="utf-8").write(s)
+PY
+}
