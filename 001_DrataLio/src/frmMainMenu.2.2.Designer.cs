@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using DevExpress.XtraTabbedMdi;
 using System;
-using DrataLio.Forms.Accounts;
 using DrataLio.Forms.SafeAndBank;
 using System.Windows.Controls;
 using System.Windows.Forms;

@@ -6,11 +6,8 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using ScheduledTaskManager = DrataLio.CLS.ScheduledTaskManager;
 using DrataLio;
-using DrataLio.Services.Navigation;
 using System.Globalization;
 using DrataLio.CLS;
-using DrataLio.MainMenus;
-using DrataLio.Menu_Transactions;
 
 namespace DrataLio
 {

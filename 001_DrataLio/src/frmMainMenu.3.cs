@@ -1,6 +1,6 @@
 using DevExpress.XtraEditors;
 using DrataLio.CLS;
-using DrataLio.cls;
+using DrataLio.CLS;
 using LiveCharts;
 using LiveCharts.Defaults;
 using LiveCharts.Wpf;

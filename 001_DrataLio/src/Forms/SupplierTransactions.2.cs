@@ -1,7 +1,4 @@
 using System.Windows.Forms;
-using DrataLio.Classes;
-using DrataLio.Controls;
-using DrataLio.Sources;
 
 
 namespace DrataLio.Forms

@@ -2,7 +2,6 @@ using System.Text.Json;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DrataLio.Models;
 using USP_Operations;
 
 namespace DrataLio.Forms {

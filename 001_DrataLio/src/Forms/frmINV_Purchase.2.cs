@@ -14,7 +14,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Menu;
 using DevExpress.XtraGrid.Views.Grid;
 using DrataLio.CLS;
-using DrataLio.cls;
+using DrataLio.CLS;
 using DrataLio.Properties;
 
 namespace DrataLio.Forms

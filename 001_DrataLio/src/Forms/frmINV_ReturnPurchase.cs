@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using DrataLio.CLS;
 using DrataLio.Properties;
-using DrataLio.User_Controls;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

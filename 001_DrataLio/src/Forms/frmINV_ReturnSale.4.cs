@@ -4,7 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using DrataLio.cls;
+using DrataLio.CLS;
 using DrataLio.CLS;
 using DevExpress.Utils;
 using DevExpress.Utils.Menu;
@@ -14,7 +14,6 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraReports.UI;
-using DrataLio.Repositories;
 using System.Linq;
 namespace DrataLio.Forms
 {

@@ -1,5 +1,4 @@
 using DevExpress.XtraEditors;
-using DrataLio.Classes;
 using System.Windows.Forms;
 
 namespace DrataLio.Forms

@@ -9,8 +9,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DrataLio.CLS;
-using DrataLio.ClsReports;
-using DrataLio.UserControles;
 
 namespace DrataLio.Forms
 {

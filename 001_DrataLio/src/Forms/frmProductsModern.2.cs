@@ -8,7 +8,6 @@ using System.Windows.Forms;
 using DevExpress.XtraGrid.Columns;
 using DrataLio.CLS;        // clsFillData, do_Validation, alert, language
 using DrataLio.Forms.Groups;
-using DrataLio.Forms.Stores;
 using DevExpress.XtraEditors.Repository;
 namespace DrataLio.Forms
 {

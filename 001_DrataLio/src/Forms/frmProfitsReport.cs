@@ -1,8 +1,5 @@
 using System.Windows.Forms;
 using DrataLio.Forms.Others;
-using DrataLio.Usercontrols.Others;
-using DrataLio.Utilities;
-using DrataLio.Utilities.Others;
 
 namespace DrataLio.Forms
 {

@@ -14,7 +14,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraSplashScreen;
 using DrataLio.CLS;
-using DrataLio.CLS.ProductsManager;
 using DrataLio.Properties;
 
 namespace DrataLio.Forms.AdminTools

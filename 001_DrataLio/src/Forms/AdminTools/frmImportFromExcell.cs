@@ -13,7 +13,6 @@ using System.Threading.Tasks;
 using System.Data.SqlClient;
 using DevExpress.XtraEditors;
 using Dapper;
-using DrataLio.Forms.Cusromers;
 
 
 

@@ -3,7 +3,6 @@ using DevExpress.Utils.Menu;
 using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DrataLio.CLS;
-using DrataLio.Forms.Report;
 using System;
 using System.Collections.Generic;
 using System.Data;

@@ -11,9 +11,6 @@ using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils.Menu;
 using DrataLio.CLS;
 using DrataLio.Forms.Vouchers;
-using DrataLio.Models;
-using DrataLio.ERP.Infrastructure.Data;
-using DrataLio.Forms.POS;
 
 namespace DrataLio.Forms.Customers
 {

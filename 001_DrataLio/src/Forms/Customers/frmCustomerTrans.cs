@@ -1,4 +1,3 @@
-using DrataLio.Usablity_Classes;
 using System.Windows.Forms;
 
 namespace DrataLio.Forms.Customers

@@ -1,4 +1,4 @@
-using DrataLio.cls;
+using DrataLio.CLS;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;

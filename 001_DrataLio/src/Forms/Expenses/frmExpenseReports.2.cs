@@ -4,7 +4,7 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraPrinting;
 using DevExpress.XtraReports.UI;
-using DrataLio.cls;
+using DrataLio.CLS;
 using DrataLio.CLS;
 using System;
 using System.Collections.Generic;

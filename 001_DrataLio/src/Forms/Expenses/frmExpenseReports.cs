@@ -9,7 +9,6 @@ using DevExpress.Data;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DrataLio.CLS;
-using DrataLio.DTT;
 using DrataLio.RPT;
 
 namespace DrataLio.Forms.Expenses

@@ -4,7 +4,6 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Drawing.Printing;
 using System.Windows.Forms;
-using DrataLio.Data;
 
 
 namespace DrataLio.Forms.Invoices

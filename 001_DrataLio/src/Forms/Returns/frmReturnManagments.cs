@@ -5,7 +5,6 @@ using DevExpress.XtraGrid.Views.Base;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DrataLio.CLS;
-using DrataLio.POS;
 using DrataLio.Properties;
 using System;
 using System.Data;

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraGrid.Views.Grid;
 using DrataLio.CLS;
-using DrataLio.DAL.Repositories;
 
 namespace DrataLio.Forms.Returns
 {

@@ -8,11 +8,9 @@ using System;
 using System.Data;
 using System.Linq;
 using DevExpress.Data;
-using DrataLio.Helper;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.Data.Filtering;
-using DrataLio.Helpers;
 
 namespace DrataLio.Forms.Returns
 {

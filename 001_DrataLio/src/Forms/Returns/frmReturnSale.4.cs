@@ -8,11 +8,7 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraReports.UI;
-using DrataLio.Data;
-using DrataLio.Reports;
-using DrataLio.Services;
 using DrataLio.Forms;
-using DrataLio.Reports.Sale;
 
 
 

@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DrataLio.Forms.MessageForm_Demo;
 using DevExpress.XtraGrid.Columns;
 using DrataLio.CLS;
 

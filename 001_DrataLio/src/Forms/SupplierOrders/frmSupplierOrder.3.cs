@@ -3,12 +3,6 @@ using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DrataLio.CLS;
-using DrataLio.Forms.Dialog;
-using DrataLio.Models;
-using DrataLio.Report;
-using DrataLio.Utitliles;
-using DrataLio.Utitliles.Helpers;
-using DrataLio.Utitliles.FormHost;
 
 // ======================
 // System

@@ -4,7 +4,6 @@ using System.Data;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
-using DrataLio.BLL.Users;
 
 namespace DrataLio.Forms.Vouchers
 {
