@@ -10,6 +10,6 @@ build_all || exit 1
 start_sqlserver || exit 1
 trap stop_sqlserver EXIT
 export DRATALIO_DB=DrataLio
-"$sqlserver" exists "$DRATALIO_DB" || reset_database "$DRATALIO_DB" || exit 1
-point_settings "$exe.config"
+$sqlserver exists "$DRATALIO_DB" || reset_database "$DRATALIO_DB" || exit 1
+point_settings "$prog"
 if [ -n "${DISPLAY:-}" ]; then mono "$exe"; else xvfb-run -a mono "$exe"; fi

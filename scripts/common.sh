@@ -50,16 +50,24 @@ reset_database() {
   $sqlserver exec "$1" 001_DrataLio/Database/*.sql
 }
 
-# Points a program's connection settings (its .exe.config) at the stand-in.
+# Points a program's connection settings (its user settings file, which wins over the exe config) at the stand-in.
 point_settings() {
-  python3 - "$1" <<'PY'
-import os, sys, re
-p = sys.argv[1]
-s = open(p, encoding="utf-8").read()
+  python3 - "$1" <<'PY2'
+import os, sys, xml.etree.ElementTree as ET
+group = sys.argv[1] + ".Properties.Settings"
+path = os.path.join(os.path.expanduser("~/.local/share"), sys.argv[1], "user.config")
+root = ET.parse(path).getroot() if os.path.exists(path) else ET.Element("configuration")
+user = root.find("userSettings")
+if user is None: user = ET.SubElement(root, "userSettings")
+sec = user.find(group)
+if sec is None: sec = ET.SubElement(user, group)
 vals = {"Connection": "LOCAL", "Mode": "SQL", "Server": os.environ["DRATALIO_SERVER"], "Database": os.environ["DRATALIO_DB"],
         "ServerUserName": os.environ["DRATALIO_USER"], "ServerPassword": os.environ["DRATALIO_PASSWORD"]}
 for k, v in vals.items():
-    s = re.sub(r'(<setting name="%s" serializeAs="String">\s*)(<value\s*/>|<value>[^<]*</value>)' % k, lambda m: m.group(1) + "<value>%s</value>" % v, s)
-open(p, "w", encoding="utf-8").write(s)
-PY
+    e = next((x for x in sec.findall("setting") if x.get("name") == k), None)
+    if e is None: e = ET.SubElement(sec, "setting", name=k, serializeAs="String")
+    (e.find("value") if e.find("value") is not None else ET.SubElement(e, "value")).text = v
+os.makedirs(os.path.dirname(path), exist_ok=True)
+ET.ElementTree(root).write(path, encoding="utf-8", xml_declaration=True)
+PY2
 }

@@ -3968,4 +3968,9 @@ namespace DrataLio
     }
     #endregion
     #endregion
+    static class DataTableExtensions
+    {
+        /// <summary>The rows as a list of T, through clsFillData.ConvertDataTable.</summary>
+        public static List<T> ToList<T>(this DataTable dt) => clsFillData.ConvertDataTable<T>(dt);
+    }
 }

@@ -552,5 +552,88 @@ namespace DrataLio
                 Logger.LogException("frmMain", "Main_FormClosing", ex);
             }
         }
+
+        /// <summary>
+        /// Unlike the automatic start page, this passes the MainPage/Analysis permission pair to
+        /// OpenMdiForm.
+        /// </summary>
+        private void backstageViewButtonItem1_ItemClick(object sender, DevExpress.XtraBars.Ribbon.BackstageViewItemEventArgs e)
+        {
+            try
+            {
+                clsFillData.OpenMdiForm<frmMainMenu>(this, "MainPage", "Analysis");
+            }
+            catch (Exception ty)
+            {
+                Logger.LogException("frmMain", "TaskScheduler_UnobservedTaskException", ty);
+                alert.goAlert(ty.Message, "خطأ", frmAlertNotifications.enmType.error);
+            }
+        }
+
+        /// <summary>
+        /// The session is cleared before the login form is shown, so the new login starts without
+        /// the previous user's session.
+        /// </summary>
+        private void barBtnLogOut_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            // Clear session
+            SessionManager.ClearSession();
+
+            frmLogin login = new frmLogin();
+            // The main form is hidden, not closed, so the backup and exit prompts and the
+            // Environment.Exit in FormClosed do not run on logout.
+            this.Hide();
+            login.Show();
+           
+        }
+
+        /// <summary>
+        /// Each click creates a new barcode form as a child window inside this main form, so
+        /// several copies can be open at once.
+        /// </summary>
+        private void barbtnBarcode_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            DrataLio.Forms.frmBarcode form = new DrataLio.Forms.frmBarcode();
+            form.MdiParent = this;
+            form.Show();
+           
+        }
+
+        private void btnOpen_frmSuppliersMoney_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+
+        }
+
+        private void btnOpen_frmSuppliersPaid_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+
+        }
+
+        private void btnOpen_frmCustomersPaid_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+
+        }
+
+        private void btnOpen_frmCustomersMoney_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+
+        }
+
+        private void btnOpen_frmReturnsReport_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            // Opened through OpenMdiForm with the Returns/ReturnsReport permission pair, like the
+            // other report entries.
+            clsFillData.OpenMdiForm<DrataLio.Forms.frmReturnsRep>(this, "Returns", "ReturnsReport");
+        }
+
+        /// <summary>
+        /// The safe balance opens as a separate modal dialog, not a child window, so the main
+        /// window is blocked until it is closed.
+        /// </summary>
+        private void btnOpen_frmShowBalance_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
+        {
+            DrataLio.Forms.SafeAndBank.frmSafeBalance frm = new DrataLio.Forms.SafeAndBank.frmSafeBalance();
+            frm.ShowDialog();
+        }
     }
 }

@@ -2,7 +2,6 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraTabbedMdi;
 using System;
 using DrataLio.Forms.SafeAndBank;
-using System.Windows.Controls;
 using System.Windows.Forms;
 
 namespace DrataLio

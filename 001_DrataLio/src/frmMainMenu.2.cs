@@ -4,7 +4,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using ScheduledTaskManager = DrataLio.CLS.ScheduledTaskManager;
 using DrataLio;
 using System.Globalization;
 using DrataLio.CLS;

@@ -372,7 +372,7 @@ namespace DrataLio.CLS
 
                     rptLabel.PageWidth = (int)pageWidthPx;
                     rptLabel.PageHeight = (int)pageHeightPx;
-                    rptLabel.Margins = (DevExpress.Drawing.DXMargins)new System.Drawing.Printing.Margins(0, 0, 0, 0);
+                    rptLabel.Margins = new DevExpress.Drawing.DXMargins(0, 0, 0, 0);
                     rptLabel.RollPaper = false;
 
                     if (!string.IsNullOrEmpty(barcodeType))

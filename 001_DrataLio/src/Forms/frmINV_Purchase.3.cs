@@ -174,17 +174,5 @@ namespace DrataLio.Forms
                 alert.goAlert("حدث خطأ أثناء حذف جميع السجلات: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
             }
         }
-
-        /// <summary>
-        /// Releases designer components before the base form disposes its own handles.
-        /// </summary>
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && (components != null))
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

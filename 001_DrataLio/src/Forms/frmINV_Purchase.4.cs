@@ -9,7 +9,6 @@ using System;
 using System.Data.SqlClient;
 using System.IO.Compression;
 using System.Security.Policy;
-using System.Windows.Controls;
 using System.Windows.Forms;
 
 namespace DrataLio.Forms

@@ -17,7 +17,6 @@ namespace DrataLio.Forms
 {
     public partial class frmINV_Purchase : DevExpress.XtraEditors.XtraForm
     {
-        private System.ComponentModel.IContainer components;
         private DevExpress.XtraEditors.TextEdit txtBarcode;
         private DevExpress.XtraEditors.SearchLookUpEdit sl_Product;
         private DevExpress.XtraGrid.Views.Grid.GridView searchLookUpEdit1View;

@@ -21,11 +21,7 @@ namespace DrataLio.Forms
     {
 
         #region Variables
-        public int OID; // Default variables 
-        public bool IsEditMode; // False to save else to edit
 
-        Database db = new Database(); //Database
-        Alert alert = new Alert();// Alert
         #endregion
 
         #region Method
@@ -747,36 +743,6 @@ namespace DrataLio.Forms
         #endregion
 
         #region Controls
-        private DevExpress.XtraEditors.TextEdit txtBarcode;
-        public System.Windows.Forms.ComboBox cbxCurrency;
-        private DevExpress.XtraGrid.Views.Grid.GridView DGV_INV;
-        public System.Windows.Forms.ComboBox cbxSupplier;
-        public System.Windows.Forms.ComboBox cbxStores;
-        private DevExpress.XtraGrid.Columns.GridColumn ProdID;
-        private DevExpress.XtraGrid.Columns.GridColumn ProdName;
-        private DevExpress.XtraGrid.Columns.GridColumn ProdUnit;
-        private DevExpress.XtraGrid.Columns.GridColumn Qty;
-        private DevExpress.XtraGrid.Columns.GridColumn Price;
-        private DevExpress.XtraGrid.Columns.GridColumn Discount;
-        private DevExpress.XtraGrid.Columns.GridColumn Total;
-        public DevExpress.XtraEditors.LabelControl lblTotalBill2nd;
-        private DevExpress.XtraEditors.LabelControl TxtCurr2;
-        public DevExpress.XtraEditors.LabelControl TotVAT;
-        public DevExpress.XtraEditors.LabelControl lblCount;
-        private DevExpress.XtraEditors.LabelControl LC1;
-        public DevExpress.XtraEditors.LabelControl lblTotalBill;
-        private DevExpress.XtraEditors.TextEdit CurrFac;
-        public DevExpress.XtraEditors.TextEdit TextID;
-        public DevExpress.XtraEditors.DateEdit dtpPurcBill;
-        public DevExpress.XtraEditors.ToggleSwitch tglPaymentType;
-        public DevExpress.XtraEditors.SpinEdit spVat;
-        public DevExpress.XtraEditors.ToggleSwitch tgl_Vat;
-        public DevExpress.XtraEditors.ToggleSwitch tgliNV;
-        private DevExpress.XtraEditors.SearchLookUpEdit PUR_INV;
-        private DevExpress.XtraGrid.Columns.GridColumn BuyOrder_ID;
-        private DevExpress.XtraGrid.Columns.GridColumn Buy_Date;
-        private DevExpress.XtraGrid.Columns.GridColumn Sup_Name;
-        private DevExpress.XtraGrid.Columns.GridColumn BillTotal;
         #endregion
     }
 }

@@ -293,8 +293,6 @@ namespace DrataLio.Forms
             }
         }
 
-        public static string BPAS;
-        static string FNAME;
 
         /// <summary>
         /// Fills the product picker. Without a chosen purchase invoice it lists all products with

@@ -20,7 +20,6 @@ namespace DrataLio.Forms
     {
         public int OID, RetOID;
         public decimal SLQTY;
-        public static string BPAS;
         public bool IsEditMode = false;  // 🔹 زر تشغيل وضع التعديل
         public int EditInvoiceID;
 

@@ -14,7 +14,6 @@ namespace DrataLio.Forms
 {
     public partial class frmINV_ReturnSale : DevExpress.XtraEditors.XtraForm
     {
-        private static string FNAME;
 
         private void FillCurrnecy()
         {

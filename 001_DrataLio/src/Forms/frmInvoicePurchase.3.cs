@@ -8,7 +8,6 @@ using System.Diagnostics;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using static DrataLio.CLS.clsGeneral;
 
 namespace DrataLio.Forms
 {

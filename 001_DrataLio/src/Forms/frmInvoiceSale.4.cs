@@ -785,14 +785,5 @@ namespace DrataLio.Forms
                 DrataLio.CLS.Logger.LogException("frmInvoiceSale", "btnLastInvoices_Click", ex);
             }
         }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
-        }
     }
 }

@@ -18,36 +18,6 @@ namespace DrataLio.Forms
     public partial class frmPOS : Form
     {
         #region Declaration
-        // Structure to hold row-level POS data
-        private struct POSRowData
-        {
-            public int ProdID;
-            public string UnitName;
-            public decimal Price;
-            public decimal Discount;
-            public decimal TaxValue;
-            public decimal PriceWithVat;
-            public decimal Total;
-            public decimal RealQty;
-        }
-
-        // Structure to hold invoice-level POS metadata
-        private struct POSInvoiceMeta
-        {
-            public int InvoiceID;
-            public int CustID;
-            public string CustName;
-            public string SaleDate;
-            public string SaleTime;
-            public decimal TotalVAT;
-            public decimal BillTotal;
-            public decimal Paid;
-            public decimal Remaining;
-            public string UserName;
-            public string ReminderDate;
-            public decimal Factor; // Currency factor
-        }
-
         // New: Insert POS tax report if needed (for Direct Query)
         private void InsertPOSTaxReportIfNeeded(POSInvoiceMeta meta, POSRowData? row, SqlConnection conn, SqlTransaction tx)
         {
@@ -720,15 +690,6 @@ namespace DrataLio.Forms
             // Stores are filled before OnloadScreen runs.
             FillStores();
             OnloadScreen();
-        }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing && components != null)
-            {
-                components.Dispose();
-            }
-            base.Dispose(disposing);
         }
     }
 }

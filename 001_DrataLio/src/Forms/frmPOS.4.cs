@@ -1,6 +1,5 @@
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using System.Data.SqlClient;
-using System.Windows.Controls;
 using System.Windows.Forms;
 using static DrataLio.Forms.frmPOS;
 

@@ -11,7 +11,6 @@ using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Tile;
 using DrataLio.CLS;
-using static DrataLio.frmNotifications;
 
 namespace DrataLio.Forms
 {

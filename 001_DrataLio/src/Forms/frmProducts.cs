@@ -15,7 +15,7 @@ using DevExpress.XtraGrid.Columns;
 using System.Drawing;
 using DevExpress.Utils.Svg;
 using WinFormAnimation;
-using static DrataLio.CLS.clsFillData;
+using static DrataLio.clsFillData;
 using System.ComponentModel;
 
 namespace DrataLio.Forms

@@ -106,6 +106,10 @@ namespace DrataLio.Forms
         {
             DevExpress.XtraGrid.Views.Grid.GridView view = sender as DevExpress.XtraGrid.Views.Grid.GridView;
             int[] selectedRowHandles = this.GRD_INV.GetSelectedRows();
+            if (e.Column.Name == "ProdID")
+            {
+                AddUnits(Convert.ToInt32(e.Value));
+            }
             if (e.Column.Name == "Col_Prod_QTY" || e.Column.Name == "Col_Sale_PriceByTax" || e.Column.Name == "Col_Discount")
             {
                 int QTY = Convert.ToInt32(GRD_INV.GetRowCellValue(selectedRowHandles[0], GRD_INV.Columns["Qty"]).ToString());

@@ -474,14 +474,6 @@ namespace DrataLio.Forms
             UpdateTotal();
         }
 
-        private void GRD_INV_CellValueChanged(object sender, DevExpress.XtraGrid.Views.Base.CellValueChangedEventArgs e)
-        {
-            if (e.Column.Name == "ProdID")
-            {
-                AddUnits(Convert.ToInt32(e.Value));
-            }
-        }
-
         private void frmSalePOS_Load(object sender, EventArgs e)
         {
             clsFillData.FillStore(cbxStores);

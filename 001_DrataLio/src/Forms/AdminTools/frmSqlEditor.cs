@@ -220,12 +220,12 @@ namespace DrataLio.Forms.AdminTools
                 await LoadQueryResultsAsync(query);
 
                 AppendToResultLog("Query executed successfully.", Color.Green, ResultType.Success);
-                alert.goAlert("Query executed successfully.", "Execution Result", DrataLioForms.frmAlertNotifications.enmType.success);
+                alert.goAlert("Query executed successfully.", "Execution Result", frmAlertNotifications.enmType.success);
             }
             catch (Exception ex)
             {
                 AppendToResultLog($"Query failed: {ex.Message}", Color.Red, ResultType.Error);
-                alert.goAlert($"Error executing SQL: {ex.Message}", "Execution Error", DrataLioForms.frmAlertNotifications.enmType.error);
+                alert.goAlert($"Error executing SQL: {ex.Message}", "Execution Error", frmAlertNotifications.enmType.error);
             }
         }
 

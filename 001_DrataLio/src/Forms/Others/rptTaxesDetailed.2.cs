@@ -1,7 +1,7 @@
 namespace DrataLio.Forms.Others
 {
     using System.Drawing;
-    using Database = DrataLio.clsFillData.Database;
+    using Database = DrataLio.Database;
 
     /// <summary>
     /// Landscape A4 right-to-left tax report; the constructor builds only the layout, and

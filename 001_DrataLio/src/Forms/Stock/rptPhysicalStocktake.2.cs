@@ -37,9 +37,28 @@ namespace DrataLio.Forms.Stock
 
                     string phone1 = rowComp["Comp_Phone1"]?.ToString() ?? "";
                     string phone2 = rowComp["Comp_Phone2"]?.ToString() ?? "";
-                    // The dash and the second number are added only when Comp_Phone2 is non-empty.
-                    // An empty phone1 still prints the "هاتف: " prefix.
-                    lblCompPhone.Text = !string.IsNullOrEmpty(phone2) ? "هاتف: " + phone1 + " - " + phone2 : "هاتف: " + phone1;
+                    // Wrap numbers in LRE (\u202A) and PDF (\u202C) to force stable left-to-right numeric rendering
+                    string p1Formatted = !string.IsNullOrEmpty(phone1) ? "\u202A" + phone1 + "\u202C" : "";
+                    string p2Formatted = !string.IsNullOrEmpty(phone2) ? "\u202A" + phone2 + "\u202C" : "";
+                    
+                    // With both phones present the result is "هاتف: p1  |  p2"; an empty phone is
+                    // left out.
+                    if (!string.IsNullOrEmpty(p1Formatted) && !string.IsNullOrEmpty(p2Formatted))
+                    {
+                        lblCompPhone.Text = "هاتف: " + p1Formatted + "  |  " + p2Formatted;
+                    }
+                    else if (!string.IsNullOrEmpty(p1Formatted))
+                    {
+                        lblCompPhone.Text = "هاتف: " + p1Formatted;
+                    }
+                    else if (!string.IsNullOrEmpty(p2Formatted))
+                    {
+                        lblCompPhone.Text = "هاتف: " + p2Formatted;
+                    }
+                    else
+                    {
+                        lblCompPhone.Text = "";
+                    }
 
                     // A stored logo that cannot be decoded leaves the picture empty and does not
                     // stop the report.

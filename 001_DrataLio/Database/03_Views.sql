@@ -1,0 +1,73 @@
+-- DrataLio schema: views and the unit conversion function
+
+-- products in stock, for the start page's high-stock list
+CREATE VIEW dbo.vw_ProductQty
+AS
+SELECT Prod_ID, Prod_Name AS item, Prod_Qty AS qty
+FROM dbo.Products
+WHERE Prod_Qty > 0;
+GO
+
+-- the same list under the name frmMainMenu.4 reads
+CREATE VIEW dbo.ProductQty
+AS
+SELECT Prod_ID, item, qty
+FROM dbo.vw_ProductQty;
+GO
+
+-- every deposit into and withdrawal from a safe or bank; Trans_Source 'CashIn' / 'CashOut'
+CREATE VIEW dbo.vw_SafeTransactions
+AS
+SELECT i.Order_ID AS OrderID,
+       i.Order_ID AS SafeOrderID,
+       i.Safe_ID AS SafeID,
+       s.Safe_Name AS SafeName,
+       i.Safe_Money AS Trans_IN,
+       CAST(0 AS decimal(18,2)) AS Trans_OUT,
+       i.Safe_Money AS Trans_Amount,
+       TRY_CONVERT(datetime, REPLACE(i.Safe_Date, '-', '/'), 111) AS Trans_Date,
+       i.Deposit_Name AS USR,
+       i.Safe_Type AS Trans_Type,
+       i.Safe_Reason AS Trans_Description,
+       CAST(i.RV_ID AS nvarchar(50)) AS Voucher_ID,
+       i.Others AS Notes,
+       N'إيداع' AS TransactionDirection,
+       N'إيداع' AS Trans_Direction,
+       'CashIn' AS Trans_Source
+FROM dbo.SafeMoney_Insert i
+LEFT JOIN dbo.SafeMoney s ON s.Safe_ID = i.Safe_ID
+UNION ALL
+SELECT o.Order_ID,
+       o.Order_ID,
+       o.Safe_ID,
+       s.Safe_Name,
+       CAST(0 AS decimal(18,2)),
+       o.Safe_Money,
+       o.Safe_Money,
+       TRY_CONVERT(datetime, REPLACE(o.Safe_Date, '-', '/'), 111),
+       o.Cashout_Name,
+       o.Safe_Type,
+       o.Safe_Reason,
+       CAST(o.PV_ID AS nvarchar(50)),
+       o.Others,
+       N'سحب',
+       N'سحب',
+       'CashOut'
+FROM dbo.SafeMoney_Cashout o
+LEFT JOIN dbo.SafeMoney s ON s.Safe_ID = o.Safe_ID;
+GO
+
+-- @Qty of @Unit_Name in the product's smallest unit (QtyInMain of that unit; 1 when the unit is unknown)
+CREATE FUNCTION dbo.fn_GetProdSmallUnitQty (@Prod_ID int, @Unit_Name nvarchar(250), @Qty decimal(18,3))
+RETURNS decimal(18,3)
+AS
+BEGIN
+    DECLARE @Factor decimal(18,3);
+    SELECT TOP 1 @Factor = QtyInMain
+    FROM dbo.Product_Unit
+    WHERE Prod_ID = @Prod_ID AND Unit_Name = @Unit_Name;
+    IF @Factor IS NULL OR @Factor <= 0
+        SET @Factor = 1;
+    RETURN @Qty * @Factor;
+END
+GO
