@@ -313,7 +313,6 @@ CREATE TABLE dbo.Products_Failed (
 );
 GO
 
--- sales: Sale is the header, Sale_Details one row a line (header values repeated on each line)
 CREATE TABLE dbo.Sale (
     SaleOrder_ID     int NOT NULL PRIMARY KEY,
     Sale_Date        nvarchar(50) NULL,
@@ -389,7 +388,6 @@ CREATE TABLE dbo.Customers_Paid (
 );
 GO
 
--- purchases: Buy is the header, Buy_Details one row a line
 CREATE TABLE dbo.Buy (
     BuyOrder_ID      int NOT NULL PRIMARY KEY,
     Buy_Date         nvarchar(50) NULL,
@@ -449,7 +447,7 @@ GO
 -- Return_Kind: 'SALE' or 'PURCHASE'
 CREATE TABLE dbo.[Returns] (
     RetOrder_ID      int NOT NULL PRIMARY KEY,
-    Ret_Date         nvarchar(50) NULL,
+    Ret_Date         datetime NULL,  -- frmReturnsRep maps it onto a DateTime property
     Ret_Type         nvarchar(100) NULL,
     Return_Kind      nvarchar(20) NULL,
     Safe_ID          int NULL,
@@ -477,7 +475,7 @@ CREATE TABLE dbo.Returns_Details (
     BillTotal        decimal(18,2) NULL DEFAULT 0,
     Madfo3           decimal(18,2) NULL DEFAULT 0,
     Baqy             decimal(18,2) NULL DEFAULT 0,
-    Ret_Date         nvarchar(50) NULL,
+    Ret_Date         datetime NULL,
     [Time]           nvarchar(50) NULL,
     Sup_Name         nvarchar(250) NULL,
     Cust_Name        nvarchar(250) NULL,
@@ -510,13 +508,13 @@ CREATE TABLE dbo.Taxes_Report (
 );
 GO
 
--- receipt vouchers
+-- vouchers (Kabd: receipt, Sarf: payment); [Date] is datetime as frmVouchersReprot maps it onto a DateTime property
 CREATE TABLE dbo.Sanad_Kabd (
     RV_ID            int NOT NULL PRIMARY KEY,
     Order_ID         int NULL,
     Name             nvarchar(250) NULL,
     Name_From        nvarchar(250) NULL,
-    [Date]           nvarchar(50) NULL,
+    [Date]           datetime NULL,
     Money            decimal(18,2) NOT NULL DEFAULT 0,
     Reason           nvarchar(max) NULL,
     Curr_ID          int NULL,
@@ -527,13 +525,12 @@ CREATE TABLE dbo.Sanad_Kabd (
 );
 GO
 
--- payment vouchers
 CREATE TABLE dbo.Sanad_Sarf (
     PV_ID            int NOT NULL PRIMARY KEY,
     Order_ID         int NULL,
     Name             nvarchar(250) NULL,
     Name_To          nvarchar(250) NULL,
-    [Date]           nvarchar(50) NULL,
+    [Date]           datetime NULL,
     Money            decimal(18,2) NOT NULL DEFAULT 0,
     Reason           nvarchar(max) NULL,
     Curr_ID          int NULL,
@@ -746,8 +743,7 @@ GO
 CREATE TABLE dbo.Employees (
     Employee_ID      int IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Employee_Name    nvarchar(250) NOT NULL,
-    Basic_Salary     decimal(18,2) NULL DEFAULT 0,
-    Notes            nvarchar(max) NULL
+    Basic_Salary     decimal(18,2) NULL DEFAULT 0
 );
 GO
 

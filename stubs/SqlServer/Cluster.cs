@@ -7,8 +7,10 @@ namespace SqlServerStandIn;
 
 public sealed class Cluster(Settings settings)
 {
-    public string PgData => Path.Combine(settings.DataDir, "pg");
-    static bool IsRoot => Environment.UserName == "root";
+    string PgData => settings.PgData;
+    public static bool IsRoot => Environment.UserName == "root";
+
+    public static bool PostgresCanEnter(string dir) => Run("runuser", false, "-u", "postgres", "--", "test", "-x", dir) == 0;
 
     /// <summary>Creates the cluster if missing and starts it if not running; true if this call started it.</summary>
     public async Task<bool> EnsureRunningAsync()
@@ -17,7 +19,7 @@ public sealed class Cluster(Settings settings)
         if (!File.Exists(Path.Combine(PgData, "PG_VERSION")))
         {
             Directory.CreateDirectory(PgData);
-            if (IsRoot) Run("chown", "-R", "postgres:postgres", settings.DataDir);
+            if (IsRoot) Run("chown", "-R", "postgres:postgres", Path.GetDirectoryName(PgData)!);
             Pg("initdb", "-D", PgData, "-U", "postgres", "--auth=trust", "-E", "UTF8", "--locale=C.UTF-8");
         }
         bool started = false;

@@ -4,8 +4,10 @@
 //   exec <database> <file.sql>... run GO-separated T-SQL scripts (creating the database if missing), like sqlcmd
 //   exists <database>             exit 0 if the database exists, else 1
 using System.Runtime.InteropServices;
+using System.Security.Cryptography;
 using System.Text;
 using System.Text.Json;
+using System.Text.Json.Serialization;
 using System.Text.RegularExpressions;
 
 namespace SqlServerStandIn;
@@ -18,8 +20,11 @@ public sealed class Settings
     public string DataDir { get; set; } = "data";
     public Dictionary<string, string> Logins { get; set; } = new();
     public string PgBin { get; set; } = "/usr/lib/postgresql/15/bin";
+    /// <summary>The cluster's folder (also its socket folder): data/pg, or a folder under /var/tmp when the
+    /// `postgres` user cannot reach the data folder or the socket path would be too long.</summary>
+    [JsonIgnore] public string PgData { get; private set; } = "";
     /// <summary>Npgsql connection string to the cluster, without Database.</summary>
-    public string PgConnectionString => $"Host={Path.Combine(DataDir, "pg")};Port={PgPort};Username=postgres";
+    public string PgConnectionString => $"Host={PgData};Port={PgPort};Username=postgres";
 
     public static Settings Load()
     {
@@ -30,6 +35,9 @@ public sealed class Settings
         file ??= Path.Combine(AppContext.BaseDirectory, "settings.json");
         var s = JsonSerializer.Deserialize<Settings>(File.ReadAllText(file), new JsonSerializerOptions { PropertyNameCaseInsensitive = true }) ?? new();
         s.DataDir = Path.GetFullPath(s.DataDir, Path.GetDirectoryName(Path.GetFullPath(file))!);
+        s.PgData = Path.Combine(s.DataDir, "pg");
+        if (s.PgData.Length > 80 || (Cluster.IsRoot && !Cluster.PostgresCanEnter(Path.GetDirectoryName(s.DataDir)!)))
+            s.PgData = Path.Combine("/var/tmp", "sqlserver-standin-" + Convert.ToHexString(SHA1.HashData(Encoding.UTF8.GetBytes(s.DataDir)))[..12], "pg");
         return s;
     }
 }

@@ -14,7 +14,6 @@ namespace DevExpress.XtraBars
     public enum BarItemPaintStyle { Standard, Caption, CaptionInMenu, CaptionGlyph }
     public enum BarItemLinkAlignment { Default, Left, Right }
     public enum BarButtonStyle { Default, Check, DropDown, CheckDropDown }
-    public enum BarShortcutKind { None }
 
     public class StateAppearances
     {
@@ -54,13 +53,10 @@ namespace DevExpress.XtraBars
         public int Id { get; set; }
         public string Name { get; set; }
         public object Tag { get; set; }
-        public string Hint { get; set; }
         public string Description { get; set; }
         public SuperToolTip SuperTip { get; set; }
-        public BarShortcut ItemShortcut { get; set; }
         public BarItemImageOptions ImageOptions { get; } = new BarItemImageOptions();
         public Image Glyph { get => ImageOptions.Image; set => ImageOptions.Image = value; }
-        public Image LargeGlyph { get => ImageOptions.LargeImage; set => ImageOptions.LargeImage = value; }
         public StateAppearances ItemAppearance { get; } = new StateAppearances();
         public StateAppearances ItemInMenuAppearance { get; } = new StateAppearances();
         public Ribbon.RibbonItemStyles RibbonStyle { get; set; }
@@ -116,9 +112,7 @@ namespace DevExpress.XtraBars
         public BarButtonStyle ButtonStyle { get; set; }
         public PopupControl DropDownControl { get; set; }
         public bool ActAsDropDown { get; set; }
-        public bool DropDownEnabled { get; set; } = true;
         public bool Down { get; set; }
-        public bool AllowAllUp { get; set; }
         public int GroupIndex { get; set; }
         internal override ToolStripItem CreateMenuView(BarItemLink link)
         {
@@ -131,27 +125,11 @@ namespace DevExpress.XtraBars
             return base.CreateMenuView(link);
         }
     }
-    public class BarCheckItem : BarItem
-    {
-        bool check;
-        public bool Checked { get => check; set { if (check == value) return; check = value; foreach (var v in views) if (v is ToolStripMenuItem m) m.Checked = value; CheckedChanged?.Invoke(this, new ItemClickEventArgs(this, null)); } }
-        public event ItemClickEventHandler CheckedChanged;
-        public override void PerformClick() { Checked = !Checked; base.PerformClick(); }
-    }
     public class BarStaticItem : BarItem
     {
         public StringAlignment TextAlignment { get; set; }
         public bool AutoSize { get; set; } = true;
-        public bool ShowImageInToolbar { get; set; } = true;
         internal override ToolStripItem CreateMenuView(BarItemLink link) { var t = base.CreateMenuView(link); return t; }
-    }
-    public class BarHeaderItem : BarItem { }
-    public class BarEditItem : BarItem
-    {
-        public object EditValue { get; set; }
-        public DevExpress.XtraEditors.Repository.RepositoryItem Edit { get; set; }
-        public int EditWidth { get; set; }
-        public event EventHandler EditValueChanged;
     }
 
     /// <summary>Holds links to other items; shown as a submenu.</summary>
@@ -176,14 +154,11 @@ namespace DevExpress.XtraBars
     {
         public BarSubItem() { }
         public BarSubItem(BarManager manager, string caption) { Manager = manager; Caption = caption; }
-        public BarMenuAppearance MenuAppearance { get; } = new BarMenuAppearance();
     }
-    public class BarMenuAppearance { public AppearanceObject Menu { get; } = new AppearanceObject(); public AppearanceObject HeaderItemAppearance { get; } = new AppearanceObject(); }
 
     /// <summary>Skin pickers: no effect.</summary>
     public class SkinDropDownButtonItem : BarItem { internal override ToolStripItem CreateMenuView(BarItemLink link) => null; }
     public class SkinPaletteDropDownButtonItem : BarItem { internal override ToolStripItem CreateMenuView(BarItemLink link) => null; }
-    public class SkinBarSubItem : BarSubItem { }
 
     public class BarItemLink
     {
@@ -264,12 +239,9 @@ namespace DevExpress.XtraBars
         public BarManager(IContainer c) : this() { c?.Add(this); }
         public BarItems Items { get; }
         public List<Control> DockControls { get; } = new List<Control>();
-        public List<object> Bars { get; } = new List<object>();
         public Control Form { get; set; }
         public int MaxItemId { get; set; }
         public bool AllowCustomization { get; set; }
-        public bool AllowQuickCustomization { get; set; }
-        public bool AllowShowToolbarsPopup { get; set; }
         public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
         public event ItemClickEventHandler ItemClick;
         internal void RaiseItemClick(ItemClickEventArgs e) => ItemClick?.Invoke(this, e);
@@ -332,7 +304,6 @@ namespace DevExpress.XtraBars
         public void EndInit() { }
         protected override void Dispose(bool d) { if (d) shown?.Dispose(); base.Dispose(d); }
     }
-    public class RadialMenu : PopupMenu { }
 }
 
 namespace DevExpress.XtraBars.Ribbon
@@ -340,7 +311,6 @@ namespace DevExpress.XtraBars.Ribbon
     [Flags] public enum RibbonItemStyles { Default = 0, Large = 1, SmallWithText = 2, SmallWithoutText = 4, All = 7 }
     public enum RibbonPageGroupItemsLayout { Default, OneRow, TwoRows, ThreeRows }
     public enum RibbonControlStyle { Default, Office2007, Office2010, Office2013, Office2019, OfficeUniversal, TabletOffice, MacOffice }
-    public enum RibbonQuickAccessToolbarLocation { Default, Above, Below, Hidden }
     public enum ShowPageHeadersMode { Default, Show, Hide, ShowOnMultiplePages }
 
     /// <summary>Form with a ribbon (menu bar) and status bar.</summary>
@@ -349,8 +319,6 @@ namespace DevExpress.XtraBars.Ribbon
         RibbonControl ribbon;
         public RibbonControl Ribbon { get => ribbon; set { ribbon = value; if (value != null) MainMenuStrip = value.Menu; } }
         public RibbonStatusBar StatusBar { get; set; }
-        public bool AllowFormGlass { get; set; }
-        public bool AllowDisplayRibbon { get; set; } = true;
     }
 
     public class RibbonPageGroup : Component
@@ -362,7 +330,6 @@ namespace DevExpress.XtraBars.Ribbon
         public string Name { get; set; }
         public BarItemLinkCollection ItemLinks { get; } = new BarItemLinkCollection();
         public bool AllowTextClipping { get; set; }
-        public bool ShowCaptionButton { get; set; }
         public bool Visible { get => visible; set { visible = value; Page?.Ribbon?.RebuildLater(); } }
         bool visible = true;
         public bool Enabled { get; set; } = true;
@@ -370,7 +337,6 @@ namespace DevExpress.XtraBars.Ribbon
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         public object Tag { get; set; }
         public RibbonPage Page { get; internal set; }
-        public event EventHandler CaptionButtonClick;
     }
     public class RibbonPageGroupCollection : List<RibbonPageGroup>
     {
@@ -432,7 +398,6 @@ namespace DevExpress.XtraBars.Ribbon
         public BarItems Items { get; }
         public RibbonPageCollection Pages { get; }
         public BarItemLinkCollection PageHeaderItemLinks { get; } = new BarItemLinkCollection();
-        public BarItemLinkCollection QuickToolbarItemLinks { get; } = new BarItemLinkCollection();
         public RibbonExpandCollapseItem ExpandCollapseItem { get; }
         public RibbonEmptyAreaImageOptions EmptyAreaImageOptions { get; } = new RibbonEmptyAreaImageOptions();
         public RibbonStatusBar StatusBar { get; set; }
@@ -445,16 +410,10 @@ namespace DevExpress.XtraBars.Ribbon
         public int MaxItemId { get; set; }
         public int OptionsMenuMinWidth { get; set; }
         public bool ShowApplicationButton { get; set; } = true;
-        public DefaultBoolean ShowExpandCollapseButton { get; set; }
         public ShowPageHeadersMode ShowPageHeadersMode { get; set; }
         public RibbonControlStyle RibbonStyle { get; set; }
-        public RibbonQuickAccessToolbarLocation ToolbarLocation { get; set; }
-        public bool ShowToolbarCustomizeItem { get; set; }
         public bool Minimized { get; set; }
-        public DefaultBoolean ShowDisplayOptionsMenuButton { get; set; }
-        public DefaultBoolean ShowSearchItem { get; set; }
         public DevExpress.XtraEditors.Repository.RepositoryItemCollection RepositoryItems { get; } = new DevExpress.XtraEditors.Repository.RepositoryItemCollection();
-        public RibbonPage SelectedPage { get; set; }
         public event ItemClickEventHandler ItemClick;
         internal void RaiseItemClick(ItemClickEventArgs e) => ItemClick?.Invoke(this, e);
         public void BeginInit() => initializing = true;
@@ -546,7 +505,6 @@ namespace DevExpress.XtraBars.Ribbon
         public ImageOptions ItemNormal { get; } = new ImageOptions();
         public ImageOptions ItemHovered { get; } = new ImageOptions();
         public ImageOptions ItemSelected { get; } = new ImageOptions();
-        public ImageOptions ItemDisabled { get; } = new ImageOptions();
     }
     public class BackstageViewItemEventArgs : EventArgs
     {
@@ -641,7 +599,6 @@ namespace DevExpress.XtraBars.Ribbon
         public Control OwnerControl { get; set; }
         public BackstageViewTabItem SelectedTab { get; set; }
         public int SelectedTabIndex { get; set; }
-        public bool VisibleInDesignTime { get; set; }
         public event BackstageViewItemEventHandler ItemClick;
         public event EventHandler Shown;
         public event EventHandler Hidden;
@@ -698,9 +655,6 @@ namespace DevExpress.XtraBars.Docking2010.Views
         public void BeginInit() { }
         public void EndInit() { }
     }
-    public class BaseDocument { public Control Control { get; set; } public string Caption { get; set; } }
-    public class DocumentEventArgs : EventArgs { public BaseDocument Document { get; set; } }
-    public delegate void DocumentEventHandler(object sender, DocumentEventArgs e);
 }
 namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
 {
@@ -717,8 +671,6 @@ namespace DevExpress.XtraBars.Docking2010.Views.Tabbed
         public TabbedView() { }
         public TabbedView(IContainer c) : base(c) { }
         public TabbedViewPageAppearance AppearancePage { get; } = new TabbedViewPageAppearance();
-        public event DocumentEventHandler DocumentActivated;
-        public event DocumentEventHandler DocumentClosed;
     }
 }
 namespace DevExpress.XtraBars.Docking2010.Customization
@@ -740,7 +692,6 @@ namespace DevExpress.XtraBars.ToolbarForm
         public ToolbarFormControl() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); Dock = DockStyle.Top; Height = 0; TabStop = false; }
         public ToolbarForm ToolbarForm { get; set; }
         public BarManager Manager { get; set; }
-        public BarItemLinkCollection TitleItemLinks { get; } = new BarItemLinkCollection();
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -753,10 +704,5 @@ namespace DevExpress.XtraBars.ToolbarForm
 
 namespace DevExpress.XtraBars.FluentDesignSystem
 {
-    public class FluentDesignForm : DevExpress.XtraEditors.XtraForm
-    {
-        public FluentDesignFormControl FluentDesignFormControl { get; set; }
-    }
     public class FluentDesignFormControl : Control { }
-    public class FluentDesignFormContainer : Panel { }
 }

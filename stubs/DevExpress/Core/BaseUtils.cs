@@ -28,7 +28,6 @@ namespace DevExpress.Utils
         public VertAlignment VAlignment { get; set; }
         public WordWrap WordWrap { get; set; }
         public Trimming Trimming { get; set; }
-        public HKeyPrefix HotkeyPrefix { get; set; }
         public void Assign(TextOptions o) { HAlignment = o.HAlignment; VAlignment = o.VAlignment; WordWrap = o.WordWrap; Trimming = o.Trimming; }
         public StringFormat GetStringFormat()
         {
@@ -39,7 +38,6 @@ namespace DevExpress.Utils
             return f;
         }
     }
-    public enum HKeyPrefix { Default, None, Show, Hide }
 
     public class AppearanceOptions
     {
@@ -65,13 +63,22 @@ namespace DevExpress.Utils
         public Color BackColor2 { get; set; }
         public Color BorderColor { get; set; }
         public LinearGradientMode GradientMode { get; set; }
-        public FontStyle FontStyleDelta { get; set; }
-        public int FontSizeDelta { get; set; }
+        FontStyle styleDelta; int sizeDelta;
+        public FontStyle FontStyleDelta { get => styleDelta; set { styleDelta = value; OnChanged(); } }
+        public int FontSizeDelta { get => sizeDelta; set { sizeDelta = value; OnChanged(); } }
         public Image Image { get; set; }
         public AppearanceOptions Options { get; }
         public TextOptions TextOptions { get; }
         public bool IsFontSet => font != null;
-        public Font GetFont() => Font;
+        /// <summary>Font with FontStyleDelta/FontSizeDelta applied.</summary>
+        public Font GetFont()
+        {
+            var f = Font;
+            if (styleDelta == 0 && sizeDelta == 0) return f;
+            try { return new Font(f.FontFamily, Math.Max(1, f.Size + sizeDelta), f.Style | styleDelta, f.Unit); } catch (ArgumentException) { return f; }
+        }
+        /// <summary>True when the font or a font delta was set.</summary>
+        public bool HasFont => font != null || styleDelta != 0 || sizeDelta != 0;
         public Color GetForeColor() => foreColor;
         public Color GetBackColor() => backColor;
         public StringFormat GetStringFormat() => TextOptions.GetStringFormat();
@@ -97,7 +104,7 @@ namespace DevExpress.Utils
         public void ApplyTo(Control c)
         {
             if (c == null) return;
-            if (font != null) c.Font = font;
+            if (HasFont) c.Font = GetFont();
             if (!foreColor.IsEmpty) c.ForeColor = foreColor;
             if (!backColor.IsEmpty && backColor.A == 255) c.BackColor = backColor;
         }
@@ -155,7 +162,6 @@ namespace DevExpress.Utils
         public KeyShortcut() { }
         public KeyShortcut(Keys key) { Key = key; }
         public Keys Key { get; set; }
-        public bool IsExist => Key != Keys.None;
         public override string ToString() => Key == Keys.None ? "" : Key.ToString();
     }
 
@@ -165,7 +171,6 @@ namespace DevExpress.Utils
         public DXMouseEventArgs(MouseButtons b, int clicks, int x, int y, int delta) : base(b, clicks, x, y, delta) { }
         public DXMouseEventArgs(MouseButtons b, int clicks, int x, int y, int delta, bool handled) : base(b, clicks, x, y, delta) { Handled = handled; }
         public bool Handled { get; set; }
-        public bool IsHMouseWheel => false;
         public static DXMouseEventArgs GetMouseArgs(MouseEventArgs e) => e as DXMouseEventArgs ?? new DXMouseEventArgs(e.Button, e.Clicks, e.X, e.Y, e.Delta);
         public static DXMouseEventArgs GetMouseArgs(Control c, EventArgs e)
         {
@@ -186,13 +191,9 @@ namespace DevExpress.Utils
         public int ImageIndex { get; set; } = -1;
         public object Images { get; set; }
         public Image LargeImage { get; set; }
-        public int LargeImageIndex { get; set; } = -1;
         public object LargeImages { get; set; }
-        public Svg.SvgImage LargeSvgImage { get; set; }
-        public Uri ImageUri { get; set; }
         public DefaultBoolean AllowGlyphSkinning { get; set; }
         public DefaultBoolean AllowStubGlyph { get; set; }
-        public bool HasImage => Image != null || SvgImage != null;
         public void Assign(ImageOptions o) { Image = o.Image; SvgImage = o.SvgImage; SvgImageSize = o.SvgImageSize; ImageIndex = o.ImageIndex; Images = o.Images; }
         /// <summary>Raster image to show, if any (svg is drawn as nothing).</summary>
         public Image GetImage() => Image ?? LargeImage ?? SvgImage?.Render(SvgImageSize.IsEmpty ? new Size(16, 16) : SvgImageSize);
@@ -223,7 +224,6 @@ namespace DevExpress.Utils
         public ImageItems Images { get; } = new ImageItems();
         public Image this[int index] => index >= 0 && index < Images.Count ? Images[index] : null;
         public Size ImageSize { get; set; } = new Size(16, 16);
-        public Color TransparentColor { get; set; }
         public int Count => Images.Count;
         public void AddImage(Image image) => Images.Add(image);
         public void AddImage(Image image, string name) => Images.Add(image, name);
@@ -241,15 +241,10 @@ namespace DevExpress.Utils
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         public Image Image { get; set; }
-        public int LeftIndent { get; set; }
     }
-    public class ToolTipTitleItem : ToolTipItem { }
-    public class ToolTipSeparatorItem : BaseToolTipItem { }
     public class ToolTipItemCollection : List<BaseToolTipItem>
     {
         public ToolTipItem Add(string text) { var i = new ToolTipItem { Text = text }; Add(i); return i; }
-        public ToolTipTitleItem AddTitle(string text) { var i = new ToolTipTitleItem { Text = text }; Add(i); return i; }
-        public void AddSeparator() => Add(new ToolTipSeparatorItem());
     }
     public class SuperToolTip
     {
@@ -271,36 +266,22 @@ namespace DevExpress.Utils
         public ToolTipController() { }
         public ToolTipController(IContainer c) { c?.Add(this); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceTitle { get; } = new AppearanceObject();
         public int InitialDelay { get => tip.InitialDelay; set => tip.InitialDelay = value; }
         public int AutoPopDelay { get => tip.AutoPopDelay; set => tip.AutoPopDelay = value; }
         public int ReshowDelay { get => tip.ReshowDelay; set => tip.ReshowDelay = value; }
-        public bool Rounded { get; set; }
-        public bool ShowBeak { get; set; }
         public bool AllowHtmlText { get; set; }
         public ToolTipType ToolTipType { get; set; }
-        public ToolTipIconType IconType { get; set; }
         public bool Active { get => tip.Active; set => tip.Active = value; }
         public void SetToolTip(Control c, string text) => tip.SetToolTip(c, text);
-        public void SetTitle(Control c, string title) { }
-        public void SetSuperTip(Control c, SuperToolTip t) => tip.SetToolTip(c, t?.ToString());
         public void ShowHint(string text) => tip.Show(text, Form.ActiveForm ?? new Form(), Form.ActiveForm?.PointToClient(Control.MousePosition) ?? Point.Empty, 3000);
         public void ShowHint(string text, Point screenPoint) { var f = Form.ActiveForm; if (f != null) tip.Show(text, f, f.PointToClient(screenPoint), 3000); }
         public void ShowHint(string text, string title) => ShowHint(text);
-        public void HideHint() { var f = Form.ActiveForm; if (f != null) tip.Hide(f); }
         protected override void Dispose(bool d) { if (d) tip.Dispose(); base.Dispose(d); }
     }
     public class DefaultToolTipController : ToolTipController
     {
         public DefaultToolTipController() { }
         public DefaultToolTipController(IContainer c) : base(c) { }
-        public ToolTipController DefaultController => this;
-    }
-    public class ToolTipControllerShowEventArgs : EventArgs
-    {
-        public string ToolTip { get; set; }
-        public string Title { get; set; }
-        public SuperToolTip SuperTip { get; set; }
     }
 }
 
@@ -312,7 +293,6 @@ namespace DevExpress.Utils.Drawing
         public GraphicsCache(Graphics g) { Graphics = g; }
         public GraphicsCache(PaintEventArgs e) { Graphics = e.Graphics; }
         public Graphics Graphics { get; }
-        public Brush GetSolidBrush(Color c) => new SolidBrush(c);
         public Pen GetPen(Color c) => new Pen(c);
         public Pen GetPen(Color c, int width) => new Pen(c, width);
         public void FillRectangle(Brush b, Rectangle r) => Graphics.FillRectangle(b, r);
@@ -324,7 +304,6 @@ namespace DevExpress.Utils.Drawing
         public void Dispose() { }
     }
 
-    public enum ObjectState { Normal = 0, Hot = 1, Pressed = 2, Disabled = 4, Selected = 8 }
 }
 
 namespace DevExpress.Utils.Svg
@@ -339,7 +318,6 @@ namespace DevExpress.Utils.Svg
         public double Height { get; set; } = 16;
         public static SvgImage FromFile(string path) => new SvgImage();
         public static SvgImage FromStream(System.IO.Stream s) => new SvgImage(s);
-        public static SvgImage FromResources(string name, System.Reflection.Assembly asm) => new SvgImage();
         public Image Render(Size size) => null;
         public Image Render(object palette) => null;
     }
@@ -357,9 +335,6 @@ namespace DevExpress.Utils.DPI
     public class ScaleHelper
     {
         public static ScaleHelper Default { get; } = new ScaleHelper();
-        public float ScaleFactor => 1f;
-        public int ScaleHorizontal(int v) => v;
-        public int ScaleVertical(int v) => v;
     }
 }
 
@@ -371,8 +346,6 @@ namespace DevExpress.Utils.Behaviors
         public void EndInit() { }
         public BehaviorManager() { }
         public BehaviorManager(IContainer c) { c?.Add(this); }
-        public void Attach<T>(object target, Action<object> setup = null) { }
-        public void Detach(object target) { }
     }
 }
 
@@ -414,7 +387,6 @@ namespace DevExpress.Utils.Menu
         public SuperToolTip SuperTip { get; set; }
         public DXMenuItemCollection Collection { get; internal set; }
         public event EventHandler Click;
-        public void GenerateClickEvent() => OnClick();
         protected internal virtual void OnClick() => Click?.Invoke(this, EventArgs.Empty);
 
         internal virtual ToolStripItem ToToolStripItem()

@@ -73,7 +73,6 @@ namespace DevExpress.XtraEditors
         protected virtual void OnEditValueChanged() { EditValueChanged?.Invoke(this, EventArgs.Empty); properties.RaiseEditValueChanged(this, EventArgs.Empty); }
         public event ChangingEventHandler EditValueChanging;
         public event EventHandler EditValueChanged;
-        public event InvalidValueExceptionEventHandler InvalidValue;
         public event ConvertEditValueEventHandler ParseEditValue;
 
         /// <summary>Called when Properties change: re-applies settings to the hosted control.</summary>
@@ -82,7 +81,7 @@ namespace DevExpress.XtraEditors
         protected void ApplyAppearance()
         {
             var t = AppearanceTarget; var ap = properties.Appearance;
-            if (ap.IsFontSet) { Font = ap.Font; if (t != this) t.Font = ap.Font; }
+            if (ap.HasFont) { Font = ap.GetFont(); if (t != this) t.Font = Font; }
             if (!ap.ForeColor.IsEmpty) { t.ForeColor = ap.ForeColor; }
             if (!ap.BackColor.IsEmpty && ap.BackColor.A == 255) { t.BackColor = ap.BackColor; }
         }
@@ -97,22 +96,17 @@ namespace DevExpress.XtraEditors
         public ToolTipIconType ToolTipIconType { get; set; }
         public ToolTipController ToolTipController { get; set; }
         public SuperToolTip SuperTip { get; set; }
-        public bool AllowHtmlTextInToolTip { get; set; }
         public string ErrorText { get => errorText; set { errorText = value; ErrorIcon?.ToString(); } }
         string errorText;
         public Image ErrorIcon { get; set; }
         public ErrorIconAlignment ErrorIconAlignment { get; set; }
         public new bool Focused => ContainsFocus;
-        public virtual bool IsEditorActive => ContainsFocus;
-        public virtual string EditText => Text;
         public virtual void SelectAll() { }
         public virtual void Reset() => EditValue = null;
         public bool DoValidate() { var a = new CancelEventArgs(); OnValidating(a); if (!a.Cancel) OnValidated(EventArgs.Empty); return !a.Cancel; }
         public bool DoValidate(PopupCloseMode mode) => DoValidate();
         public void SendKey(KeyEventArgs e) => OnKeyDown(e);
         public void SendKey(object message, KeyEventArgs e) => OnKeyDown(e);
-        public void SendMouse(MouseEventArgs e) => OnMouseDown(e);
-        public void RefreshEditValue() => UpdateDisplay();
         public virtual void BeginInit() { }
         public virtual void EndInit() { OnPropertiesChanged(); }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); OnPropertiesChanged(); }
@@ -360,7 +354,6 @@ namespace DevExpress.XtraEditors
         public event CloseUpEventHandler CloseUp;
         public event ClosedEventHandler Closed;
         public bool IsPopupOpen => drop != null && drop.Visible;
-        public virtual bool PopupOpen => IsPopupOpen;
 
         /// <summary>The control shown in the drop-down; null = no drop-down.</summary>
         protected virtual Control CreatePopupControl() => null;
@@ -630,8 +623,6 @@ namespace DevExpress.XtraEditors
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemLookUpEditBase();
         public new RepositoryItemLookUpEditBase Properties => (RepositoryItemLookUpEditBase)base.Properties;
         public object GetSelectedDataRow() => Properties.GetDataSourceRowByKeyValue(editValue);
-        public int ItemIndex { get => Properties.GetIndexByKeyValue(editValue); set => EditValue = Properties.GetKeyValue(value); }
-        public object GetColumnValue(string field) { var r = GetSelectedDataRow(); return r == null ? null : DevExpress.Data.StandInData.GetValue(r, field); }
         protected override string FormatValue(object v) => Properties.GetDisplayText(v);
         /// <summary>Typing filters; text that names a row exactly selects it.</summary>
         protected override object ParseText(string text)

@@ -23,7 +23,6 @@ namespace DevExpress.XtraEditors.Controls
     public enum BestFitMode { None, BestFit, BestFitResizePopup }
     public enum SearchMode { AutoFilter, AutoComplete, OnlyInPopup, AutoSearch }
     public enum EditValueChangedFiringMode { Default, Buffered }
-    public enum HighlightStyle { Default, Standard, Skinned }
 
     public class EditorButtonImageOptions : ImageOptions
     {
@@ -53,7 +52,6 @@ namespace DevExpress.XtraEditors.Controls
         public bool Enabled { get; set; } = true;
         public bool Visible { get; set; } = true;
         public bool IsLeft { get; set; }
-        public bool IsDefaultButton { get; set; }
         public EditorButtonImageOptions ImageOptions { get; private set; } = new EditorButtonImageOptions();
         public KeyShortcut Shortcut { get; set; } = KeyShortcut.Empty;
         public AppearanceObject Appearance { get; } = new AppearanceObject();
@@ -262,7 +260,6 @@ namespace DevExpress.XtraEditors.Controls
         public LookUpColumnInfo this[string field] { get { foreach (LookUpColumnInfo c in List) if (string.Equals(c.FieldName, field, StringComparison.OrdinalIgnoreCase)) return c; return null; } }
         public int Add(LookUpColumnInfo c) => List.Add(c);
         public void AddRange(LookUpColumnInfo[] cs) { foreach (var c in cs) List.Add(c); }
-        public int VisibleCount { get { int n = 0; foreach (LookUpColumnInfo c in List) if (c.Visible) n++; return n; } }
     }
 }
 
@@ -277,11 +274,6 @@ namespace DevExpress.XtraEditors.Mask
         public MaskType MaskType { get; set; }
         public string EditMask { get; set; } = "";
         public bool UseMaskAsDisplayFormat { get; set; }
-        public bool BeepOnError { get; set; }
-        public bool SaveLiteral { get; set; } = true;
-        public bool ShowPlaceHolders { get; set; } = true;
-        public char PlaceHolder { get; set; } = '_';
-        public bool IgnoreMaskBlank { get; set; } = true;
         public AutoCompleteType AutoComplete { get; set; }
         public System.Globalization.CultureInfo Culture { get; set; }
     }
@@ -300,8 +292,6 @@ namespace DevExpress.XtraEditors.Mask
             if (name.Equals("mask", StringComparison.OrdinalIgnoreCase)) Owner.EditMask = Convert.ToString(value);
         }
         public object Get(string name) => values.TryGetValue(name, out var v) ? v : null;
-        public T Configure<T>() where T : new() => new T();
-        public string MaskExpression { get => Owner?.EditMask; set { if (Owner != null) Owner.EditMask = value; } }
         public bool UseMaskAsDisplayFormat { get => Owner?.UseMaskAsDisplayFormat ?? false; set { if (Owner != null) Owner.UseMaskAsDisplayFormat = value; } }
     }
 }

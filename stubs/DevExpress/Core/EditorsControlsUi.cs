@@ -19,15 +19,10 @@ namespace DevExpress.LookAndFeel
         public bool UseDefaultLookAndFeel { get; set; } = true;
         public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
         public string SkinName { get; set; } = "";
-        public string ActiveSkinName => SkinName;
         public Color SkinMaskColor { get; set; }
-        public Color SkinMaskColor2 { get; set; }
-        public bool UseWindowsXPTheme { get; set; }
         public void SetSkinStyle(string skin) => SkinName = skin;
         public void SetSkinStyle(string skin, string palette) => SkinName = skin;
         public void SetSkinStyle(object skin) => SkinName = Convert.ToString(skin);
-        public void SetFlatStyle() => Style = LookAndFeelStyle.Flat;
-        public event EventHandler StyleChanged;
     }
     public class DefaultLookAndFeel : Component
     {
@@ -50,7 +45,6 @@ namespace DevExpress.LookAndFeel
         {
             public static Color WindowText => SystemColors.WindowText;
             public static Color ControlText => SystemColors.ControlText;
-            public static Color DisabledText => SystemColors.GrayText;
             public static Color Critical => Color.Firebrick;
             public static Color Warning => Color.Orange;
             public static Color Question => Color.SteelBlue;
@@ -64,8 +58,6 @@ namespace DevExpress.Skins
     public static class SkinManager
     {
         public static void EnableFormSkins() { }
-        public static void EnableMdiFormSkins() { }
-        public static bool AllowFormSkins => false;
     }
 }
 
@@ -80,7 +72,6 @@ namespace DevExpress.XtraEditors
     public enum RadioGroupItemsLayout { Default, Column, Flow }
     public enum RadioItemHorzAlignment { Default, Near, Center, Far }
     public enum NavigatorButtonType { Custom, First, PrevPage, Prev, Next, NextPage, Last, Append, Remove, Edit, EndEdit, CancelEdit }
-    public enum ScrollBarVisibility { Auto, Visible, Hidden }
 
     /// <summary>Form base: a plain Form with Appearance and IconOptions data.</summary>
     public class XtraForm : Form
@@ -92,10 +83,6 @@ namespace DevExpress.XtraEditors
         public FormBorderEffect FormBorderEffect { get; set; }
         public bool ShowMdiChildCaptionInParentTitle { get; set; }
         public bool AllowMdiBar { get; set; }
-        public bool InvisibleDuringMdiChildCreation { get; set; }
-        public bool IsMdiChildMaximized => MdiChildren.Length > 0 && ActiveMdiChild?.WindowState == FormWindowState.Maximized;
-        public Color ActiveGlowColor { get; set; }
-        public Color InactiveGlowColor { get; set; }
     }
     public class FormIconOptions
     {
@@ -107,13 +94,7 @@ namespace DevExpress.XtraEditors
         public Color SvgImageColorizationMode { get; set; }
     }
 
-    public class XtraUserControl : UserControl
-    {
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
-    }
 
-    public class BaseStyleControl : Control { }
 
     public class StyleController : Component, ISupportInitialize
     {
@@ -133,7 +114,6 @@ namespace DevExpress.XtraEditors
         public ImageLocation Location { get; set; }
         public ImageAlignToText ImageToTextAlignment { get; set; }
         public int ImageToTextIndent { get; set; } = -1;
-        public int ImageIndex2 { get; set; }
     }
 
     /// <summary>Button: a WinForms Button; Appearance font/colours applied.</summary>
@@ -146,7 +126,7 @@ namespace DevExpress.XtraEditors
         }
         void ApplyAppearance()
         {
-            if (Appearance.IsFontSet) Font = Appearance.Font;
+            if (Appearance.HasFont) Font = Appearance.GetFont();
             if (!Appearance.ForeColor.IsEmpty) ForeColor = Appearance.ForeColor;
             if (!Appearance.BackColor.IsEmpty && Appearance.BackColor.A == 255) { BackColor = Appearance.BackColor; UseVisualStyleBackColor = false; }
             if (Appearance.Options.UseTextOptions)
@@ -195,19 +175,6 @@ namespace DevExpress.XtraEditors
             }
         }
     }
-    public class DropDownButton : SimpleButton
-    {
-        public object DropDownControl { get; set; }
-        public bool DropDownArrowStyle { get; set; }
-    }
-    public class CheckButton : SimpleButton
-    {
-        bool check;
-        public bool Checked { get => check; set { if (check == value) return; check = value; CheckedChanged?.Invoke(this, EventArgs.Empty); Invalidate(); } }
-        public int GroupIndex { get; set; } = -1;
-        public event EventHandler CheckedChanged;
-        protected override void OnClick(EventArgs e) { Checked = !Checked; base.OnClick(e); }
-    }
 
     public class LabelControlImageOptions : ImageOptions
     {
@@ -227,7 +194,7 @@ namespace DevExpress.XtraEditors
         }
         void ApplyAppearance()
         {
-            if (Appearance.IsFontSet) Font = Appearance.Font;
+            if (Appearance.HasFont) Font = Appearance.GetFont();
             if (!Appearance.ForeColor.IsEmpty) ForeColor = Appearance.ForeColor;
             if (!Appearance.BackColor.IsEmpty) BackColor = Appearance.BackColor;
         }
@@ -248,14 +215,11 @@ namespace DevExpress.XtraEditors
         public Color LineColor { get; set; }
         public int IndentBetweenImageAndText { get; set; }
         public ImageAlignToText ImageAlignToText { get; set; }
-        public bool AllowHtmlString { get; set; }
         public bool AllowHotTrack { get; set; }
-        public bool ShowLineShadow { get; set; }
         public new BorderStyles BorderStyle { get; set; }
         public object StyleController { get; set; }
         public SuperToolTip SuperTip { get; set; }
         public string ToolTip { get; set; }
-        public event HyperlinkClickEventHandler HyperlinkClick;
         protected override void OnCreateControl()
         {
             base.OnCreateControl();
@@ -282,9 +246,6 @@ namespace DevExpress.XtraEditors
             }
         }
     }
-    public class HyperlinkClickEventArgs : EventArgs { public string Link { get; set; } public string Text { get; set; } }
-    public delegate void HyperlinkClickEventHandler(object sender, HyperlinkClickEventArgs e);
-    public class HyperlinkLabelControl : LabelControl { }
 
     /// <summary>Panel with Appearance back colour and a border style.</summary>
     public class PanelControl : Panel, ISupportInitialize
@@ -292,7 +253,7 @@ namespace DevExpress.XtraEditors
         public PanelControl()
         {
             base.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            Appearance.Changed += (s, e) => { if (!Appearance.BackColor.IsEmpty && Appearance.BackColor.A == 255) BackColor = Appearance.BackColor; if (Appearance.IsFontSet) Font = Appearance.Font; if (!Appearance.ForeColor.IsEmpty) ForeColor = Appearance.ForeColor; };
+            Appearance.Changed += (s, e) => { if (!Appearance.BackColor.IsEmpty && Appearance.BackColor.A == 255) BackColor = Appearance.BackColor; if (Appearance.HasFont) Font = Appearance.GetFont(); if (!Appearance.ForeColor.IsEmpty) ForeColor = Appearance.ForeColor; };
         }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
@@ -303,8 +264,6 @@ namespace DevExpress.XtraEditors
             get => border;
             set { border = value; base.BorderStyle = value == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : value == BorderStyles.Style3D ? System.Windows.Forms.BorderStyle.Fixed3D : System.Windows.Forms.BorderStyle.FixedSingle; }
         }
-        public bool ContentImageAlignment { get; set; }
-        public Image ContentImage { get => BackgroundImage; set => BackgroundImage = value; }
         public bool EnableIndentsWithoutBorders { get; set; }
         public bool FireScrollEventOnMouseWheel { get; set; }
         public bool AllowTouchScroll { get; set; }
@@ -314,14 +273,15 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>Group with a caption: a GroupBox whose caption font and colour come from AppearanceCaption.</summary>
+    /// <summary>Group with a caption bar: a GroupBox whose caption is drawn with AppearanceCaption (children keep their own font).</summary>
     public class GroupControl : GroupBox, ISupportInitialize
     {
+        string caption = "";
         public GroupControl()
         {
-            AppearanceCaption.Changed += (s, e) => { if (AppearanceCaption.IsFontSet) { var f = AppearanceCaption.Font; Font = f; } if (!AppearanceCaption.ForeColor.IsEmpty) ForeColor = AppearanceCaption.ForeColor; };
+            AppearanceCaption.Changed += (s, e) => Invalidate();
             Appearance.Changed += (s, e) => { if (!Appearance.BackColor.IsEmpty && Appearance.BackColor.A == 255) BackColor = Appearance.BackColor; };
         }
-        protected override void OnControlAdded(ControlEventArgs e) { base.OnControlAdded(e); }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
         public ImageOptions CaptionImageOptions { get; } = new ImageOptions();
@@ -331,7 +291,20 @@ namespace DevExpress.XtraEditors
         public Locations CaptionLocation { get; set; }
         public BorderStyles BorderStyle { get; set; }
         public GroupStyle GroupStyle { get; set; }
-        public override string Text { get => showCaption ? base.Text : ""; set => base.Text = value; }
+        public override string Text { get => caption; set { caption = value ?? ""; base.Text = ""; Invalidate(); } }
+        Font CaptionFont => AppearanceCaption.IsFontSet ? AppearanceCaption.Font : Font;
+        public override Rectangle DisplayRectangle { get { var r = ClientRectangle; int top = showCaption ? CaptionFont.Height + 6 : 3; return new Rectangle(r.X + 3, r.Y + top, Math.Max(0, r.Width - 6), Math.Max(0, r.Height - top - 3)); } }
+        protected override void OnPaint(PaintEventArgs e)
+        {
+            var r = ClientRectangle;
+            int h = showCaption ? CaptionFont.Height + 4 : 0;
+            using (var p = new Pen(SystemColors.ControlDark)) e.Graphics.DrawRectangle(p, 0, 0, r.Width - 1, r.Height - 1);
+            if (!showCaption) return;
+            var back = AppearanceCaption.BackColor.IsEmpty ? SystemColors.ControlLight : AppearanceCaption.BackColor;
+            using (var b = new SolidBrush(back)) e.Graphics.FillRectangle(b, 1, 1, r.Width - 2, h);
+            var flags = TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis | (RightToLeft == RightToLeft.Yes ? TextFormatFlags.Right | TextFormatFlags.RightToLeft : TextFormatFlags.Left);
+            TextRenderer.DrawText(e.Graphics, caption, CaptionFont, new Rectangle(4, 1, r.Width - 8, h), AppearanceCaption.ForeColor.IsEmpty ? ForeColor : AppearanceCaption.ForeColor, flags);
+        }
         public void BeginInit() { }
         public void EndInit() { }
     }
@@ -350,7 +323,6 @@ namespace DevExpress.XtraEditors
 
     public class SplitGroupPanel : Panel
     {
-        public string Text2 { get; set; }
         public bool ShowCaption { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
@@ -381,18 +353,10 @@ namespace DevExpress.XtraEditors
         protected override void OnSizeChanged(EventArgs e) { base.OnSizeChanged(e); ApplyPosition(); }
         public new SplitFixedPanel FixedPanel { get => fixedPanel; set { fixedPanel = value; base.FixedPanel = value == SplitFixedPanel.Panel1 ? System.Windows.Forms.FixedPanel.Panel1 : value == SplitFixedPanel.Panel2 ? System.Windows.Forms.FixedPanel.Panel2 : System.Windows.Forms.FixedPanel.None; } }
         SplitFixedPanel fixedPanel;
-        public SplitPanelVisibility PanelVisibility
-        {
-            get => Panel1Collapsed ? SplitPanelVisibility.Panel2 : Panel2Collapsed ? SplitPanelVisibility.Panel1 : SplitPanelVisibility.Both;
-            set { Panel1Collapsed = value == SplitPanelVisibility.Panel2; Panel2Collapsed = value == SplitPanelVisibility.Panel1; }
-        }
-        public bool IsSplitterFixed { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public void Collapse(bool panel1) { if (panel1) Panel1Collapsed = true; else Panel2Collapsed = true; }
         public void BeginInit() { }
         public void EndInit() { }
     }
-    public enum SplitPanelVisibility { Both, Panel1, Panel2 }
 
     /// <summary>List box (WinForms ListBox) with Appearance.</summary>
     public class ListBoxControl : ListBox, ISupportInitialize
@@ -402,13 +366,8 @@ namespace DevExpress.XtraEditors
         public AppearanceObject AppearanceSelected { get; } = new AppearanceObject();
         public object EditValue { get => SelectedValue ?? SelectedItem; set { if (!string.IsNullOrEmpty(ValueMember)) SelectedValue = value; else SelectedItem = value; } }
         public string GetItemText(int index) => index >= 0 && index < Items.Count ? GetItemText(Items[index]) : "";
-        public object GetItemValue(int index) => index >= 0 && index < Items.Count ? FilterItemOnProperty(Items[index], ValueMember) : null;
         public void BeginInit() { }
         public void EndInit() { }
-    }
-    public class CheckedListBoxControl : CheckedListBox
-    {
-        public AppearanceObject Appearance { get; } = new AppearanceObject();
     }
 
     /// <summary>Check box editor: Checked/EditValue, CheckedChanged; Properties.Caption is the text.</summary>
@@ -548,7 +507,6 @@ namespace DevExpress.XtraEditors
             pic.SizeMode = m == PictureSizeMode.Stretch ? PictureBoxSizeMode.StretchImage : m == PictureSizeMode.Clip ? PictureBoxSizeMode.Normal : PictureBoxSizeMode.Zoom;
             pic.BorderStyle = Properties.BorderStyle == BorderStyles.NoBorder ? System.Windows.Forms.BorderStyle.None : System.Windows.Forms.BorderStyle.FixedSingle;
         }
-        public void LoadImage() { using (var d = new OpenFileDialog { Filter = "Images|*.png;*.jpg;*.jpeg;*.bmp;*.gif|*.*|*.*" }) if (d.ShowDialog() == DialogResult.OK) EditValue = Image.FromFile(d.FileName); }
         public void Clear() => EditValue = null;
     }
 
@@ -570,7 +528,6 @@ namespace DevExpress.XtraEditors
         public ProgressBarStyle Style { get => bar.Style; set => bar.Style = value; }
         protected override object NormalizeValue(object v) { try { return v == null || v is DBNull ? 0 : Convert.ToInt32(v); } catch { return 0; } }
         public void Increment(int value) => Position += value;
-        public void PerformStep() => Position += Properties.Step;
         public void Reset() => Position = Properties.Minimum;
         protected override void UpdateDisplay()
         {
@@ -611,7 +568,6 @@ namespace DevExpress.XtraEditors
     public abstract class FormatConditionRuleBase
     {
         public AppearanceObject Appearance { get; } = new AppearanceObject();
-        public string PredefinedName { get; set; }
     }
     public class FormatConditionRuleExpression : FormatConditionRuleBase
     {
@@ -619,8 +575,6 @@ namespace DevExpress.XtraEditors
     }
     public class FormatConditionRuleValue : FormatConditionRuleBase
     {
-        public object Value1 { get; set; }
-        public object Value2 { get; set; }
         public FormatCondition Condition { get; set; }
         public string Expression { get; set; }
     }
@@ -637,8 +591,6 @@ namespace DevExpress.XtraEditors.DXErrorProvider
         public DXErrorProvider(IContainer c) : base(c) { }
         public DXErrorProvider(ContainerControl parent) : base(parent) { }
         public void SetError(Control c, string text, ErrorType type) => SetError(c, text);
-        public bool HasErrors { get { return false; } }
-        public void ClearErrors() => Clear();
     }
     public class DXValidationProvider : Component
     {

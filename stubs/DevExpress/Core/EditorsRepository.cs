@@ -34,7 +34,6 @@ namespace DevExpress.XtraEditors.Repository
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
         public DefaultBoolean AllowHtmlDraw { get; set; }
         public bool UseReadOnlyAppearance { get; set; } = true;
-        public bool ValidateOnEnterKey { get; set; }
         public DefaultBoolean AllowNullInput { get; set; }
         public bool AutoWidth { get; set; }
         public DevExpress.XtraEditors.Controls.ExportMode ExportMode { get; set; }
@@ -104,7 +103,6 @@ namespace DevExpress.XtraEditors.Repository
         public virtual void EndInit() { OwnerEdit?.OnPropertiesChanged(); }
         public void BeginUpdate() { }
         public void EndUpdate() { OwnerEdit?.OnPropertiesChanged(); }
-        public bool IsNullValue(object v) => v == null || v is DBNull;
     }
 
     public class RepositoryItemTextEdit : RepositoryItem
@@ -117,7 +115,6 @@ namespace DevExpress.XtraEditors.Repository
         int maxLength;
         public string NullValuePrompt { get; set; }
         public bool NullValuePromptShowForEmptyValue { get; set; }
-        public bool ShowNullValuePromptWhenFocused { get; set; }
         public bool UseSystemPasswordChar { get => useSys; set { useSys = value; OwnerEdit?.OnPropertiesChanged(); } }
         bool useSys;
         public char PasswordChar { get => pwd; set { pwd = value; OwnerEdit?.OnPropertiesChanged(); } }
@@ -127,9 +124,7 @@ namespace DevExpress.XtraEditors.Repository
         public HorzAlignment TextAlignment { get; set; }
         public ImageOptions ContextImageOptions { get; } = new ImageOptions();
         public ContextImageAlignment ContextImageAlignment { get; set; }
-        public bool AdvancedModeOptions { get; set; }
         public EditValueChangedFiringMode EditValueChangedFiringMode { get; set; }
-        public int EditValueChangedDelay { get; set; }
         public event SpinEventHandler Spin;
         internal bool RaiseSpin(object s, SpinEventArgs e) { Spin?.Invoke(s, e); return e.Handled; }
         internal bool IsNumericMask => Mask.MaskType == MaskType.Numeric;
@@ -155,7 +150,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool WordWrap { get; set; } = true;
         public bool AcceptsReturn { get; set; } = true;
         public bool AcceptsTab { get; set; }
-        public int LinesCount { get; set; }
     }
 
     public class RepositoryItemButtonEdit : RepositoryItemTextEdit
@@ -186,12 +180,8 @@ namespace DevExpress.XtraEditors.Repository
         public Size PopupFormSize { get; set; }
         public Size PopupFormMinSize { get; set; }
         public bool PopupSizeable { get; set; } = true;
-        public bool ShowPopupShadow { get; set; } = true;
         public PopupBorderStyles PopupBorderStyle { get; set; }
         public bool ShowDropDown { get; set; } = true;
-        public ShowDropDown ShowDropDownMode { get; set; }
-        public bool CloseOnOuterMouseClick { get; set; } = true;
-        public bool ImmediatePopup { get; set; }
         public event EventHandler Popup;
         public event CancelEventHandler QueryPopUp;
         public event CancelEventHandler QueryCloseUp;
@@ -216,8 +206,6 @@ namespace DevExpress.XtraEditors.Repository
         public int DropDownItemHeight { get; set; }
         public bool AutoComplete { get; set; } = true;
         public bool CaseSensitiveSearch { get; set; }
-        public bool Sorted { get; set; }
-        public bool UseCtrlScroll { get; set; }
         public bool HighlightedItemStyle { get; set; }
         public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
         public AppearanceObject AppearanceItemSelected { get; } = new AppearanceObject();
@@ -237,7 +225,6 @@ namespace DevExpress.XtraEditors.Repository
     {
         protected internal override Type EditorType => typeof(ImageComboBoxEdit);
         public new ImageComboBoxItemCollection Items { get; } = new ImageComboBoxItemCollection();
-        public object SmallImages { get; set; }
         public object LargeImages { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
         public override string GetDisplayText(FormatInfo format, object editValue) => Items.GetItem(editValue)?.Description ?? base.GetDisplayText(format, editValue);
@@ -254,7 +241,6 @@ namespace DevExpress.XtraEditors.Repository
         public bool AutoComplete { get; set; } = true;
         public bool ShowFooter { get; set; } = true;
         public bool ShowHeader { get; set; } = true;
-        public bool ThrowExceptionOnInvalidLookUpEditValueType { get; set; }
         public bool CaseSensitiveSearch { get; set; }
         public event EventHandler DisplayMemberChanged;
         public event EventHandler ValueMemberChanged;
@@ -278,9 +264,6 @@ namespace DevExpress.XtraEditors.Repository
         }
         public object GetDataSourceRowByKeyValue(object keyValue) { int i = GetIndexByKeyValue(keyValue); return i < 0 ? null : GetRows()[i]; }
         public object GetRowByKeyValue(object keyValue) => GetDataSourceRowByKeyValue(keyValue);
-        public object GetKeyValue(int index) { var rows = GetRows(); return index < 0 || index >= rows.Count ? null : DevExpress.Data.StandInData.GetValue(rows[index], KeyField); }
-        public object GetDataSourceValue(string field, int index) { var rows = GetRows(); return index < 0 || index >= rows.Count ? null : DevExpress.Data.StandInData.GetValue(rows[index], field); }
-        public object GetDisplayValueByKeyValue(object keyValue) { var r = GetDataSourceRowByKeyValue(keyValue); return r == null ? null : DevExpress.Data.StandInData.GetValue(r, displayMember); }
         public override string GetDisplayText(FormatInfo format, object editValue)
         {
             if (editValue == null || editValue is DBNull) return NullText ?? "";
@@ -307,7 +290,6 @@ namespace DevExpress.XtraEditors.Repository
         public int DropDownRows { get; set; } = 7;
         public int DropDownItemHeight { get; set; }
         public bool HighlightedItemStyle { get; set; }
-        public HighlightStyle HighlightedItemStyleEx { get; set; }
         public AppearanceObject AppearanceDropDown { get; } = new AppearanceObject();
         public AppearanceObject AppearanceDropDownHeader { get; } = new AppearanceObject();
         public void PopulateColumns() { Columns.Clear(); foreach (var f in DevExpress.Data.StandInData.GetFields(GetRows())) Columns.Add(new LookUpColumnInfo(f)); }
@@ -323,8 +305,6 @@ namespace DevExpress.XtraEditors.Repository
         public decimal Increment { get; set; } = 1m;
         public bool IsFloatValue { get; set; } = true;
         public bool AllowMouseWheel { get; set; } = true;
-        public SpinStyles SpinStyle { get; set; }
-        public bool UseCtrlIncrement { get; set; }
         internal decimal Clamp(decimal v) { if (MinValue != 0 || MaxValue != 0) { if (MaxValue > MinValue && v > MaxValue) v = MaxValue; if (v < MinValue) v = MinValue; } return IsFloatValue ? v : Math.Round(v); }
         public override void Assign(RepositoryItem item)
         {
@@ -332,12 +312,10 @@ namespace DevExpress.XtraEditors.Repository
             if (item is RepositoryItemSpinEdit s) { MinValue = s.MinValue; MaxValue = s.MaxValue; Increment = s.Increment; IsFloatValue = s.IsFloatValue; }
         }
     }
-    public enum SpinStyles { Vertical, Horizontal }
 
     public class RepositoryItemCalcEdit : RepositoryItemPopupBase
     {
         protected internal override Type EditorType => typeof(CalcEdit);
-        public int Precision { get; set; } = 6;
         public bool ShowCloseButton { get; set; }
     }
 
@@ -347,16 +325,10 @@ namespace DevExpress.XtraEditors.Repository
         public RepositoryItemTimeEdit CalendarTimeProperties { get; } = new RepositoryItemTimeEdit();
         public DateTime MinValue { get; set; }
         public DateTime MaxValue { get; set; }
-        public DefaultBoolean CalendarTimeEditing { get; set; }
         public DevExpress.XtraEditors.Repository.CalendarView CalendarView { get; set; }
-        public DefaultBoolean VistaDisplayMode { get; set; }
-        public DefaultBoolean VistaEditTime { get; set; }
         public VistaCalendarViewStyle VistaCalendarViewStyle { get; set; }
-        public bool ShowToday { get; set; } = true;
-        public bool ShowClear { get; set; } = true;
         public DateOnError DateOnError { get; set; }
         public FirstDayOfWeek FirstDayOfWeek { get; set; }
-        public AppearanceObject AppearanceCalendar { get; } = new AppearanceObject();
         public Font CalendarFont { get; set; }
         protected override string FormatValueDefault(object v) => v is DateTime d ? d.ToString(string.IsNullOrEmpty(Mask.EditMask) ? "d" : Mask.EditMask) : base.FormatValueDefault(v);
     }
@@ -380,8 +352,6 @@ namespace DevExpress.XtraEditors.Repository
         public CheckStyles CheckStyle { get; set; }
         public object ValueChecked { get; set; } = true;
         public object ValueUnchecked { get; set; } = false;
-        public object ValueGrayed { get; set; }
-        public bool AllowGrayed { get; set; }
         public HorzAlignment GlyphAlignment { get; set; }
         public VertAlignment GlyphVerticalAlignment { get; set; }
         public int RadioGroupIndex { get; set; } = -1;
@@ -394,7 +364,7 @@ namespace DevExpress.XtraEditors.Repository
         static decimal SafeDec(object v) { try { return Convert.ToDecimal(v); } catch { return 0; } }
         public override string GetDisplayText(FormatInfo format, object editValue) => IsChecked(editValue) ? "✔" : "";
     }
-    public class CheckBoxOptions { public CheckBoxStyle Style { get; set; } public Color SvgColorChecked { get; set; } public Color SvgColorUnchecked { get; set; } }
+    public class CheckBoxOptions { public CheckBoxStyle Style { get; set; } }
     public enum CheckBoxStyle { Default, SvgCheckBox1, SvgToggle1, SvgStar1, SvgHeart1, SvgFlag1, SvgLock1, SvgThumb1, SvgRadio1, SvgRadio2, Custom }
 
     public class RepositoryItemToggleSwitch : RepositoryItemCheckEdit
@@ -417,7 +387,6 @@ namespace DevExpress.XtraEditors.Repository
         public int Columns { get; set; }
         public RadioGroupItemsLayout ItemsLayout { get; set; }
         public RadioItemHorzAlignment ItemHorzAlignment { get; set; }
-        public bool EnableFocusRect { get; set; }
         public GlyphAlignment GlyphAlignment { get; set; }
         public event EventHandler SelectedIndexChanged;
         internal void RaiseSelectedIndexChanged(object s, EventArgs e) => SelectedIndexChanged?.Invoke(s, e);
@@ -429,14 +398,8 @@ namespace DevExpress.XtraEditors.Repository
     {
         protected internal override Type EditorType => typeof(PictureEdit);
         public PictureSizeMode SizeMode { get; set; }
-        public ContentAlignment PictureAlignment { get; set; } = ContentAlignment.MiddleCenter;
         public CameraMenuItemVisibility ShowCameraMenuItem { get; set; }
-        public bool ShowMenu { get; set; } = true;
-        public int ZoomPercent { get; set; } = 100;
         public PictureStoreMode PictureStoreMode { get; set; }
-        public DefaultBoolean ShowZoomSubMenu { get; set; }
-        public DefaultBoolean ShowEditMenuItem { get; set; }
-        public bool ShowScrollBars { get; set; }
     }
     public enum PictureStoreMode { Default, Image, ByteArray }
 
@@ -447,13 +410,10 @@ namespace DevExpress.XtraEditors.Repository
         public int Maximum { get; set; } = 100;
         public int Step { get; set; } = 10;
         public bool ShowTitle { get; set; }
-        public bool PercentView { get; set; } = true;
         public Color StartColor { get; set; }
         public Color EndColor { get; set; }
         public ProgressViewStyle ProgressViewStyle { get; set; }
         public ProgressKind ProgressKind { get; set; }
-        public BorderStyles ProgressPadding { get; set; }
-        public bool FlowAnimationEnabled { get; set; }
     }
     public enum ProgressViewStyle { Broken, Solid }
     public enum ProgressKind { Horizontal, Vertical }
@@ -461,16 +421,9 @@ namespace DevExpress.XtraEditors.Repository
     {
         protected internal override Type EditorType => typeof(MarqueeProgressBarControl);
         public int MarqueeAnimationSpeed { get; set; } = 100;
-        public int MarqueeWidth { get; set; }
         public bool Stopped { get; set; }
     }
 
-    public class RepositoryItemHyperLinkEdit : RepositoryItemButtonEdit
-    {
-        public string Caption { get; set; }
-        public bool SingleClick { get; set; }
-        public event OpenLinkEventHandler OpenLink;
-    }
 
     /// <summary>Repository items of a container (grid, layout).</summary>
     public class RepositoryItemCollection : CollectionBase
@@ -524,6 +477,4 @@ namespace DevExpress.XtraEditors.Controls
         public bool Handled { get; set; }
     }
     public delegate void ProcessNewValueEventHandler(object sender, ProcessNewValueEventArgs e);
-    public class OpenLinkEventArgs : EventArgs { public object EditValue { get; set; } public bool Handled { get; set; } }
-    public delegate void OpenLinkEventHandler(object sender, OpenLinkEventArgs e);
 }

@@ -52,7 +52,6 @@ namespace DevExpress.XtraLayout
         public OptionsCustomizationItem OptionsCustomization { get; } = new OptionsCustomizationItem();
         public ImageOptions ImageOptions { get; } = new ImageOptions();
         public Padding Padding { get; set; }
-        public Padding Spacing { get; set; }
         public object Tag { get; set; }
         public LayoutControlGroup Parent { get; internal set; }
         public int Width { get => Size.Width; set => Size = new Size(value, Size.Height); }
@@ -61,7 +60,6 @@ namespace DevExpress.XtraLayout
         public Utils.LayoutVisibility Visibility { get => visibility; set { visibility = value; OnVisibilityChanged(); } }
         public bool Visible => visibility != Utils.LayoutVisibility.Never && visibility != Utils.LayoutVisibility.OnlyInCustomization;
         protected virtual void OnVisibilityChanged() { }
-        public bool IsHidden => !Visible;
     }
 
     /// <summary>An item holding a control; its caption shows as a label beside the control.</summary>
@@ -72,7 +70,6 @@ namespace DevExpress.XtraLayout
         public LayoutControlItem(LayoutControl owner, Control control) { Control = control; }
         public Control Control { get; set; }
         public bool ContentVisible { get => Control?.Visible ?? true; set { if (Control != null) Control.Visible = value; } }
-        public HorzAlignment ControlAlignment { get; set; }
         public override string Text { get => base.Text; set { base.Text = value; if (captionLabel != null) captionLabel.Text = value; } }
         protected override void OnVisibilityChanged() { if (Control != null) Control.Visible = Visible; if (captionLabel != null) captionLabel.Visible = Visible; }
     }
@@ -105,10 +102,8 @@ namespace DevExpress.XtraLayout
         public AppearanceObject AppearanceGroup { get; } = new AppearanceObject();
         public LayoutGroupAppearance AppearanceTabPage { get; } = new LayoutGroupAppearance();
         public LayoutMode LayoutMode { get; set; }
-        public bool ExpandButtonVisible { get; set; }
         public bool Expanded { get; set; } = true;
         public LayoutControlItem AddItem(string text, Control control) { var i = new LayoutControlItem { Text = text, Control = control }; Items.Add(i); return i; }
-        public LayoutControlGroup AddGroup(string text) { var g = new LayoutControlGroup { Text = text }; Items.Add(g); return g; }
         public EmptySpaceItem AddItem() { var e = new EmptySpaceItem(); Items.Add(e); return e; }
         protected override void OnVisibilityChanged() { foreach (var i in Items) if (i is LayoutControlItem ci) { if (ci.Control != null) ci.Control.Visible = Visible; if (ci.captionLabel != null) ci.captionLabel.Visible = Visible; } }
         internal IEnumerable<LayoutControlItem> AllControlItems()
@@ -120,16 +115,10 @@ namespace DevExpress.XtraLayout
             }
         }
     }
-    public class TabbedControlGroup : LayoutControlGroup
-    {
-        public List<LayoutControlGroup> TabPages { get; } = new List<LayoutControlGroup>();
-        public LayoutControlGroup SelectedTabPage { get; set; }
-        public int SelectedTabPageIndex { get; set; }
-    }
 
-    public class OptionsView { public bool RightToLeftMirroringApplied { get; set; } public bool UseDefaultDragAndDropRendering { get; set; } public bool AlwaysScrollActiveControlIntoView { get; set; } public bool ShareLookAndFeelWithChildren { get; set; } }
-    public class OptionsCustomizationForm { public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; } public bool ShowPropertyGrid { get; set; } }
-    public class OptionsFocus { public bool EnableAutoTabOrder { get; set; } public bool MoveFocusRightToLeft { get; set; } }
+    public class OptionsView { public bool RightToLeftMirroringApplied { get; set; } public bool AlwaysScrollActiveControlIntoView { get; set; } }
+    public class OptionsCustomizationForm { public Rectangle DesignTimeCustomizationFormPositionAndSize { get; set; } }
+    public class OptionsFocus { public bool MoveFocusRightToLeft { get; set; } }
     public class OptionsItemText { public int TextToControlDistance { get; set; } public TextAlignModeGroup TextAlignMode { get; set; } }
 
     /// <summary>A plain container: controls stay where the designer put them; captions of items are added as labels.</summary>
@@ -145,12 +134,10 @@ namespace DevExpress.XtraLayout
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
         public bool AllowCustomization { get; set; }
-        public ItemDragDropMode DragDropMode { get; set; }
         public void BeginInit() { }
         public void EndInit() { }
         public void BeginUpdate() => SuspendLayout();
         public void EndUpdate() => ResumeLayout();
-        public LayoutControlItem GetItemByControl(Control c) { if (root == null) return null; foreach (var i in root.AllControlItems()) if (i.Control == c) return i; return null; }
         protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); AddCaptions(); }
         void AddCaptions()
         {
@@ -184,8 +171,6 @@ namespace DevExpress.XtraDataLayout
     {
         public object DataSource { get; set; }
         public string DataMember { get; set; }
-        public bool AutoRetrieveFields { get; set; }
-        public void RetrieveFields() { }
     }
 }
 
@@ -205,27 +190,15 @@ namespace DevExpress.XtraWaitForm
         }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public AppearanceObject AppearanceCaption { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceDescription { get; } = new AppearanceObject();
         public string Caption { get => caption.Text; set => caption.Text = value; }
         public string Description { get; set; }
         public override string Text { get => caption.Text; set => caption.Text = value; }
         public bool ShowCaption { get; set; } = true;
-        public bool ShowDescription { get; set; } = true;
-        public int AnimationSpeed { get; set; }
-        public bool AnimationToTextDistance { get; set; }
-        public BorderStyle BorderStyle2 { get; set; }
-    }
-    public class WaitForm : DevExpress.XtraEditors.XtraForm
-    {
-        public virtual void SetCaption(string caption) => Text = caption;
-        public virtual void SetDescription(string description) { }
-        public virtual void ProcessCommand(Enum cmd, object arg) { }
     }
 }
 
 namespace DevExpress.XtraSplashScreen
 {
-    public enum ParentFormState { Locked, Unlocked }
     /// <summary>Splash/wait forms: a small plain wait window (no effect beyond showing it).</summary>
     public class SplashScreenManager : Component
     {
@@ -251,10 +224,6 @@ namespace DevExpress.XtraSplashScreen
         public static void ShowForm(Form parent, Type formType, bool fadeIn, bool fadeOut, bool throwOnError) { }
         public static void CloseForm() => CloseDefaultWaitForm();
         public static void CloseForm(bool throwOnError) => CloseDefaultWaitForm();
-        public void ShowWaitForm() => ShowDefaultWaitForm();
-        public void CloseWaitForm() => CloseDefaultWaitForm();
-        public void SetWaitFormCaption(string caption) { if (waitForm != null) waitForm.Text = caption; }
-        public void SetWaitFormDescription(string description) { }
     }
 }
 

@@ -48,9 +48,7 @@ namespace DevExpress.XtraEditors
         public TileItemContentAlignment ImageAlignment { get => ImageOptions.ImageAlignment; set => ImageOptions.ImageAlignment = value; }
         public TileItemImageScaleMode ImageScaleMode { get => ImageOptions.ImageScaleMode; set => ImageOptions.ImageScaleMode = value; }
         public AnchorAlignment AnchorAlignment { get; set; }
-        public TileItemElement AnchorElement { get; set; }
         public int AnchorIndent { get; set; }
-        public Point AnchorOffset { get; set; }
         public int ColumnIndex { get; set; }
         public int RowIndex { get; set; }
         public bool StretchHorizontal { get; set; }
@@ -75,9 +73,7 @@ namespace DevExpress.XtraEditors
         public TileItemContentAnimationType Animation { get; set; }
         public Image Image { get; set; }
         public int Interval { get; set; }
-        public bool UseText { get; set; } = true;
         public bool UseImage { get; set; } = true;
-        public bool UseBackgroundImage { get; set; } = true;
         public object Tag { get; set; }
     }
 
@@ -100,8 +96,6 @@ namespace DevExpress.XtraEditors
         public int Id { get; set; }
         public TileItemSize ItemSize { get; set; }
         public int CurrentFrameIndex { get; set; }
-        public int FrameAnimationInterval { get; set; }
-        public TileItemContentAnimationType ContentAnimation { get; set; }
         public bool Visible { get => visible; set { visible = value; Refresh(); } }
         bool visible = true;
         public bool Enabled { get => enabled; set { enabled = value; Refresh(); } }
@@ -110,11 +104,9 @@ namespace DevExpress.XtraEditors
         public object Tag { get; set; }
         public Image BackgroundImage { get; set; }
         public TileItemContentAlignment BackgroundImageAlignment { get; set; }
-        public TileItemImageScaleMode BackgroundImageScaleMode { get; set; }
         public TileItemImageOptions ImageOptions { get; } = new TileItemImageOptions();
         public SuperToolTip SuperTip { get; set; }
         public int RowCount { get; set; }
-        public bool AllowAnimation { get; set; }
         public TileGroup Group { get; internal set; }
         public TileControl Control => Group?.Control;
         public string Text
@@ -133,10 +125,7 @@ namespace DevExpress.XtraEditors
             Control?.RaiseItemClick(a);
         }
         public void Refresh() => Control?.RebuildLater();
-        public void StartAnimation() { }
-        public void StopAnimation() { }
     }
-    public class TileBarItem : TileItem { }
 
     public class TileItemCollection : CollectionBase
     {
@@ -189,8 +178,6 @@ namespace DevExpress.XtraEditors
         }
         public TileGroupCollection Groups { get; } = new TileGroupCollection();
         public TileItemAppearances AppearanceItem { get; } = new TileItemAppearances();
-        public AppearanceObject AppearanceText { get; } = new AppearanceObject();
-        public AppearanceObject AppearanceGroupText { get; } = new AppearanceObject();
         public int MaxId { get; set; }
         public int ItemSize { get; set; } = 120;
         public int IndentBetweenItems { get; set; } = 8;
@@ -198,15 +185,12 @@ namespace DevExpress.XtraEditors
         public Orientation Orientation { get; set; }
         public Color SelectionColor { get; set; }
         public bool AllowDrag { get; set; }
-        public bool AllowSelectedItem { get; set; }
-        public bool AllowItemHover { get; set; }
         public bool ShowText { get; set; }
         public bool ShowGroupText { get; set; }
         public int ColumnCount { get; set; }
         public int RowCount { get; set; }
         public TileControlScrollMode ScrollMode { get; set; }
         public ItemCheckMode ItemCheckMode { get; set; }
-        public TileItemContentAlignment ItemContentAnimation { get; set; }
         public HorzAlignment HorizontalContentAlignment { get; set; }
         public VertAlignment VerticalContentAlignment { get; set; }
         public TileItemPadding ItemPadding { get; set; }
@@ -301,8 +285,6 @@ namespace DevExpress.XtraEditors.TableLayout
         public TableRowDefinition() { }
         public TableRowDefinition(double value, TableDefinitionLengthType type) { Length.Value = value; Length.Type = type; }
         public TableDefinitionLength Length { get; } = new TableDefinitionLength();
-        public int PaddingTop { get; set; }
-        public int PaddingBottom { get; set; }
         public bool AutoHeight { get; set; }
     }
     public class TableColumnDefinition
@@ -310,8 +292,6 @@ namespace DevExpress.XtraEditors.TableLayout
         public TableColumnDefinition() { }
         public TableColumnDefinition(double value, TableDefinitionLengthType type) { Length.Value = value; Length.Type = type; }
         public TableDefinitionLength Length { get; } = new TableDefinitionLength();
-        public int PaddingLeft { get; set; }
-        public int PaddingRight { get; set; }
     }
     public class TableSpan
     {
@@ -328,7 +308,6 @@ namespace DevExpress.XtraEditors.TableLayout
 namespace DevExpress.XtraTab
 {
     public enum TabOrientation { Default, Horizontal, Vertical }
-    public enum TabHeaderLocation { Top, Left, Right, Bottom }
 
     public class PageAppearance
     {
@@ -345,7 +324,6 @@ namespace DevExpress.XtraTab
         public XtraTabPage() { UseVisualStyleBackColor = true; Appearance.PageClient.Changed += (s, e) => { if (!Appearance.PageClient.BackColor.IsEmpty) BackColor = Appearance.PageClient.BackColor; }; }
         public PageAppearance Appearance { get; } = new PageAppearance();
         public ImageOptions ImageOptions { get; } = new ImageOptions();
-        public bool PageEnabled { get => Enabled; set => Enabled = value; }
         internal XtraTabControl OwnerTab;
         bool pageVisible = true;
         public bool PageVisible
@@ -391,17 +369,14 @@ namespace DevExpress.XtraTab
         public AppearanceObject Appearance { get; } = new AppearanceObject();
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
         public TabOrientation HeaderOrientation { get; set; }
-        public TabHeaderLocation HeaderLocation { get => (TabHeaderLocation)(int)Alignment; set => Alignment = value == TabHeaderLocation.Bottom ? TabAlignment.Bottom : value == TabHeaderLocation.Left ? TabAlignment.Left : value == TabHeaderLocation.Right ? TabAlignment.Right : TabAlignment.Top; }
         public new DefaultBoolean Multiline { get => base.Multiline ? DefaultBoolean.True : DefaultBoolean.False; set => base.Multiline = value == DefaultBoolean.True; }
         public DefaultBoolean MultiLine { get => Multiline; set => Multiline = value; }
-        public DefaultBoolean ShowTabHeader { get; set; }
         public ClosePageButtonShowMode ClosePageButtonShowMode { get; set; }
         public new XtraTabPageCollection TabPages => pages ?? (pages = new XtraTabPageCollection(this));
         XtraTabPageCollection pages;
         internal int IndexOfAll(XtraTabPage p) { int n = 0; foreach (var x in all) { if (x == p) return n; if (base.TabPages.Contains(x)) n++; } return n; }
         internal void Track(XtraTabPage p) { if (!all.Contains(p)) all.Add(p); p.OwnerTab = this; }
         public XtraTabPage SelectedTabPage { get => SelectedTab as XtraTabPage; set => SelectedTab = value; }
-        public int SelectedTabPageIndex { get => SelectedIndex; set => SelectedIndex = value; }
         public event TabPageChangedEventHandler SelectedPageChanged;
         public event TabPageChangingEventHandler SelectedPageChanging;
         protected override void OnSelecting(TabControlCancelEventArgs e)

@@ -37,7 +37,6 @@ namespace DevExpress.XtraGrid.Views.Base
         protected virtual void OnGridControlChanged() { }
         public BaseView ParentView { get; internal set; }
         public virtual bool IsFocusedView => GridControl != null && GridControl.FocusedView == this;
-        public virtual bool IsDetailView => ParentView != null;
         public virtual object DataSource => GridControl?.DataSource;
         public DevExpress.XtraEditors.Controls.BorderStyles BorderStyle { get; set; }
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
@@ -52,7 +51,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual void EndUpdate() { if (lockCount > 0) lockCount--; if (lockCount == 0) LayoutChanged(); }
         public void BeginDataUpdate() => BeginUpdate();
         public void EndDataUpdate() { RefreshData(); EndUpdate(); }
-        public void CancelUpdate() { if (lockCount > 0) lockCount--; }
         protected bool IsLocked => lockCount > 0;
         public virtual void RefreshData() => LayoutChanged();
         public virtual void LayoutChanged() { if (!IsLocked) RefreshDisplayCore(); }
@@ -62,8 +60,6 @@ namespace DevExpress.XtraGrid.Views.Base
         internal virtual void PlaceEditor(BaseEdit ed, int rowHandle, GridColumn column) { }
         internal virtual void RemoveEditor(BaseEdit ed) { }
         internal virtual void FocusDisplay() { }
-        public void Invalidate() => LayoutChanged();
-        public void Focus() => GridControl?.Focus();
         public virtual bool PostEditor() => true;
         public virtual void CloseEditor() { }
         public virtual void HideEditor() { }
@@ -79,7 +75,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public event MouseEventHandler MouseMove;
         public event EventHandler GotFocus;
         public event EventHandler LostFocus;
-        public event EventHandler DataSourceChanged;
         protected internal void RaiseClick(EventArgs e) => Click?.Invoke(this, e);
         protected internal void RaiseDoubleClick(EventArgs e) => DoubleClick?.Invoke(this, e);
         protected internal void RaiseKeyDown(KeyEventArgs e) => KeyDown?.Invoke(this, e);
@@ -90,7 +85,6 @@ namespace DevExpress.XtraGrid.Views.Base
         protected internal void RaiseMouseMove(MouseEventArgs e) => MouseMove?.Invoke(this, e);
         protected internal void RaiseGotFocus() => GotFocus?.Invoke(this, EventArgs.Empty);
         protected internal void RaiseLostFocus() => LostFocus?.Invoke(this, EventArgs.Empty);
-        protected void RaiseDataSourceChanged() => DataSourceChanged?.Invoke(this, EventArgs.Empty);
 
         /// <summary>Called by the GridControl when its data source changes.</summary>
         internal abstract void OnDataSourceChanged();
@@ -101,17 +95,13 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void ExportToXlsx(string path) => GridExport.ToXlsx(this, path);
         public void ExportToXlsx(string path, object options) => GridExport.ToXlsx(this, path);
-        public void ExportToXls(string path) => GridExport.ToXlsx(this, path);
         public void ExportToCsv(string path) => GridExport.ToCsv(this, path);
         public void ExportToCsv(string path, object options) => GridExport.ToCsv(this, path);
         public void ExportToPdf(string path) => GridExport.ToPdf(this, path);
         public void ExportToPdf(string path, object options) => GridExport.ToPdf(this, path);
-        public void ExportToHtml(string path) => GridExport.ToHtml(this, path);
-        public void ExportToText(string path) => GridExport.ToCsv(this, path);
         public void ShowPrintPreview() => GridExport.ShowPreview(this);
         public void ShowRibbonPrintPreview() => GridExport.ShowPreview(this);
         public void Print() => GridExport.Print(this);
-        public void PrintDialog() => GridExport.PrintDialog(this);
     }
 
     public abstract class ColumnView : BaseView
@@ -142,12 +132,10 @@ namespace DevExpress.XtraGrid.Views.Base
         public GridColumnSortInfoCollection SortInfo { get; }
         public GridGroupSummaryItemCollection GroupSummary { get; }
         public GridFormatRuleCollection FormatRules { get; } = new GridFormatRuleCollection();
-        public ColumnViewOptionsFilter OptionsFilter { get; } = new ColumnViewOptionsFilter();
         public ColumnViewOptionsBehavior OptionsBehavior => OptionsBehaviorCore;
         protected virtual ColumnViewOptionsBehavior OptionsBehaviorCore { get; } = new ColumnViewOptionsBehavior();
         public override object DataSource => hasOwnDataSource ? ownDataSource : base.DataSource;
         public override BaseEdit ActiveEditor => activeEditor;
-        public virtual IList DataList => Model.List;
 
         /// <summary>Binds a detail (or own) list to this view instead of the grid's data source.</summary>
         internal void SetOwnDataSource(object ds) { ownDataSource = ds; hasOwnDataSource = true; OnDataSourceChanged(); }
@@ -160,7 +148,6 @@ namespace DevExpress.XtraGrid.Views.Base
             if (Columns.Count == 0 && Model.List != null) PopulateColumns();
             int prev = focusedRowHandle;
             focusedRowHandle = RowCount > 0 ? 0 : InvalidRowHandle;
-            RaiseDataSourceChanged();
             if (prev != focusedRowHandle) RaiseFocusedRowChanged(prev, focusedRowHandle);
             LayoutChanged();
         }
@@ -183,7 +170,6 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void OnSortChanged() { Model.Invalidate(); }
 
         public List<GridColumn> VisibleColumns => Columns.Where(c => c.Visible).OrderBy(c => c.VisibleIndex).ToList();
-        public GridColumn GetVisibleColumn(int index) { var v = VisibleColumns; return index >= 0 && index < v.Count ? v[index] : null; }
 
         // ---- rows ----
         List<int> Rows => Model.Rows(FilterAndSort);
@@ -191,7 +177,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public override int DataRowCount => Rows.Count;
         public bool IsNewItemRow(int rowHandle) => rowHandle == NewItemRowHandle;
         public bool IsValidRowHandle(int rowHandle) => (rowHandle >= 0 && rowHandle < RowCount) || (rowHandle == NewItemRowHandle && Model.NewItem != null);
-        public bool IsDataRow(int rowHandle) => rowHandle >= 0 && rowHandle < RowCount;
         public virtual bool IsGroupRow(int rowHandle) => false;
         public int GetDataSourceRowIndex(int rowHandle)
         {
@@ -199,7 +184,6 @@ namespace DevExpress.XtraGrid.Views.Base
             return rowHandle >= 0 && rowHandle < RowCount ? Rows[rowHandle] : -1;
         }
         public int GetRowHandle(int dataSourceIndex) { int i = Rows.IndexOf(dataSourceIndex); return i < 0 ? InvalidRowHandle : i; }
-        public int GetVisibleIndex(int rowHandle) => rowHandle;
         public int GetVisibleRowHandle(int visibleIndex) => visibleIndex >= 0 && visibleIndex < RowCount ? visibleIndex : InvalidRowHandle;
         public virtual object GetRow(int rowHandle)
         {
@@ -210,7 +194,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public DataRow GetDataRow(int rowHandle) => (GetRow(rowHandle) as DataRowView)?.Row ?? GetRow(rowHandle) as DataRow;
         public object GetFocusedRow() => GetRow(FocusedRowHandle);
         public DataRow GetFocusedDataRow() => GetDataRow(FocusedRowHandle);
-        public int GetFocusedDataSourceRowIndex() => GetDataSourceRowIndex(FocusedRowHandle);
         public int LocateByValue(string fieldName, object value, params object[] unused)
         {
             for (int h = 0; h < RowCount; h++)
@@ -262,24 +245,16 @@ namespace DevExpress.XtraGrid.Views.Base
             set
             {
                 if (focusedColumn == value) return;
-                var old = focusedColumn; CloseEditor(); focusedColumn = value;
-                FocusedColumnChanged?.Invoke(this, new FocusedColumnChangedEventArgs(old, value));
+                CloseEditor(); focusedColumn = value;
                 SyncFocus();
             }
         }
-        public object FocusedValue => FocusedColumn == null ? null : GetRowCellValue(FocusedRowHandle, FocusedColumn);
-        public object EditingValue { get => activeEditor?.EditValue; set { if (activeEditor != null) activeEditor.EditValue = value; } }
-        public void SetFocusedValue(object value) { if (FocusedColumn != null) SetRowCellValue(FocusedRowHandle, FocusedColumn, value); }
         public void MoveFirst() => FocusedRowHandle = 0;
         public void MoveLast() => FocusedRowHandle = RowCount - 1;
         public void MoveNext() { if (FocusedRowHandle < RowCount - 1) FocusedRowHandle = FocusedRowHandle + 1; }
         public void MovePrev() { if (FocusedRowHandle > 0) FocusedRowHandle = FocusedRowHandle - 1; }
-        public void MoveBy(int delta) => FocusedRowHandle = FocusedRowHandle + delta;
-        public void MoveLastVisible() => MoveLast();
         public virtual void MakeRowVisible(int rowHandle) => MakeRowVisibleCore(rowHandle);
         public void MakeRowVisible(int rowHandle, bool invalidate) => MakeRowVisible(rowHandle);
-        public bool IsFirstRow => FocusedRowHandle == 0;
-        public bool IsLastRow => FocusedRowHandle == RowCount - 1;
 
         // ---- selection ----
         public int SelectedRowsCount => GetSelectedRows().Length;
@@ -290,7 +265,6 @@ namespace DevExpress.XtraGrid.Views.Base
             return h;
         }
         public void SelectRow(int rowHandle) { int i = GetDataSourceRowIndex(rowHandle); if (i >= 0 && selected.Add(i)) OnSelectionChanged(); }
-        public void UnselectRow(int rowHandle) { int i = GetDataSourceRowIndex(rowHandle); if (selected.Remove(i)) OnSelectionChanged(); }
         public void SelectRange(int startRowHandle, int endRowHandle)
         {
             for (int h = Math.Min(startRowHandle, endRowHandle); h <= Math.Max(startRowHandle, endRowHandle); h++) { int i = GetDataSourceRowIndex(h); if (i >= 0) selected.Add(i); }
@@ -298,7 +272,6 @@ namespace DevExpress.XtraGrid.Views.Base
         }
         public void SelectAll() { foreach (var i in Rows) selected.Add(i); OnSelectionChanged(); }
         public void ClearSelection() { if (selected.Count == 0) return; selected.Clear(); OnSelectionChanged(); }
-        public bool IsRowSelected(int rowHandle) => selected.Contains(GetDataSourceRowIndex(rowHandle)) || (selected.Count == 0 && rowHandle == FocusedRowHandle);
         internal void SetSelectionFromDisplay(IEnumerable<int> handles)
         {
             selected.Clear();
@@ -367,10 +340,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public object GetListSourceRowCellValue(int listSourceRowIndex, GridColumn column) => column == null ? null : GetListSourceRowCellValue(listSourceRowIndex, column.FieldName);
         public object GetFocusedRowCellValue(string fieldName) => GetRowCellValue(FocusedRowHandle, fieldName);
         public object GetFocusedRowCellValue(GridColumn column) => GetRowCellValue(FocusedRowHandle, column);
-        public string GetFocusedRowCellDisplayText(string fieldName) => GetRowCellDisplayText(FocusedRowHandle, fieldName);
-        public string GetFocusedRowCellDisplayText(GridColumn column) => GetRowCellDisplayText(FocusedRowHandle, column);
-        public string GetFocusedDisplayText() => FocusedColumn == null ? "" : GetRowCellDisplayText(FocusedRowHandle, FocusedColumn);
-        public object GetFocusedValue() => FocusedValue;
 
         public string GetRowCellDisplayText(int rowHandle, string fieldName)
         {
@@ -383,7 +352,6 @@ namespace DevExpress.XtraGrid.Views.Base
             var v = GetRowCellValue(rowHandle, column);
             return GetDisplayText(rowHandle, column, v);
         }
-        public string GetDisplayTextByColumnValue(GridColumn column, object value) => GetDisplayText(InvalidRowHandle, column, value);
         internal string GetDisplayText(int rowHandle, GridColumn column, object v)
         {
             string text;
@@ -453,11 +421,8 @@ namespace DevExpress.XtraGrid.Views.Base
         // ---- filter / sort ----
         public string ActiveFilterString { get => activeFilter; set { activeFilter = value ?? ""; Model.Invalidate(); ColumnFilterChanged?.Invoke(this, EventArgs.Empty); } }
         public bool ActiveFilterEnabled { get; set; } = true;
-        public ViewFilter ActiveFilter => new ViewFilter(this);
         public string FindFilterText { get => findText; set { findText = value ?? ""; Model.Invalidate(); } }
         public void ApplyFindFilter(string text) => FindFilterText = text;
-        public void ClearFindFilter() => FindFilterText = "";
-        public void ClearColumnsFilter() => ActiveFilterString = "";
         public void ClearSorting() { foreach (var c in Columns) c.SortOrder = ColumnSortOrder.None; SortInfo.Clear(); Model.Invalidate(); }
 
         List<int> FilterAndSort(List<int> rows)
@@ -538,8 +503,6 @@ namespace DevExpress.XtraGrid.Views.Base
             return null;
         }
         public void UpdateTotalSummary() => LayoutChanged();
-        public void UpdateSummary() => LayoutChanged();
-        public void UpdateGroupSummary() => LayoutChanged();
 
         // ---- rows: add / delete / commit ----
         public virtual void AddNewRow()
@@ -597,7 +560,6 @@ namespace DevExpress.XtraGrid.Views.Base
             if (Model.List is DataView dv) dv[i].Delete();
             else if (!Model.List.IsFixedSize) Model.List.RemoveAt(i);
             Model.Invalidate();
-            RowDeleted?.Invoke(this, new RowDeletedEventArgs(rowHandle, row));
             ScheduleRefresh();
         }
         public void DeleteSelectedRows()
@@ -611,9 +573,6 @@ namespace DevExpress.XtraGrid.Views.Base
             base.RefreshData();
         }
         public void RefreshRow(int rowHandle) => ScheduleRefresh();
-        public void RefreshRowCell(int rowHandle, GridColumn column) => ScheduleRefresh();
-        public void InvalidateRow(int rowHandle) => ScheduleRefresh();
-        public void InvalidateRowCell(int rowHandle, GridColumn column) => ScheduleRefresh();
 
         // ---- in-cell editing ----
         public bool Editable => EditableCore;
@@ -695,9 +654,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (ed == null) return;
             activeEditor = null; editorRow = InvalidRowHandle; editorColumn = null;
             RemoveEditor(ed);
-            HiddenEditor?.Invoke(this, EventArgs.Empty);
         }
-        public bool ValidateEditor() => PostEditor();
 
         protected void RaiseFocusedRowChanged(int prev, int focused) => FocusedRowChanged?.Invoke(this, new FocusedRowChangedEventArgs(prev, focused));
 
@@ -716,19 +673,15 @@ namespace DevExpress.XtraGrid.Views.Base
         }
 
         public event FocusedRowChangedEventHandler FocusedRowChanged;
-        public event FocusedColumnChangedEventHandler FocusedColumnChanged;
         public event CellValueChangedEventHandler CellValueChanged;
         public event CellValueChangedEventHandler CellValueChanging;
         public event CancelEventHandler ShowingEditor;
         public event EventHandler ShownEditor;
-        public event EventHandler HiddenEditor;
         public event BaseContainerValidateEditorEventHandler ValidatingEditor;
         public event InvalidValueExceptionEventHandler InvalidValueException;
         public event ValidateRowEventHandler ValidateRow;
-        public event InvalidRowExceptionEventHandler InvalidRowException;
         public event InitNewRowEventHandler InitNewRow;
         public event RowObjectEventHandler RowUpdated;
-        public event RowDeletedEventHandler RowDeleted;
         public event CustomColumnDisplayTextEventHandler CustomColumnDisplayText;
         public event CustomColumnDataEventHandler CustomUnboundColumnData;
         public event EventHandler ColumnFilterChanged;
@@ -741,24 +694,12 @@ namespace DevExpress.XtraGrid.Views.Base
         public EditorShowMode EditorShowMode { get; set; }
         public DefaultBoolean AllowAddRows { get; set; }
         public DefaultBoolean AllowDeleteRows { get; set; }
-        public bool AutoPopulateColumns { get; set; } = true;
         public bool AutoSelectAllInEditor { get; set; } = true;
         public bool ImmediateUpdateRowPosition { get; set; } = true;
-        public bool FocusLeaveOnTab { get; set; }
-        public bool KeepFocusedRowOnUpdate { get; set; } = true;
-        public bool CopyToClipboardWithColumnHeaders { get; set; } = true;
-        public bool AllowSmoothScrolling { get; set; }
     }
 
     public class ColumnViewOptionsFilter
     {
-        public bool AllowFilterEditor { get; set; } = true;
-        public bool AllowColumnMRUFilterList { get; set; } = true;
-        public bool AllowMRUFilterList { get; set; } = true;
-        public DefaultBoolean AllowFilterIncrementalSearch { get; set; }
-        public bool ShowAllTableValuesInFilterPopup { get; set; }
-        public bool UseNewCustomFilterDialog { get; set; }
-        public DefaultBoolean ShowCustomFunctions { get; set; }
     }
 
     public class ViewFilter

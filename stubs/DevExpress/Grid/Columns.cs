@@ -45,7 +45,6 @@ namespace DevExpress.XtraGrid.Columns
     {
         public DefaultBoolean Visible { get; set; }
         public int ColumnSpan { get; set; } = 1;
-        public int RowSpan { get; set; } = 1;
         public string Caption { get; set; }
     }
 
@@ -114,7 +113,6 @@ namespace DevExpress.XtraGrid.Columns
         public RepositoryItem RealColumnEdit => ColumnEdit;
         public UnboundColumnType UnboundType { get; set; }
         public Type UnboundDataType { get; set; }
-        public string UnboundExpression { get; set; }
         public int GroupIndex { get; set; } = -1;
         public int SortIndex { get; set; } = -1;
         public ColumnSortOrder SortOrder
@@ -211,7 +209,6 @@ namespace DevExpress.XtraGrid
         public string DisplayFormat { get; set; }
         public object Tag { get; set; }
         public GridColumn ShowInColumn { get; set; }
-        public string ShowInGroupColumnFooterName { get; set; }
         internal ColumnView View;
         /// <summary>Computed from the view's rows each time it is read.</summary>
         public object SummaryValue => View?.CalcSummary(this);
@@ -284,7 +281,6 @@ namespace DevExpress.XtraGrid
         public GridColumn ColumnApplyTo { get; set; }
         public bool ApplyToRow { get; set; }
         public bool Enabled { get; set; } = true;
-        public bool StopIfTrue { get; set; }
         public object Tag { get; set; }
         public DevExpress.XtraEditors.FormatConditionRuleBase Rule { get; set; }
     }

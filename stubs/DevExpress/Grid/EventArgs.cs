@@ -21,8 +21,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Row { get; }
     }
     public delegate void RowObjectEventHandler(object sender, RowObjectEventArgs e);
-    public class RowDeletedEventArgs : RowObjectEventArgs { public RowDeletedEventArgs(int h, object row) : base(h, row) { } }
-    public delegate void RowDeletedEventHandler(object sender, RowDeletedEventArgs e);
 
     public class CellValueChangedEventArgs : EventArgs
     {
@@ -41,14 +39,6 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public delegate void FocusedRowChangedEventHandler(object sender, FocusedRowChangedEventArgs e);
 
-    public class FocusedColumnChangedEventArgs : EventArgs
-    {
-        public FocusedColumnChangedEventArgs(GridColumn prev, GridColumn focused) { PrevFocusedColumn = prev; FocusedColumn = focused; }
-        public GridColumn PrevFocusedColumn { get; }
-        public GridColumn FocusedColumn { get; }
-    }
-    public delegate void FocusedColumnChangedEventHandler(object sender, FocusedColumnChangedEventArgs e);
-
     public class ValidateRowEventArgs : RowObjectEventArgs
     {
         public ValidateRowEventArgs(int rowHandle, object row) : base(rowHandle, row) { }
@@ -57,14 +47,6 @@ namespace DevExpress.XtraGrid.Views.Base
     }
     public delegate void ValidateRowEventHandler(object sender, ValidateRowEventArgs e);
 
-    public class InvalidRowExceptionEventArgs : RowObjectEventArgs
-    {
-        public InvalidRowExceptionEventArgs(int rowHandle, object row, string errorText) : base(rowHandle, row) { ErrorText = errorText; }
-        public string ErrorText { get; set; }
-        public string WindowCaption { get; set; }
-        public DevExpress.XtraEditors.Controls.ExceptionMode ExceptionMode { get; set; }
-    }
-    public delegate void InvalidRowExceptionEventHandler(object sender, InvalidRowExceptionEventArgs e);
 
     public class InitNewRowEventArgs : RowEventArgs { public InitNewRowEventArgs(int rowHandle) : base(rowHandle) { } }
     public delegate void InitNewRowEventHandler(object sender, InitNewRowEventArgs e);
@@ -78,7 +60,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public string DisplayText { get; set; }
         public int ListSourceRowIndex { get; }
         public int GroupRowHandle { get; }
-        public bool IsForGroupRow => false;
     }
     public delegate void CustomColumnDisplayTextEventHandler(object sender, CustomColumnDisplayTextEventArgs e);
 
@@ -91,7 +72,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public object Row { get; }
         public object Value { get; set; }
         public bool IsGetData { get; }
-        public bool IsSetData => !IsGetData;
     }
     public delegate void CustomColumnDataEventHandler(object sender, CustomColumnDataEventArgs e);
 
@@ -155,8 +135,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     {
         public RowStyleEventArgs(int rowHandle, AppearanceObject appearance) : base(rowHandle) { Appearance = appearance; }
         public AppearanceObject Appearance { get; }
-        public bool HighPriority { get; set; }
-        public GridRowCellState State => GridRowCellState.Default;
     }
     public delegate void RowStyleEventHandler(object sender, RowStyleEventArgs e);
 
@@ -166,10 +144,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridColumn Column { get; }
         public object CellValue { get; }
         public AppearanceObject Appearance { get; }
-        public GridRowCellState State => GridRowCellState.Default;
     }
     public delegate void RowCellStyleEventHandler(object sender, RowCellStyleEventArgs e);
-    [Flags] public enum GridRowCellState { Default = 0, Focused = 1, Selected = 2, FocusedCell = 4, GridFocused = 8 }
 
     public class CustomRowCellEditEventArgs : EventArgs
     {
@@ -195,15 +171,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
     public delegate void PopupMenuShowingEventHandler(object sender, PopupMenuShowingEventArgs e);
 
-    public class FooterCellCustomDrawEventArgs : CustomDrawEventArgs
-    {
-        public FooterCellCustomDrawEventArgs(GraphicsCache cache, Rectangle bounds, AppearanceObject a, int rowHandle, GridColumn column, string text) : base(cache, bounds, a) { RowHandle = rowHandle; Column = column; Info = new FooterCellInfo { DisplayText = text }; }
-        public int RowHandle { get; }
-        public GridColumn Column { get; }
-        public FooterCellInfo Info { get; }
-    }
-    public class FooterCellInfo { public string DisplayText { get; set; } public object Value { get; set; } }
-    public delegate void FooterCellCustomDrawEventHandler(object sender, FooterCellCustomDrawEventArgs e);
 
     public class ColumnHeaderCustomDrawEventArgs : CustomDrawEventArgs
     {
@@ -241,10 +208,4 @@ namespace DevExpress.XtraGrid.Views.Grid
         public string RelationName { get; set; }
     }
     public delegate void MasterRowGetRelationNameEventHandler(object sender, MasterRowGetRelationNameEventArgs e);
-    public class CustomMasterRowEventArgs : RowEventArgs
-    {
-        public CustomMasterRowEventArgs(int rowHandle, int relationIndex) : base(rowHandle) { RelationIndex = relationIndex; }
-        public int RelationIndex { get; }
-    }
-    public delegate void CustomMasterRowEventHandler(object sender, CustomMasterRowEventArgs e);
 }

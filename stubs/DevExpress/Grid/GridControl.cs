@@ -17,7 +17,6 @@ namespace DevExpress.XtraGrid
     {
         public const int InvalidRowHandle = -2147483648;
         public const int NewItemRowHandle = -2147483647;
-        public const int AutoFilterRowHandle = -2147483646;
 
         object dataSource; string dataMember = "";
         BaseView mainView;
@@ -74,11 +73,7 @@ namespace DevExpress.XtraGrid
         public GridLevelTree LevelTree { get; }
         public RepositoryItemCollection RepositoryItems { get; } = new RepositoryItemCollection();
         public GridControlNavigator EmbeddedNavigator { get; }
-        public bool UseEmbeddedNavigator { get; set; }
-        public bool ShowOnlyPredefinedDetails { get; set; }
-        public bool UseDisabledStatePainter { get; set; } = true;
         public DevExpress.LookAndFeel.UserLookAndFeel LookAndFeel { get; } = new DevExpress.LookAndFeel.UserLookAndFeel(null);
-        public object ExternalRepository { get; set; }
         public object MenuManager { get; set; }
         public bool IsPrintingAvailable => true;
 
@@ -117,17 +112,13 @@ namespace DevExpress.XtraGrid
 
         public void ExportToXlsx(string path) => MainView.ExportToXlsx(path);
         public void ExportToXlsx(string path, object options) => MainView.ExportToXlsx(path);
-        public void ExportToXls(string path) => MainView.ExportToXls(path);
         public void ExportToCsv(string path) => MainView.ExportToCsv(path);
         public void ExportToCsv(string path, object options) => MainView.ExportToCsv(path);
         public void ExportToPdf(string path) => MainView.ExportToPdf(path);
         public void ExportToPdf(string path, object options) => MainView.ExportToPdf(path);
-        public void ExportToHtml(string path) => MainView.ExportToHtml(path);
-        public void ExportToText(string path) => MainView.ExportToText(path);
         public void ShowPrintPreview() => MainView.ShowPrintPreview();
         public void ShowRibbonPrintPreview() => MainView.ShowRibbonPrintPreview();
         public void Print() => MainView.Print();
-        public void PrintDialog() => MainView.PrintDialog();
 
     }
 
@@ -150,7 +141,6 @@ namespace DevExpress.XtraGrid
         public string RelationName { get; set; }
         public GridLevelNodeCollection Nodes { get; }
         public GridLevelNode Parent { get; internal set; }
-        public bool IsRootLevel => false;
         public bool HasChildren => Nodes.Count > 0;
     }
 
@@ -171,7 +161,6 @@ namespace DevExpress.XtraGrid
     {
         readonly GridControl grid;
         internal GridLevelTree(GridControl grid) { this.grid = grid; }
-        public new bool IsRootLevel => true;
         internal bool IsTemplate(BaseView v) => Find(Nodes, v);
         static bool Find(GridLevelNodeCollection nodes, BaseView v) => nodes.Any(n => n.LevelTemplate == v || Find(n.Nodes, v));
     }
@@ -183,7 +172,6 @@ namespace DevExpress.XtraGrid
         internal GridControlNavigator(GridControl grid) { this.grid = grid; NavigatableControl = new GridNavigatable(grid); }
         public Padding Margin { get; set; }
         public bool Visible { get; set; } = true;
-        public string TextStringFormat { get; set; }
         public GridNavigatable NavigatableControl { get; }
     }
 

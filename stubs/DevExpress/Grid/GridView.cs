@@ -48,24 +48,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowGroupPanel { get; set; } = true;
         public bool ShowIndicator { get; set; } = true;
         public bool ShowViewCaption { get; set; }
-        public bool ShowDetailButtons { get; set; } = true;
-        public bool ShowHorizontalLines { get; set; } = true;
-        public bool ShowVerticalLines { get; set; } = true;
-        public DefaultBoolean ShowHorzLines { get; set; }
-        public DefaultBoolean ShowVertLines { get; set; }
-        public bool ShowGroupedColumns { get; set; }
         public bool ShowPreview { get; set; }
         public bool ShowButtonMode { get; set; }
         public ShowFilterPanelMode ShowFilterPanelMode { get; set; }
         public GroupFooterShowMode GroupFooterShowMode { get; set; }
-        public GridGroupDrawMode GroupDrawMode { get; set; }
-        public bool AllowCellMerge { get; set; }
-        public bool BestFitMaxRowCount { get; set; }
-        public bool AllowHtmlDrawHeaders { get; set; }
-        public bool AllowHtmlDrawGroups { get; set; }
-        public DefaultBoolean ShowFilterPanel { get; set; }
-        public bool ShowErrorPanel { get; set; }
-        public bool WaitAnimationOptions { get; set; }
     }
 
     public class GridOptionsBehavior : ColumnViewOptionsBehavior
@@ -75,20 +61,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool AllowIncrementalSearch { get; set; }
         public bool AutoExpandAllGroups { get; set; }
         public GridEditingMode EditingMode { get; set; }
-        public bool AllowPartialGroups { get; set; }
     }
 
     public class GridOptionsSelection
     {
         public bool MultiSelect { get; set; }
-        public GridMultiSelectMode MultiSelectMode { get; set; }
         public bool EnableAppearanceFocusedCell { get; set; } = true;
-        public bool EnableAppearanceFocusedRow { get; set; } = true;
         public bool EnableAppearanceHideSelection { get; set; } = true;
         public bool InvertSelection { get; set; }
-        public bool UseIndicatorForSelection { get; set; } = true;
-        public DefaultBoolean ShowCheckBoxSelectorInColumnHeader { get; set; }
-        public int CheckBoxSelectorColumnWidth { get; set; }
     }
     public enum GridMultiSelectMode { RowSelect, CellSelect, CheckBoxRowSelect }
 
@@ -103,12 +83,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool ShowCloseButton { get; set; } = true;
         public bool ShowFindButton { get; set; } = true;
         public bool ShowSearchNavButtons { get; set; } = true;
-        public string FindFilterColumns { get; set; } = "*";
-        public int FindDelay { get; set; } = 1000;
         public DevExpress.Data.Filtering.FilterCondition Condition { get; set; }
         public FindMode FindMode { get; set; }
-        public bool HighlightFindResults { get; set; } = true;
-        public bool ClearFindOnClose { get; set; } = true;
     }
     public enum FindMode { Default, Always, FindClick }
 
@@ -132,13 +108,11 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool EnableColumnMenu { get; set; } = true;
         public bool EnableFooterMenu { get; set; } = true;
         public bool EnableGroupPanelMenu { get; set; } = true;
-        public bool EnableGroupRowMenu { get; set; }
         public bool ShowDateTimeGroupIntervalItems { get; set; } = true;
         public bool ShowFooterItem { get; set; }
         public bool ShowGroupSortSummaryItems { get; set; } = true;
         public bool ShowSplitItem { get; set; } = true;
         public DefaultBoolean ShowSummaryItemMode { get; set; }
-        public bool ShowAddNewSummaryItem { get; set; }
     }
 
     public class GridOptionsPrint
@@ -148,26 +122,15 @@ namespace DevExpress.XtraGrid.Views.Grid
         public bool PrintFilterInfo { get; set; }
         public bool PrintFooter { get; set; } = true;
         public bool PrintSelectedRowsOnly { get; set; }
-        public bool PrintHeader { get; set; } = true;
-        public bool PrintDetails { get; set; }
         public bool AutoWidth { get; set; } = true;
-        public bool UsePrintStyles { get; set; } = true;
         public bool EnableAppearanceEvenRow { get; set; }
         public bool EnableAppearanceOddRow { get; set; }
-        public bool PrintHorzLines { get; set; } = true;
-        public bool PrintVertLines { get; set; } = true;
-        public bool PrintGroupFooter { get; set; } = true;
-        public bool PrintPreview { get; set; }
     }
 
     public class GridOptionsDetail
     {
         public bool AllowExpandEmptyDetails { get; set; }
         public bool ShowDetailTabs { get; set; } = true;
-        public bool EnableMasterViewMode { get; set; } = true;
-        public bool SmartDetailExpand { get; set; } = true;
-        public bool AllowZoomDetail { get; set; } = true;
-        public bool ShowEmbeddedDetailIndent { get; set; }
         public DetailMode DetailMode { get; set; }
     }
     public enum DetailMode { Default, Classic, Embedded }
@@ -175,10 +138,6 @@ namespace DevExpress.XtraGrid.Views.Grid
     public class GridOptionsNavigation
     {
         public bool AutoFocusNewRow { get; set; }
-        public bool AutoMoveRowFocus { get; set; } = true;
-        public bool EnterMoveNextColumn { get; set; }
-        public bool UseTabKey { get; set; } = true;
-        public bool UseOfficePageNavigation { get; set; } = true;
     }
 
     public class GridOptionsEditForm
@@ -186,12 +145,8 @@ namespace DevExpress.XtraGrid.Views.Grid
         public int PopupEditFormWidth { get; set; } = 600;
         public DefaultBoolean ShowOnDoubleClick { get; set; }
         public DefaultBoolean ShowOnEnterKey { get; set; }
-        public DefaultBoolean ShowOnF2Key { get; set; }
         public DefaultBoolean ShowUpdateCancelPanel { get; set; }
         public bool Visible { get; set; }
-        public int EditFormColumnCount { get; set; } = 3;
-        public DevExpress.XtraGrid.Views.Grid.EditFormModifiedAction ActionOnModifiedRowChange { get; set; }
-        public string FormCaptionFormat { get; set; }
     }
     public enum EditFormModifiedAction { Default, Save, Cancel, Nothing }
 
@@ -235,7 +190,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridView(GridControl grid) { GridControl = grid; }
 
         public GridViewAppearances Appearance { get; } = new GridViewAppearances();
-        public GridViewAppearances AppearancePrint { get; } = new GridViewAppearances();
         public GridOptionsView OptionsView { get; } = new GridOptionsView();
         readonly GridOptionsBehavior optionsBehavior = new GridOptionsBehavior();
         public new GridOptionsBehavior OptionsBehavior => optionsBehavior;
@@ -249,33 +203,16 @@ namespace DevExpress.XtraGrid.Views.Grid
         public GridOptionsDetail OptionsDetail { get; } = new GridOptionsDetail();
         public GridOptionsNavigation OptionsNavigation { get; } = new GridOptionsNavigation();
         public GridOptionsEditForm OptionsEditForm { get; } = new GridOptionsEditForm();
-        public GridOptionsView OptionsViewEx => OptionsView;
         public DrawFocusRectStyle FocusRectStyle { get; set; }
         public int RowHeight { get; set; } = -1;
         public int DetailHeight { get; set; } = 350;
         public int LevelIndent { get; set; } = -1;
         public int PreviewIndent { get; set; } = -1;
         public int ColumnPanelRowHeight { get; set; } = -1;
-        public int FooterPanelHeight { get; set; } = -1;
-        public int GroupRowHeight { get; set; } = -1;
-        public int IndicatorWidth { get; set; } = -1;
-        public int HorzScrollStep { get; set; }
-        public string GroupFormat { get; set; }
-        public string NewItemRowText { get; set; }
-        public string GroupPanelText { get; set; }
-        public string PreviewFieldName { get; set; }
-        public string ChildGridLevelName { get; set; }
-        public ScrollVisibility HorzScrollVisibility { get; set; }
-        public ScrollVisibility VertScrollVisibility { get; set; }
         public int GroupCount { get => Columns.Count(c => c.GroupIndex >= 0); set { } }
         public void ExpandAllGroups() { }
-        public void CollapseAllGroups() { }
-        public void ExpandGroupRow(int rowHandle) { }
-        public void ShowFindPanel() { }
-        public void HideFindPanel() { ClearFindFilter(); }
         public void BestFitColumns() => display?.BestFit();
         public void BestFitColumns(bool fast) => BestFitColumns();
-        public void ShowCustomization() { }
         public void CopyToClipboard()
         {
             var sb = new System.Text.StringBuilder();
@@ -297,7 +234,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         // ---- master/detail ----
         internal GridLevelNode DetailNode => GridControl?.LevelTree.Nodes.Cast<GridLevelNode>().FirstOrDefault(n => n.LevelTemplate != null && n.LevelTemplate != this) ;
-        public bool IsMasterRow(int rowHandle) => DetailNode != null && GetRelationCount(rowHandle) > 0;
         public int GetRelationCount(int rowHandle)
         {
             var e = new MasterRowGetRelationCountEventArgs(rowHandle) { RelationCount = DetailNode != null ? 1 : 0 };
@@ -340,16 +276,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             v.SetOwnDataSource(GetChildList(rowHandle, relationIndex));
             return v;
         }
-        public bool GetMasterRowExpanded(int rowHandle) => display?.DetailRow == rowHandle;
         public void ExpandMasterRow(int rowHandle) => ExpandMasterRow(rowHandle, 0);
-        public void ExpandMasterRow(int rowHandle, int relationIndex) { GetDetailView(rowHandle, relationIndex); display?.ShowDetail(rowHandle); MasterRowExpanded?.Invoke(this, new CustomMasterRowEventArgs(rowHandle, relationIndex)); }
-        public void CollapseMasterRow(int rowHandle) { display?.ShowDetail(InvalidRowHandle); }
-        public void CollapseAllDetails() => CollapseMasterRow(InvalidRowHandle);
-        public void SetMasterRowExpanded(int rowHandle, bool expanded) { if (expanded) ExpandMasterRow(rowHandle); else CollapseMasterRow(rowHandle); }
+        public void ExpandMasterRow(int rowHandle, int relationIndex) { GetDetailView(rowHandle, relationIndex); display?.ShowDetail(rowHandle); }
 
         // ---- hit test ----
         public GridHitInfo CalcHitInfo(Point pt) => display != null ? display.HitTest(pt) : new GridHitInfo(this, pt);
-        public GridHitInfo CalcHitInfo(int x, int y) => CalcHitInfo(new Point(x, y));
 
         // ---- display plumbing ----
         internal override Control CreateDisplay() { display = display == null || display.IsDisposed ? new GridViewDisplay(this) : display; return display; }
@@ -373,10 +304,10 @@ namespace DevExpress.XtraGrid.Views.Grid
         internal bool HasCustomDrawEmpty => CustomDrawEmptyForeground != null;
         internal void RaiseCustomDrawEmptyForeground(CustomDrawEventArgs e) => CustomDrawEmptyForeground?.Invoke(this, e);
         internal bool HasCustomDrawHeader => CustomDrawColumnHeader != null;
+        internal bool HasCustomDrawFooter => CustomDrawFooter != null;
+        internal void RaiseCustomDrawFooter(RowObjectCustomDrawEventArgs e) => CustomDrawFooter?.Invoke(this, e);
         internal void RaiseCustomDrawColumnHeader(ColumnHeaderCustomDrawEventArgs e) => CustomDrawColumnHeader?.Invoke(this, e);
         internal void RaisePopupMenuShowing(PopupMenuShowingEventArgs e) => PopupMenuShowing?.Invoke(this, e);
-        internal void RaiseCustomDrawFooterCell(FooterCellCustomDrawEventArgs e) => CustomDrawFooterCell?.Invoke(this, e);
-        internal bool HasCustomDrawFooterCell => CustomDrawFooterCell != null;
 
         public event RowClickEventHandler RowClick;
         public event RowCellClickEventHandler RowCellClick;
@@ -385,28 +316,18 @@ namespace DevExpress.XtraGrid.Views.Grid
         public event RowCellCustomDrawEventHandler CustomDrawCell;
         public event CustomDrawEventHandler CustomDrawEmptyForeground;
         public event RowObjectCustomDrawEventHandler CustomDrawFooter;
-        public event RowObjectCustomDrawEventHandler CustomDrawRowFooter;
-        public event FooterCellCustomDrawEventHandler CustomDrawFooterCell;
         public event ColumnHeaderCustomDrawEventHandler CustomDrawColumnHeader;
-        public event RowCellCustomDrawEventHandler CustomDrawRowFooterCell;
-        public event RowObjectCustomDrawEventHandler CustomDrawGroupRow;
         public event CustomRowCellEditEventHandler CustomRowCellEdit;
-        public event CustomRowCellEditEventHandler CustomRowCellEditForEditing;
         public event PopupMenuShowingEventHandler PopupMenuShowing;
         public event MasterRowEmptyEventHandler MasterRowEmpty;
         public event MasterRowGetChildListEventHandler MasterRowGetChildList;
         public event MasterRowGetRelationCountEventHandler MasterRowGetRelationCount;
         public event MasterRowGetRelationNameEventHandler MasterRowGetRelationName;
-        public event CustomMasterRowEventHandler MasterRowExpanded;
-        public event CustomMasterRowEventHandler MasterRowCollapsed;
     }
     public enum ScrollVisibility { Auto, Never, Always }
     public class GridOptionsScrollAnnotations
     {
-        public DefaultBoolean ShowFocusedRow { get; set; }
         public DefaultBoolean ShowSelectedRows { get; set; }
-        public DefaultBoolean ShowErrors { get; set; }
-        public DefaultBoolean ShowCustomAnnotations { get; set; }
     }
 
     /// <summary>The DataGridView (virtual mode) that shows a GridView; footer and detail below it.</summary>
@@ -455,6 +376,11 @@ namespace DevExpress.XtraGrid.Views.Grid
             Dgv.ColumnWidthChanged += (s, e) => { if (!syncing && e.Column.Tag is GridColumn c) c.Width = e.Column.Width; };
             Dgv.DataError += (s, e) => e.ThrowException = false;
             Dgv.Paint += OnPaintEmpty;
+            footer.Paint += (s, e) =>
+            {
+                if (view.HasCustomDrawFooter)
+                    view.RaiseCustomDrawFooter(new RowObjectCustomDrawEventArgs(new GraphicsCache(e.Graphics), footer.ClientRectangle, new AppearanceObject(view.Appearance.FooterPanel), GridControl.InvalidRowHandle));
+            };
         }
 
         DXMouseEventArgs ToGrid(MouseEventArgs e)
@@ -559,12 +485,6 @@ namespace DevExpress.XtraGrid.Views.Grid
                     if (s.SummaryType == SummaryItemType.None) continue;
                     s.View = view;
                     string text = s.GetDisplayText(s.SummaryValue);
-                    if (view.HasCustomDrawFooterCell)
-                    {
-                        var e = new FooterCellCustomDrawEventArgs(null, Rectangle.Empty, new AppearanceObject(), GridControl.InvalidRowHandle, c, text);
-                        view.RaiseCustomDrawFooterCell(e);
-                        text = e.Info.DisplayText;
-                    }
                     parts.Add((string.IsNullOrEmpty(s.DisplayFormat) || !s.DisplayFormat.Contains("{") ? c.Caption + ": " : "") + text);
                 }
             footer.Text = string.Join("    |    ", parts);
@@ -863,12 +783,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
         public GridColumn Column { get; internal set; }
         public bool InRow => HitTest == GridHitTest.Row || HitTest == GridHitTest.RowCell || HitTest == GridHitTest.RowIndicator || HitTest == GridHitTest.RowDetail || HitTest == GridHitTest.RowPreview;
         public bool InRowCell => HitTest == GridHitTest.RowCell;
-        public bool InDataRow => InRow && RowHandle >= 0;
-        public bool InGroupRow => HitTest == GridHitTest.GroupRow;
-        public bool InColumn => HitTest == GridHitTest.Column || HitTest == GridHitTest.ColumnFilterButton;
-        public bool InColumnPanel => InColumn || HitTest == GridHitTest.ColumnPanel || HitTest == GridHitTest.ColumnEdge;
-        public bool InFooter => HitTest == GridHitTest.Footer || HitTest == GridHitTest.RowFooter;
-        public bool InGroupPanel => HitTest == GridHitTest.GroupPanel;
+        public bool InColumnPanel => HitTest == GridHitTest.Column || HitTest == GridHitTest.ColumnFilterButton || HitTest == GridHitTest.ColumnPanel || HitTest == GridHitTest.ColumnEdge;
         public bool IsValid => HitTest != GridHitTest.None;
     }
 }
@@ -888,9 +803,8 @@ namespace DevExpress.XtraGrid.Menu
             Add(GridStringId.MenuColumnClearSorting, (s, e) => { View.ClearSorting(); View.LayoutChanged(); });
             Add(GridStringId.MenuColumnBestFit, (s, e) => View.BestFitColumns());
         }
-        void Add(GridStringId id, EventHandler click) => Items.Add(new DXMenuItem(GridLocalizer.Active.GetLocalizedString(id), click) { Tag = id });
+        void Add(GridStringId id, EventHandler click) => Items.Add(new DXMenuItem(id.ToString().Replace("MenuColumn", ""), click) { Tag = id });
     }
-    public class GridViewColumnMenu : GridViewMenu { public GridViewColumnMenu(GridView view) : base(view) { } }
 }
 
 namespace DevExpress.XtraGrid.Localization
@@ -906,26 +820,4 @@ namespace DevExpress.XtraGrid.Localization
         MenuColumnShowColumn, MenuColumnHideColumn, PopupFilterAll, PopupFilterBlanks, PopupFilterNonBlanks, CustomizationCaption
     }
 
-    /// <summary>Strings of the grid's own menus and panels: plain data, a subclass may override GetLocalizedString.</summary>
-    public class GridLocalizer
-    {
-        static GridLocalizer active;
-        public static GridLocalizer Active { get => active ?? (active = new GridLocalizer()); set => active = value; }
-        public virtual string Language => "English";
-        public virtual string GetLocalizedString(GridStringId id)
-        {
-            switch (id)
-            {
-                case GridStringId.MenuColumnSortAscending: return "Sort Ascending";
-                case GridStringId.MenuColumnSortDescending: return "Sort Descending";
-                case GridStringId.MenuColumnClearSorting: return "Clear Sorting";
-                case GridStringId.MenuColumnBestFit: return "Best Fit";
-                case GridStringId.FindControlFindButton: return "Find";
-                case GridStringId.FindControlClearButton: return "Clear";
-                case GridStringId.GridGroupPanelText: return "Drag a column header here to group by that column";
-            }
-            return id.ToString();
-        }
-        public static GridLocalizer CreateDefaultLocalizer() => new GridLocalizer();
-    }
 }

@@ -1,4 +1,4 @@
-// Stand-in for DevExpress.XtraEditors.SearchLookUpEdit/GridLookUpEdit and their repository items
+// Stand-in for DevExpress.XtraEditors.SearchLookUpEdit and its repository item
 // (not to be had here), written from this project's calls: the popup lists the data source's rows
 // through Properties.View (a GridView with its columns) under a search box; a click or Enter picks
 // the row and EditValue becomes its ValueMember.
@@ -14,8 +14,6 @@ using DevExpress.XtraGrid.Views.Grid;
 
 namespace DevExpress.XtraEditors.Repository
 {
-    public enum PopupFilterMode { Default, StartsWith, Contains }
-
     public class RepositoryItemGridLookUpEditBase : RepositoryItemLookUpEditBase
     {
         ColumnView view;
@@ -23,8 +21,6 @@ namespace DevExpress.XtraEditors.Repository
         public GridView View { get => PopupView as GridView; set => PopupView = value; }
         public PopupFilterMode PopupFilterMode { get; set; }
         public bool ShowClearButton { get; set; } = true;
-        public bool ShowAddNewButton { get; set; }
-        public bool ShowFooter2 { get; set; }
         public DevExpress.Utils.AppearanceObject AppearanceDropDownHeader { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.Utils.AppearanceObject AppearanceDropDown { get; } = new DevExpress.Utils.AppearanceObject();
         public override void Assign(RepositoryItem item)
@@ -34,16 +30,11 @@ namespace DevExpress.XtraEditors.Repository
         }
     }
 
-    public class RepositoryItemGridLookUpEdit : RepositoryItemGridLookUpEditBase
-    {
-        protected internal override Type EditorType => typeof(GridLookUpEdit);
-    }
 
     public class RepositoryItemSearchLookUpEdit : RepositoryItemGridLookUpEditBase
     {
         protected internal override Type EditorType => typeof(SearchLookUpEdit);
         public bool ShowFindButton { get; set; } = true;
-        public DevExpress.Utils.DefaultBoolean ShowSearchPanel { get; set; }
         public string FindNullPrompt { get; set; }
     }
 }
@@ -55,7 +46,6 @@ namespace DevExpress.XtraEditors
         GridControl popupGrid; TextBox search; bool chosen;
         protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemGridLookUpEditBase();
         public new RepositoryItemGridLookUpEditBase Properties => (RepositoryItemGridLookUpEditBase)base.Properties;
-        protected virtual bool ShowSearchBox => true;
 
         protected override Control CreatePopupControl()
         {
@@ -69,13 +59,10 @@ namespace DevExpress.XtraEditors
             popupGrid.DataSource = StandInData.GetList(Properties.DataSource, Properties.DataMember);
             view.FindFilterText = FilterText ?? "";
             panel.Controls.Add(popupGrid);
-            if (ShowSearchBox)
-            {
-                search = new TextBox { Dock = DockStyle.Top, Text = FilterText ?? "" };
-                search.TextChanged += (s, e) => { view.FindFilterText = search.Text; view.RefreshData(); };
-                search.KeyDown += (s, e) => OnPopupKey(view, e);
-                panel.Controls.Add(search);
-            }
+            search = new TextBox { Dock = DockStyle.Top, Text = FilterText ?? "" };
+            search.TextChanged += (s, e) => { view.FindFilterText = search.Text; view.RefreshData(); };
+            search.KeyDown += (s, e) => OnPopupKey(view, e);
+            panel.Controls.Add(search);
             int sel = string.IsNullOrEmpty(Properties.KeyField) ? GridControl.InvalidRowHandle : view.LocateByValue(Properties.KeyField, editValue);
             if (sel >= 0) view.FocusedRowHandle = sel;
             if (view is GridView g)
@@ -110,12 +97,6 @@ namespace DevExpress.XtraEditors
         public object GetRowByKeyValue(object keyValue) => Properties.GetRowByKeyValue(keyValue);
     }
 
-    public class GridLookUpEdit : GridLookUpEditBase
-    {
-        protected override RepositoryItem CreateRepositoryItem() => new RepositoryItemGridLookUpEdit();
-        public new RepositoryItemGridLookUpEdit Properties => (RepositoryItemGridLookUpEdit)base.Properties;
-        protected override bool ShowSearchBox => false;
-    }
 
     public class SearchLookUpEdit : GridLookUpEditBase
     {

@@ -58,9 +58,6 @@ namespace DevExpress.XtraGrid.Views.Tile
         public Padding Padding { get; set; }
         public TileControlScrollMode ScrollMode { get; set; }
         public VertAlignment VerticalContentAlignment { get; set; }
-        public HorzAlignment HorizontalContentAlignment { get; set; }
-        public bool HighlightFocusedTileOnGridLoad { get; set; }
-        public bool ShowGroupText { get; set; } = true;
     }
 
     public class TileViewAppearances
@@ -90,10 +87,8 @@ namespace DevExpress.XtraGrid.Views.Tile
         public TableColumnDefinitionCollection TileColumns { get; } = new TableColumnDefinitionCollection();
         public TableRowDefinitionCollection TileRows { get; } = new TableRowDefinitionCollection();
         public TableSpanCollection TileSpans { get; } = new TableSpanCollection();
-        public GridColumn ColumnSet { get; set; }
 
         public event TileViewItemClickEventHandler ItemClick;
-        public event TileViewItemClickEventHandler ItemDoubleClick;
         public event TileViewItemCustomizeEventHandler ItemCustomize;
 
         /// <summary>The item of a row as shown: template elements with the row's values.</summary>
@@ -168,7 +163,6 @@ namespace DevExpress.XtraGrid.Views.Tile
                 if (h == FocusedRowHandle && !Appearance.ItemSelected.BackColor.IsEmpty && Appearance.ItemSelected.BackColor.A == 255) b.BackColor = Appearance.ItemSelected.BackColor;
                 int hh = h;
                 b.Click += (s, e) => PerformItemClick(hh);
-                b.DoubleClick += (s, e) => ItemDoubleClick?.Invoke(this, new TileViewItemClickEventArgs(GetItem(hh)));
                 display.Controls.Add(b);
             }
             display.ResumeLayout();

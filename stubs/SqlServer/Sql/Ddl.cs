@@ -41,6 +41,11 @@ public sealed partial class Engine
                     {
                         await NonQuery(st, $"ALTER TABLE {g.TableName(at.SchemaObjectName)} ADD COLUMN {g.ColumnDef(c, out var m, tn.ToLowerInvariant(), ++ord)}", g, ct);
                         metas.Add(m);
+                        // SQL Server leaves existing rows NULL in a new nullable column unless WITH VALUES
+                        var def = c.DefaultConstraint ?? c.Constraints.OfType<DefaultConstraintDefinition>().FirstOrDefault();
+                        bool notNull = c.Constraints.OfType<NullableConstraintDefinition>().Any(n => !n.Nullable) || c.IdentityOptions != null;
+                        if (def != null && !def.WithValues && !notNull && c.ComputedColumnExpression == null)
+                            await NonQuery(st, $"UPDATE {g.TableName(at.SchemaObjectName)} SET {Gen.Q(c.ColumnIdentifier.Value)} = NULL", null, ct);
                     }
                     foreach (var k in at.Definition.TableConstraints)
                     {
@@ -293,7 +298,7 @@ public sealed partial class Engine
             // inline table-valued function: RETURNS SETOF record is awkward; build RETURNS TABLE from a probe
             string q = g.Ctes(sel.SelectStatement.WithCtesAndXmlNamespaces) + g.Query(sel.SelectStatement.QueryExpression, false);
             await NonQuery(st, $"DROP FUNCTION IF EXISTS {name}", null, ct);
-            var sqlf = $"CREATE FUNCTION {name}({string.Join(", ", pars)}) RETURNS TABLE ({await ProbeColumns(st, q, fs, ct)}) LANGUAGE plpgsql STABLE AS $fn$ BEGIN RETURN QUERY {q}; END $fn$";
+            var sqlf = $"CREATE FUNCTION {name}({string.Join(", ", pars)}) RETURNS TABLE ({await ProbeColumns(st, q, fs, ct)}) LANGUAGE sql STABLE AS $fn$ {q} $fn$";
             await NonQuery(st, sqlf, null, ct);
             return;
         }
@@ -306,7 +311,7 @@ public sealed partial class Engine
     {
         // run the query once with NULL parameters, inside a rolled-back probe, to learn its column types
         string probe = q;
-        foreach (var p in fs.Parameters) probe = probe.Replace("v_" + p.VariableName.Value.TrimStart('@').ToLowerInvariant(), "NULL::" + TypeInfo.Of(p.DataType).Pg);
+        foreach (var p in fs.Parameters.OrderByDescending(p => p.VariableName.Value.Length)) probe = probe.Replace("v_" + p.VariableName.Value.TrimStart('@').ToLowerInvariant(), "NULL::" + TypeInfo.Of(p.DataType).Pg);
         await using var cmd = Cmd(st, $"SELECT * FROM ({probe}) AS _p LIMIT 0", null);
         await using var r = await cmd.ExecuteReaderAsync(ct);
         return string.Join(", ", Enumerable.Range(0, r.FieldCount).Select(i => Gen.Q(r.GetName(i)) + " " + r.GetDataTypeName(i)));

@@ -246,6 +246,17 @@ public sealed partial class Engine : ISqlEngine
         sink.DatabaseChanged(old, database);
     }
 
+    /// <summary>Opens the session's connection again when it was lost; false (after sink.Error) when it cannot.</summary>
+    async Task<bool> Ensure(Session s, IResultSink sink, CancellationToken ct)
+    {
+        try { await Ensure(s, ct); return true; }
+        catch (PostgresException pe)
+        {
+            sink.Error(pe.SqlState == "3D000" ? 911 : 50000, 1, 16, pe.SqlState == "3D000" ? $"Database '{s.Database}' does not exist. Make sure that the name is entered correctly." : pe.MessageText);
+            return false;
+        }
+    }
+
     async Task Ensure(Session s, CancellationToken ct)
     {
         if (s.Connection == null || s.Connection.State != ConnectionState.Open || s.Connection.FullState.HasFlag(ConnectionState.Broken))
@@ -260,7 +271,7 @@ public sealed partial class Engine : ISqlEngine
 
     public async Task ExecuteBatchAsync(Session session, string sql, IResultSink sink, CancellationToken ct)
     {
-        await Ensure(session, ct);
+        if (!await Ensure(session, sink, ct)) return;
         var st = St(session);
         st.F = new Frame { Id = ++st.FrameIds };
         try { await RunText(st, sql, sink, ct); }
@@ -314,7 +325,7 @@ public sealed partial class Engine : ISqlEngine
 
     public async Task ExecuteRpcAsync(Session session, string procName, IReadOnlyList<SqlParam> parameters, IResultSink sink, CancellationToken ct)
     {
-        await Ensure(session, ct);
+        if (!await Ensure(session, sink, ct)) return;
         var st = St(session);
         string name = StripName(procName);
         try
@@ -399,7 +410,7 @@ public sealed partial class Engine : ISqlEngine
 
     public async Task BulkInsertAsync(Session session, string table, IReadOnlyList<ColumnInfo> columns, IReadOnlyList<object?[]> rows, IResultSink sink, CancellationToken ct)
     {
-        await Ensure(session, ct);
+        if (!await Ensure(session, sink, ct)) return;
         var st = St(session);
         string t = StripName(table);
         var meta = st.Table(t);

@@ -30,6 +30,7 @@ public sealed partial class Engine
         switch (s)
         {
             case SelectStatement sel: await Select(st, sel, sink, ct); return;
+            case InsertStatement { InsertSpecification.InsertSource: ExecuteInsertSource eis } ie: await InsertExec(st, ie.InsertSpecification, eis, sink, ct); return;
             case InsertStatement ins: { var g = NewGen(st); await Dml(st, g, g.Insert(ins.InsertSpecification, ins.WithCtesAndXmlNamespaces), sink, ct); return; }
             case UpdateStatement upd: { var g = NewGen(st); await Dml(st, g, g.Update(upd.UpdateSpecification, upd.WithCtesAndXmlNamespaces), sink, ct); return; }
             case DeleteStatement del: { var g = NewGen(st); await Dml(st, g, g.Delete(del.DeleteSpecification, del.WithCtesAndXmlNamespaces), sink, ct); return; }
@@ -170,6 +171,38 @@ public sealed partial class Engine
         }
         if (await Ddl(st, s, sink, ct)) return;
         throw new TsqlError(102, $"Unsupported statement: {s.GetType().Name}");
+    }
+
+    /// <summary>INSERT … EXEC: the procedure's result rows go into the table.</summary>
+    async Task InsertExec(State st, InsertSpecification spec, ExecuteInsertSource src, IResultSink sink, CancellationToken ct)
+    {
+        var cap = new CaptureSink(sink);
+        await Exec(st, src.Execute, cap, ct);
+        var g = NewGen(st);
+        string target = spec.Target is VariableTableReference vt ? Gen.Q(st.TableVar(vt.Variable.Name.TrimStart('@').ToLowerInvariant())) : g.TableName(((NamedTableReference)spec.Target).SchemaObject);
+        string cols = spec.Columns.Count > 0 ? " (" + string.Join(", ", spec.Columns.Select(c => Gen.Q(c.MultiPartIdentifier.Identifiers[^1].Value))) + ")" : "";
+        foreach (var r in cap.Rows)
+        {
+            await using var cmd = Cmd(st, $"INSERT INTO {target}{cols} VALUES ({string.Join(", ", r.Select((_, i) => "$" + (i + 1)))})", null);
+            foreach (var v in r) cmd.Parameters.Add(new NpgsqlParameter { Value = v ?? DBNull.Value });
+            await Guard(st, () => cmd.ExecuteNonQueryAsync(ct), ct);
+        }
+        st.RowCount = cap.Rows.Count;
+        if (!st.NoCount) sink.Done(cap.Rows.Count);
+    }
+
+    /// <summary>Keeps result rows instead of sending them; messages and errors pass on.</summary>
+    sealed class CaptureSink(IResultSink inner) : IResultSink
+    {
+        public readonly List<object?[]> Rows = new();
+        public void Columns(IReadOnlyList<ColumnInfo> c) { }
+        public void Row(object?[] v) => Rows.Add(v);
+        public void Done(long? n) { }
+        public void Info(string m, int n = 0, byte sev = 0) => inner.Info(m, n, sev);
+        public void Error(int n, byte st, byte sev, string m, string p = "", int l = 1) => inner.Error(n, st, sev, m, p, l);
+        public void ReturnStatus(int v) { }
+        public void ReturnValue(string n, ColumnInfo t, object? v) { }
+        public void DatabaseChanged(string o, string n) => inner.DatabaseChanged(o, n);
     }
 
     sealed class Cursor { public SelectStatement Sel = null!; public List<object?[]>? Rows; public int Pos; }

@@ -335,7 +335,7 @@ sealed partial class Gen
             case "getdate": case "sysdatetime": case "current_timestamp": return "tsql.getdate()";
             case "getutcdate": case "sysutcdatetime": return "(now() at time zone 'utc')";
             case "len": return $"tsql.len(({A(0)})::text)";
-            case "datalength": return $"octet_length(({A(0)})::text)";
+            case "datalength": return $"tsql.datalength({A(0)})";
             case "charindex": return a.Count > 2 ? $"tsql.charindex(({A(0)})::text, ({A(1)})::text, {A(2)})" : $"tsql.charindex(({A(0)})::text, ({A(1)})::text)";
             case "substring": return $"substr(({A(0)})::text, {A(1)}, {A(2)})::citext";
             case "replace": return $"tsql.replace(({A(0)})::text, ({A(1)})::text, ({A(2)})::text)::citext";
@@ -678,7 +678,10 @@ sealed partial class Gen
             case VariableTableReference vt:
                 return Q(ctx.TableVar(vt.Variable.Name.TrimStart('@').ToLowerInvariant())) + Alias(vt.Alias);
             case SchemaObjectFunctionTableReference ft:
-                return Q(ft.SchemaObject.BaseIdentifier.Value) + "(" + string.Join(", ", ft.Parameters.Select(Expr)) + ")" + Alias(ft.Alias);
+                {
+                    var pt = ctx.FunctionParams(ft.SchemaObject.BaseIdentifier.Value.ToLowerInvariant());
+                    return Q(ft.SchemaObject.BaseIdentifier.Value) + "(" + string.Join(", ", ft.Parameters.Select((x, i) => pt != null && i < pt.Count ? $"({Expr(x)})::{pt[i]}" : Expr(x))) + ")" + Alias(ft.Alias);
+                }
         }
         throw new TsqlError(102, "Unsupported table reference: " + t.GetType().Name);
     }

@@ -76,6 +76,8 @@ CREATE CAST (citext AS uuid) WITH INOUT AS ASSIGNMENT;
 CREATE CAST (citext AS bytea) WITH INOUT AS ASSIGNMENT;
 
 CREATE FUNCTION tsql.getdate() RETURNS timestamp LANGUAGE sql VOLATILE AS 'SELECT localtimestamp(3)';
+CREATE FUNCTION tsql.datalength(bytea) RETURNS int LANGUAGE sql IMMUTABLE AS 'SELECT octet_length($1)';
+CREATE FUNCTION tsql.datalength(text) RETURNS int LANGUAGE sql IMMUTABLE AS 'SELECT 2 * length($1)';
 CREATE FUNCTION tsql.len(text) RETURNS int LANGUAGE sql IMMUTABLE AS $$SELECT length(rtrim($1, ' '))$$;
 CREATE FUNCTION tsql.charindex(text, text, int DEFAULT 1) RETURNS int LANGUAGE sql IMMUTABLE AS $$
   SELECT CASE WHEN strpos(lower(substr($2, greatest($3,1))), lower($1)) = 0 THEN 0

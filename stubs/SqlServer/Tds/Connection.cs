@@ -31,6 +31,7 @@ public sealed class Connection
     int pending;
     bool attnPending;
     string? bulkTable;
+    string loginDatabase = "master";
 
     public Connection(Stream stream, ISqlEngine engine, Settings settings)
     {
@@ -103,6 +104,8 @@ public sealed class Connection
             if (m.ResetConnection && m.Type != PacketType.BulkLoad)
             {
                 await engine.ResetAsync(session, cts.Token);
+                if (!string.Equals(session.Database, loginDatabase, StringComparison.OrdinalIgnoreCase))
+                    await engine.UseDatabaseAsync(session, loginDatabase, sink, cts.Token);
                 state.InTran = session.TranCount > 0; state.Descriptor = 0; bulkTable = null;
                 sink.EnvChangeBytes(18, Array.Empty<byte>(), Array.Empty<byte>());
             }
@@ -185,6 +188,7 @@ public sealed class Connection
             return false;
         }
         if (!sink.DatabaseSent) sink.DatabaseChanged("master", session.Database);
+        loginDatabase = session.Database;
         sink.EnvChangeBytes(7, ResultSink.Collation, Array.Empty<byte>());
         sink.EnvChange(2, "us_english", "");
         if (packetSize <= 0) packetSize = 4096;
