@@ -688,7 +688,7 @@ CREATE TABLE dbo.Pos_HoldOrderItems (
 );
 GO
 
--- physical stocktake (header is written only by sp_ProcessStocktake); Status e.g. N'Draft' / N'Posted'
+-- physical stocktake (written only by sp_ProcessStocktake); Status 'DRAFT' or 'POSTED'
 CREATE TABLE dbo.Stocktake_Header (
     Stocktake_ID     bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Stocktake_Date   datetime NOT NULL DEFAULT GETDATE(),
@@ -713,7 +713,7 @@ CREATE TABLE dbo.Stocktake_Detail (
 );
 GO
 
--- opening balance sessions (written only by sp_ProcessOpeningBalance)
+-- opening balance sessions (written only by sp_ProcessOpeningBalance); Status 'DRAFT' or 'POSTED'
 CREATE TABLE dbo.OpeningBalance_Header (
     Opening_ID       bigint IDENTITY(1,1) NOT NULL PRIMARY KEY,
     Opening_Date     datetime NOT NULL DEFAULT GETDATE(),

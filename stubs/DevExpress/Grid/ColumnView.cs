@@ -125,7 +125,11 @@ namespace DevExpress.XtraGrid.Views.Base
             Columns = new GridColumnCollection(this);
             SortInfo = new GridColumnSortInfoCollection(this);
             GroupSummary = new GridGroupSummaryItemCollection(this);
-            Model.Changed += (s, e) => ScheduleRefresh();
+            Model.Changed += (s, e) =>
+            {
+                if (Columns.Count == 0 && Model.Props.Count > 0 && !IsLocked) PopulateColumns();
+                ScheduleRefresh();
+            };
         }
 
         public GridColumnCollection Columns { get; }
@@ -207,12 +211,6 @@ namespace DevExpress.XtraGrid.Views.Base
                 if (StandInData.ValuesEqual(GetRowCellValue(h, column), value)) return h;
             return InvalidRowHandle;
         }
-        public int LocateByDisplayText(int startRowHandle, GridColumn column, string text)
-        {
-            for (int h = Math.Max(0, startRowHandle); h < RowCount; h++)
-                if (GetRowCellDisplayText(h, column) == text) return h;
-            return InvalidRowHandle;
-        }
 
         // ---- focus ----
         public int FocusedRowHandle
@@ -265,11 +263,6 @@ namespace DevExpress.XtraGrid.Views.Base
             return h;
         }
         public void SelectRow(int rowHandle) { int i = GetDataSourceRowIndex(rowHandle); if (i >= 0 && selected.Add(i)) OnSelectionChanged(); }
-        public void SelectRange(int startRowHandle, int endRowHandle)
-        {
-            for (int h = Math.Min(startRowHandle, endRowHandle); h <= Math.Max(startRowHandle, endRowHandle); h++) { int i = GetDataSourceRowIndex(h); if (i >= 0) selected.Add(i); }
-            OnSelectionChanged();
-        }
         public void SelectAll() { foreach (var i in Rows) selected.Add(i); OnSelectionChanged(); }
         public void ClearSelection() { if (selected.Count == 0) return; selected.Clear(); OnSelectionChanged(); }
         internal void SetSelectionFromDisplay(IEnumerable<int> handles)
@@ -317,9 +310,10 @@ namespace DevExpress.XtraGrid.Views.Base
             if (IsUnboundColumn(column)) return GetUnbound(row, column);
             return Model.Prop(column.FieldName)?.GetValue(row);
         }
+        static object Key(object row) => row is DataRowView drv ? drv.Row : row;   // DataRowViews are re-created on reset
         object GetUnbound(object row, GridColumn column)
         {
-            unbound.TryGetValue(row, out var d);
+            unbound.TryGetValue(Key(row), out var d);
             object v = null; d?.TryGetValue(column, out v);
             if (CustomUnboundColumnData != null)
             {
@@ -385,7 +379,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (row == null) return;
             if (IsUnboundColumn(column))
             {
-                if (!unbound.TryGetValue(row, out var d)) unbound[row] = d = new Dictionary<GridColumn, object>();
+                if (!unbound.TryGetValue(Key(row), out var d)) unbound[Key(row)] = d = new Dictionary<GridColumn, object>();
                 d[column] = value;
                 CustomUnboundColumnData?.Invoke(this, new CustomColumnDataEventArgs(column, Model.List.IndexOf(row), row, value, false));
             }
@@ -430,8 +424,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (ActiveFilterEnabled && !string.IsNullOrWhiteSpace(activeFilter))
             {
                 var fields = Regex.Matches(activeFilter, @"\[([^\]]+)\]").Cast<Match>().Select(m => m.Groups[1].Value).ToList();
-                var crit = Regex.Replace(activeFilter, @"\[([^\]]+)\]", m => "[" + m.Groups[1].Value.Replace(".", "_") + "]");
-                rows = GridDataModel.ApplyCriteria(rows, crit, ListValue, fields);
+                rows = GridDataModel.ApplyCriteria(rows, activeFilter, ListValue, fields);
             }
             if (!string.IsNullOrWhiteSpace(findText))
             {
@@ -555,7 +548,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (i < 0 || Model.List == null) return;
             HideEditor();
             var row = Model.List[i];
-            unbound.Remove(row);
+            unbound.Remove(Key(row));
             selected.Clear();
             if (Model.List is DataView dv) dv[i].Delete();
             else if (!Model.List.IsFixedSize) Model.List.RemoveAt(i);

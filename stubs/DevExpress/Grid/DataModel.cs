@@ -8,6 +8,7 @@ using System.ComponentModel;
 using System.Data;
 using System.Globalization;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 
 namespace DevExpress.XtraGrid.Views.Base
@@ -41,7 +42,7 @@ namespace DevExpress.XtraGrid.Views.Base
         void OnListChanged(object sender, ListChangedEventArgs e)
         {
             if (e.ListChangedType == ListChangedType.PropertyDescriptorAdded || e.ListChangedType == ListChangedType.PropertyDescriptorDeleted
-                || e.ListChangedType == ListChangedType.PropertyDescriptorChanged)
+                || e.ListChangedType == ListChangedType.PropertyDescriptorChanged || e.ListChangedType == ListChangedType.Reset)
                 Props = ListBindingHelper.GetListItemProperties(List) ?? PropertyDescriptorCollection.Empty;
             if (e.ListChangedType == ListChangedType.ItemChanged) { if (!suppress) Changed?.Invoke(this, EventArgs.Empty); return; }
             Invalidate();
@@ -115,8 +116,9 @@ namespace DevExpress.XtraGrid.Views.Base
             var names = fields.Where(f => !string.IsNullOrEmpty(f)).Distinct(StringComparer.OrdinalIgnoreCase).ToList();
             foreach (var n in names)
             {
-                Type ct = null;
-                foreach (int i in src) { var v = value(i, n); if (v != null && v != DBNull.Value) { ct = v.GetType(); break; } }
+                // a field compared with LIKE is matched as text
+                Type ct = Regex.IsMatch(criteria, @"\[" + Regex.Escape(n) + @"\]\s+LIKE", RegexOptions.IgnoreCase) ? typeof(string) : null;
+                if (ct == null) foreach (int i in src) { var v = value(i, n); if (v != null && v != DBNull.Value) { ct = v.GetType(); break; } }
                 t.Columns.Add(n, ct ?? typeof(string));
             }
             t.Columns.Add("__idx", typeof(int));
@@ -126,7 +128,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 foreach (var n in names)
                 {
                     var v = value(i, n);
-                    try { r[n] = v ?? DBNull.Value; } catch { r[n] = DBNull.Value; }
+                    try { r[n] = v == null || v is DBNull ? DBNull.Value : t.Columns[n].DataType == typeof(string) ? Convert.ToString(v) : v; } catch { r[n] = DBNull.Value; }
                 }
                 r["__idx"] = i;
                 t.Rows.Add(r);
@@ -142,7 +144,7 @@ namespace DevExpress.XtraGrid.Views.Base
         static string ToDataViewSyntax(string c)
         {
             // Criteria language and DataView expressions share [Field], quotes, AND/OR/NOT, LIKE, = <> < >.
-            return c.Replace("==", "=").Replace("!=", "<>").Replace("#", "#").Replace("&&", " AND ").Replace("||", " OR ");
+            return c.Replace("==", "=").Replace("!=", "<>").Replace("&&", " AND ").Replace("||", " OR ");
         }
     }
 }

@@ -174,7 +174,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class ColumnHeaderCustomDrawEventArgs : CustomDrawEventArgs
     {
-        public ColumnHeaderCustomDrawEventArgs(GraphicsCache cache, Rectangle bounds, AppearanceObject a, GridColumn column) : base(cache, bounds, a) { Column = column; Info = new HeaderInfo { Caption = column?.Caption }; }
+        public ColumnHeaderCustomDrawEventArgs(GraphicsCache cache, Rectangle bounds, AppearanceObject a, GridColumn column, Action defaultDraw = null) : base(cache, bounds, a, defaultDraw) { Column = column; Info = new HeaderInfo { Caption = column?.Caption }; }
         public GridColumn Column { get; }
         public HeaderInfo Info { get; }
     }

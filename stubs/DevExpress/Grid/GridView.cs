@@ -336,6 +336,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         readonly GridView view;
         internal readonly DataGridView Dgv;
         readonly Label footer;
+        readonly TextBox findBox;
         Panel detailHost;
         bool syncing, pending, built;
         string columnsKey;
@@ -353,8 +354,11 @@ namespace DevExpress.XtraGrid.Views.Grid
                 ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize,
             };
             footer = new Label { Dock = DockStyle.Bottom, Height = 22, TextAlign = ContentAlignment.MiddleCenter, Visible = false, BorderStyle = BorderStyle.FixedSingle };
+            findBox = new TextBox { Dock = DockStyle.Top, Visible = false };
+            findBox.TextChanged += (s, e) => { view.FindFilterText = findBox.Text; view.LayoutChanged(); };
             Controls.Add(Dgv);
             Controls.Add(footer);
+            Controls.Add(findBox);
             Dgv.CellValueNeeded += OnCellValueNeeded;
             Dgv.CellFormatting += OnCellFormatting;
             Dgv.CellPainting += OnCellPainting;
@@ -450,6 +454,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             {
                 BuildColumns();
                 Dgv.MultiSelect = view.OptionsSelection.MultiSelect;
+                findBox.Visible = view.OptionsFind.AlwaysVisible;
                 if (view.RowHeight > 0) Dgv.RowTemplate.Height = view.RowHeight;
                 int n = view.RowCount;
                 if (Dgv.RowCount != n) { Dgv.RowCount = 0; Dgv.RowCount = n; }
@@ -561,7 +566,7 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             if (e.RowIndex == -1 && e.ColumnIndex >= 0 && view.HasCustomDrawHeader)
             {
-                var he = new ColumnHeaderCustomDrawEventArgs(new GraphicsCache(e.Graphics), e.CellBounds, new AppearanceObject(view.Appearance.HeaderPanel), ColumnAt(e.ColumnIndex));
+                var he = new ColumnHeaderCustomDrawEventArgs(new GraphicsCache(e.Graphics), e.CellBounds, new AppearanceObject(view.Appearance.HeaderPanel), ColumnAt(e.ColumnIndex), () => e.Paint(e.ClipBounds, DataGridViewPaintParts.All));
                 view.RaiseCustomDrawColumnHeader(he);
                 e.Handled = he.Handled;
                 return;
@@ -745,12 +750,21 @@ namespace DevExpress.XtraGrid.Views.Grid
             v.RefreshDisplayCore();
         }
 
-        /// <summary>DataGridView that keeps arrow keys moving the focused row and opens the detail with '+'.</summary>
+        /// <summary>DataGridView that opens the editor on Enter and the detail view on double-click.</summary>
         class GridDataGridView : DataGridView
         {
             protected override bool ProcessDialogKey(Keys keyData)
             {
-                if (keyData == Keys.Enter && Parent is GridViewDisplay gd) { gd.view.ShowEditor(); if (gd.view.ActiveEditor != null) return true; }
+                if ((keyData & Keys.KeyCode) == Keys.Enter && Parent is GridViewDisplay gd)
+                {
+                    // Enter never reaches KeyDown in a DataGridView: raise the grid's key events here
+                    var e = new KeyEventArgs(keyData);
+                    gd.view.GridControl?.RaiseProcessGridKey(e);
+                    if (!e.Handled) gd.view.RaiseKeyDown(e);
+                    if (e.Handled) return true;
+                    gd.view.ShowEditor();
+                    if (gd.view.ActiveEditor != null) return true;
+                }
                 return base.ProcessDialogKey(keyData);
             }
             protected override void OnCellDoubleClick(DataGridViewCellEventArgs e)

@@ -19,7 +19,6 @@ namespace DevExpress.XtraEditors.Repository
         ColumnView view;
         public ColumnView PopupView { get => view ?? (view = new GridView()); set => view = value; }
         public GridView View { get => PopupView as GridView; set => PopupView = value; }
-        public PopupFilterMode PopupFilterMode { get; set; }
         public bool ShowClearButton { get; set; } = true;
         public DevExpress.Utils.AppearanceObject AppearanceDropDownHeader { get; } = new DevExpress.Utils.AppearanceObject();
         public DevExpress.Utils.AppearanceObject AppearanceDropDown { get; } = new DevExpress.Utils.AppearanceObject();

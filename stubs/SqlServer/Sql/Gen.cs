@@ -368,6 +368,10 @@ sealed partial class Gen
             case "isdate": return $"tsql.isdate(({A(0)})::text)";
             case "object_id": return a.Count > 1 ? $"tsql.object_id({A(0)}, {A(1)})" : $"tsql.object_id({A(0)})";
             case "db_name": return Lit(ctx.DatabaseName);
+            case "col_length": return $"tsql.col_length({A(0)}, {A(1)})";
+            case "type_id": return $"tsql.type_id({A(0)})";
+            case "schema_name": return "'dbo'";
+            case "serverproperty": return "'15.0.2000.5'";
             case "db_id": return a.Count == 0 ? "(SELECT oid::int FROM pg_database WHERE datname = current_database())" : $"(SELECT oid::int FROM pg_database WHERE datname = lower({A(0)}))";
             case "suser_sname": case "suser_name": case "user_name": case "system_user": case "current_user": return Lit(ctx.Login);
             case "host_name": return "'localhost'";

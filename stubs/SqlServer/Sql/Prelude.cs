@@ -215,6 +215,16 @@ CREATE VIEW tsql.sys_views AS SELECT * FROM tsql.sys_objects WHERE type = 'V';
 CREATE VIEW tsql.sys_procedures AS SELECT * FROM tsql.sys_objects WHERE type = 'P';
 CREATE VIEW tsql.sys_columns AS SELECT tsql.object_id(c.tbl) AS object_id, c.name::citext AS name, c.ord AS column_id, c.ident AS is_identity, c.computed AS is_computed FROM tsql.columns c;
 CREATE VIEW tsql.sys_databases AS SELECT datname::citext AS name, oid::int AS database_id, 'ONLINE'::citext AS state_desc FROM pg_database WHERE NOT datistemplate AND datname <> 'postgres';
+CREATE VIEW tsql.sys_types AS SELECT display::citext AS name, (id + 1000000000) AS user_type_id, true AS is_table_type, true AS is_user_defined, 1 AS schema_id FROM tsql.objects WHERE kind = 'TT';
+CREATE VIEW tsql.sys_table_types AS SELECT name, user_type_id, user_type_id AS type_table_object_id FROM tsql.sys_types;
+CREATE VIEW tsql.sys_indexes AS SELECT substr(indexname, length(tablename) + 2)::citext AS name, tsql.object_id(tablename::text) AS object_id,
+  (indexdef LIKE 'CREATE UNIQUE%') AS is_unique, (indexname LIKE '%pkey') AS is_primary_key FROM pg_indexes WHERE schemaname = 'public';
+CREATE VIEW tsql.sys_schemas AS SELECT 'dbo'::citext AS name, 1 AS schema_id;
+CREATE FUNCTION tsql.col_length(t text, c text) RETURNS int LANGUAGE sql STABLE AS $$
+  SELECT CASE WHEN count(*) = 0 THEN NULL ELSE -1 END FROM tsql.columns
+  WHERE tbl = regexp_replace(lower(replace(replace(t, '[', ''), ']', '')), '^dbo\.', '') AND col = lower(c)$$;
+CREATE FUNCTION tsql.type_id(t text) RETURNS int LANGUAGE sql STABLE AS $$
+  SELECT id + 1000000000 FROM tsql.objects WHERE kind = 'TT' AND name = regexp_replace(lower(replace(replace(t, '[', ''), ']', '')), '^dbo\.', '')$$;
 CREATE AGGREGATE tsql.sum(integer) (SFUNC = int4pl, STYPE = integer);
 CREATE FUNCTION tsql.avg_int(bigint[]) RETURNS integer LANGUAGE sql IMMUTABLE AS
   'SELECT CASE WHEN $1[1] = 0 THEN NULL ELSE ($1[2] / $1[1])::integer END';
