@@ -116,7 +116,7 @@ namespace DrataLio
         /// An empty message shows nothing. On error the exception text is shown and an empty table
         /// is returned, so callers cannot tell a failure from a query with no rows.
         /// </summary>
-        public DataTable readData(string txtCommand, string message)
+        public DataTable readData(string txtCommand, string message = "")
         {
             DataTable dt = new DataTable();
             try
@@ -396,7 +396,7 @@ namespace DrataLio
         /// Uses the shared conn and cmd fields. Returns false after showing the error text, and
         /// true otherwise.
         /// </summary>
-        public async Task<bool> excuteDataAsync(string txtCommand, string message)
+        public async Task<bool> excuteDataAsync(string txtCommand, string message = "")
         {
             try
             {
@@ -859,7 +859,7 @@ namespace DrataLio
         /// The read runs inside a transaction that is committed after the fill. Errors are rethrown
         /// after logging to the console.
         /// </summary>
-        public async Task<DataTable> ReadDataAsyncV2(string commandText, Dictionary<string, object> parameters = null, bool isStoredProcedure = false)
+        public async Task<DataTable> ReadDataAsyncV2(string commandText, Dictionary<string, object> parameters = null, bool isSP = false)
         {
             try
             {
@@ -871,7 +871,7 @@ namespace DrataLio
                     {
                         using (SqlCommand command = new SqlCommand(commandText, connection, transaction))
                         {
-                            command.CommandType = isStoredProcedure ? CommandType.StoredProcedure : CommandType.Text;
+                            command.CommandType = isSP ? CommandType.StoredProcedure : CommandType.Text;
                             command.CommandTimeout = 30; // Set timeout to avoid blocking UI
 
                             if (parameters != null)
@@ -1147,7 +1147,7 @@ namespace DrataLio
                 using (SqlCommand cmd = conn.CreateCommand())
                 {
                     cmd.CommandText = commandText;
-                    cmd.CommandType = isStoredProcedure ? CommandType.StoredProcedure : CommandType.Text;
+                    cmd.CommandType = isStoredProcedure && !commandText.Trim().Any(char.IsWhiteSpace) ? CommandType.StoredProcedure : CommandType.Text;
                     cmd.Transaction = transaction;
 
                     if (parameters != null)
@@ -1181,9 +1181,11 @@ namespace DrataLio
             return dt;
         }
 
+        // Named isSP/trans form used by ReturnsHelper.
+        public DataTable GetData(string commandText, Dictionary<string, object> parameters, SqlTransaction trans, bool isSP) => GetData(commandText, parameters, isSP, trans);
         /// <summary>
-        /// Same ownership rule as GetDataAsync; note isStoredProcedure defaults to true, so plain
-        /// SQL text needs false.
+        /// Same ownership rule as GetDataAsync; isStoredProcedure (default true) runs a bare name
+        /// such as dbo.sp_X as a procedure, while text with whitespace always runs as SQL text.
         /// </summary>
         public DataTable GetData(string commandText, Dictionary<string, object> parameters = null, bool isStoredProcedure = true, SqlTransaction transaction = null)
         {
@@ -1200,7 +1202,7 @@ namespace DrataLio
                 using (SqlCommand cmd = conn.CreateCommand())
                 {
                     cmd.CommandText = commandText;
-                    cmd.CommandType = isStoredProcedure ? CommandType.StoredProcedure : CommandType.Text;
+                    cmd.CommandType = isStoredProcedure && !commandText.Trim().Any(char.IsWhiteSpace) ? CommandType.StoredProcedure : CommandType.Text;
                     cmd.Transaction = transaction;
 
                     if (parameters != null)
@@ -1245,7 +1247,8 @@ namespace DrataLio
         }
 
         /// <summary>
-        /// isStoredProcedure defaults to true here, unlike the V2 methods.
+        /// isStoredProcedure defaults to true here, unlike the V2 methods; as in GetData, only a bare
+        /// name without whitespace runs as a procedure.
         /// </summary>
         public int ExecuteData(string commandText, Dictionary<string, object> parameters = null, bool isStoredProcedure = true, SqlTransaction externalTransaction = null)
         {
@@ -1269,7 +1272,7 @@ namespace DrataLio
                     using (SqlCommand cmd = conn.CreateCommand())
                     {
                         cmd.CommandText = commandText;
-                        cmd.CommandType = isStoredProcedure ? CommandType.StoredProcedure : CommandType.Text;
+                        cmd.CommandType = isStoredProcedure && !commandText.Trim().Any(char.IsWhiteSpace) ? CommandType.StoredProcedure : CommandType.Text;
                         cmd.Transaction = transaction;
 
                         if (parameters != null)
@@ -1351,7 +1354,7 @@ namespace DrataLio
                     using (SqlCommand cmd = conn.CreateCommand())
                     {
                         cmd.CommandText = commandText;
-                        cmd.CommandType = isStoredProcedure ? CommandType.StoredProcedure : CommandType.Text;
+                        cmd.CommandType = isStoredProcedure && !commandText.Trim().Any(char.IsWhiteSpace) ? CommandType.StoredProcedure : CommandType.Text;
                         cmd.Transaction = localTransaction;
 
                         if (parameters != null)

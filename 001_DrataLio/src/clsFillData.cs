@@ -3208,7 +3208,7 @@ namespace DrataLio
 
                     DataTable d1 = trans == null
                         ? db.readDataV2(q1, p1)
-                        : db.readDataV3(q1, p1, withtrans: false, trans: trans).Item1;
+                        : db.readDataV3(q1, p1, false, trans).Item1;
 
                     if (d1 != null && d1.Rows.Count > 0)
                         unitName = Convert.ToString(d1.Rows[0]["Unit_Name"]);
@@ -3227,7 +3227,7 @@ namespace DrataLio
 
                 DataTable d2 = trans == null
                     ? db.readDataV2(q2, p2)
-                    : db.readDataV3(q2, p2, withtrans: false, trans: trans).Item1;
+                    : db.readDataV3(q2, p2, false, trans).Item1;
 
                 if (d2 != null && d2.Rows.Count > 0 &&
                     decimal.TryParse(Convert.ToString(d2.Rows[0]["QtyInMain"]), out decimal qtyInMain))
@@ -3481,7 +3481,7 @@ namespace DrataLio
                     parameters.Add("@ProdID", prodID.Value);
                 }
 
-                var (dt, usedtrans) = db.readDataV3(query, parameters, withtrans: false, trans: trans);
+                var (dt, usedtrans) = db.readDataV3(query, parameters, false, trans);
                 return dt != null && dt.Rows.Count > 0;
             }
             catch (Exception ex)
@@ -3513,7 +3513,7 @@ namespace DrataLio
                     parameters.Add("@ProdID", prodID.Value);
                 }
 
-                var (dt, usedtrans) = db.readDataV3(query, parameters, withtrans: false, trans: trans);
+                var (dt, usedtrans) = db.readDataV3(query, parameters, false, trans);
                 return dt != null && dt.Rows.Count > 0;
             }
             catch (Exception ex)
@@ -3896,7 +3896,7 @@ namespace DrataLio
                     parameters.Add("@CustomerID", cusID.Value);
                 }
 
-                var (dt, usedtrans) = db.readDataV3(query, parameters, withtrans: false, trans: trans);
+                var (dt, usedtrans) = db.readDataV3(query, parameters, false, trans);
                 return dt != null && dt.Rows.Count > 0;
             }
             catch (Exception ex)
@@ -3929,7 +3929,7 @@ namespace DrataLio
                     parameters.Add("@SupplierID", SupD.Value);
                 }
 
-                var (dt, usedtrans) = db.readDataV3(query, parameters, withtrans: false, trans: trans);
+                var (dt, usedtrans) = db.readDataV3(query, parameters, false, trans);
                 return dt != null && dt.Rows.Count > 0;
             }
             catch (Exception ex)

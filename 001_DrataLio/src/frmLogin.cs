@@ -67,10 +67,14 @@ namespace DrataLio
 
         private async void btnLogin_Click(object sender, EventArgs e)
         {
+            await LoginWithPasswordAsync(txtUserName.Text, txtPassword.Text);
+        }
+
+        internal async Task LoginWithPasswordAsync(string userName, string password)
+        {
             try
             {
-                string userName = txtUserName.Text.Trim();
-                string password = txtPassword.Text;
+                userName = (userName ?? string.Empty).Trim();
                 if (string.IsNullOrEmpty(userName) || string.IsNullOrEmpty(password))
                 {
                     alert.goAlert("من فضلك أدخل اسم المستخدم وكلمة المرور", "بيانات ناقصة", frmAlertNotifications.enmType.warning);
@@ -92,7 +96,7 @@ namespace DrataLio
             }
             catch (Exception ex)
             {
-                Logger.LogException("frmLogin", "btnLogin_Click", ex);
+                Logger.LogException("frmLogin", "LoginWithPasswordAsync", ex);
                 alert.goAlert(ex.Message, "خطأ", frmAlertNotifications.enmType.error);
             }
         }
@@ -211,15 +215,23 @@ namespace DrataLio
         {
             // A main window hidden by an earlier logout is let go without its exit prompts.
             foreach (frmMain old in Application.OpenForms.OfType<frmMain>().Where(f => !f.Visible).ToList())
+            {
+                old.FormClosed -= Main_FormClosed;
                 old.DiscardAfterLogout();
+            }
 
             frmMain main = new frmMain();
             // The program ends when the main window closes (logout only hides it).
-            main.FormClosed += (s, e) => Application.Exit();
+            main.FormClosed += Main_FormClosed;
             main.Show();
 
             loggedIn = true;
             Close();
+        }
+
+        private static void Main_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            Application.Exit();
         }
 
         private void SetBusy(bool on)

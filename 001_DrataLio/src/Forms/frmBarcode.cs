@@ -28,6 +28,19 @@ namespace DrataLio.Forms
         {
             InitializeComponent();
         }
+        private int _prodIdToSelect;
+        private bool _listsLoaded;
+        public frmBarcode(int prodId) : this() { _prodIdToSelect = prodId; }
+        /// <summary>
+        /// Selects the product in sl_Product; before Load has filled the lists the id is kept and
+        /// selected at the end of Load.
+        /// </summary>
+        public Task SelectProductAsync(int prodId)
+        {
+            _prodIdToSelect = prodId;
+            if (_listsLoaded && prodId > 0) sl_Product.EditValue = prodId;
+            return Task.CompletedTask;
+        }
         private async void frmBarcode_Load(object sender, EventArgs e)
         {
             // تعيين الحدود الدنيا والقصوى للأبعاد
@@ -49,6 +62,8 @@ namespace DrataLio.Forms
             await FillCurrency();
             await FillSearchLookup(Convert.ToDecimal(txtFactor.Text));
             FillBCodeTypes();
+            _listsLoaded = true;
+            await SelectProductAsync(_prodIdToSelect);
         }
         private async Task FillCurrency()
         {

@@ -41,8 +41,8 @@ namespace DrataLio.Forms
         // The stored amount is divided by the invoice factor before the insert. For example,
         // madfo3 600 with a factor of 1.5 gives 400. A factor of zero throws here, before any
         // connection is opened.
-        decimal money = Settings.Default.madfo3 / factor;
-        decimal baqy = Settings.Default.baqy;
+        decimal money = Properties.Settings.Default.madfo3 / factor;
+        decimal baqy = Properties.Settings.Default.baqy;
         // The amount handed to the delete follows the selected currency: the first total label for
         // "$", otherwise the second. Either label must hold parseable decimal text, or the catch
         // below handles the exception.
@@ -63,7 +63,7 @@ namespace DrataLio.Forms
 
         if (isNew)
         {
-          ok = InsertPurchaseOrder(connection, transaction, meta, money, baqy, Settings.Default.PayVisa, Settings.Default.Safe_ID, pd);
+          ok = InsertPurchaseOrder(connection, transaction, meta, money, baqy, Properties.Settings.Default.PayVisa, Properties.Settings.Default.Safe_ID, pd);
         }
         else
         {
@@ -72,7 +72,7 @@ namespace DrataLio.Forms
           DataTable delRes = clsFillData.DeletePurchaseOrder(meta.InvID, connection, transaction, amt, true);
           if (delRes != null && delRes.Rows.Count > 0 && Convert.ToInt32(delRes.Rows[0]["Success"]) == 1)
           {
-            ok = InsertPurchaseOrder(connection, transaction, meta, money, baqy, Settings.Default.PayVisa, Settings.Default.Safe_ID, pd);
+            ok = InsertPurchaseOrder(connection, transaction, meta, money, baqy, Properties.Settings.Default.PayVisa, Properties.Settings.Default.Safe_ID, pd);
           }
           else
           {
@@ -117,10 +117,10 @@ namespace DrataLio.Forms
         {
           // Printing has its own try, so a print error produces a warning that the invoice was
           // saved instead of reaching the outer catch, which would attempt a rollback.
-          if (Settings.Default.IsPrintBuyBill && XtraMessageBox.Show((IWin32Window) this, "هل تريد طباعة الفاتورة ؟", "تأكيد", MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.OK)
+          if (Properties.Settings.Default.IsPrintBuyBill && XtraMessageBox.Show((IWin32Window) this, "هل تريد طباعة الفاتورة ؟", "تأكيد", MessageBoxButtons.OKCancel, MessageBoxIcon.Question, MessageBoxDefaultButton.Button1) == DialogResult.OK)
           {
             // Check printer and company info early to avoid crash
-            if (string.IsNullOrWhiteSpace(Settings.Default.printerNameA4))
+            if (string.IsNullOrWhiteSpace(Properties.Settings.Default.printerNameA4))
             {
               this.alert.goAlert("لطباعة الفاتورة من فضلك اختر طابعة أولاً من شاشة الإعدادات الرئيسية", "تحذير", frmAlertNotifications.enmType.warning);
               // Returning skips printing only. The invoice is already committed, and the finally
@@ -139,7 +139,7 @@ namespace DrataLio.Forms
             }
 
             // Print the configured number of copies
-            for (int i = 0; i < Settings.Default.SaleNumCopier; i++)
+            for (int i = 0; i < Properties.Settings.Default.SaleNumCopier; i++)
             {
               PrintBill();
             }
@@ -197,8 +197,8 @@ namespace DrataLio.Forms
 
         // The cash flag is the inverse of the payment toggle and is saved before supplier
         // validation, so it persists even when the flow stops at the supplier check.
-        Settings.Default.isCashCust = !this.tglPaymentType.IsOn;
-        Settings.Default.Save();
+        Properties.Settings.Default.isCashCust = !this.tglPaymentType.IsOn;
+        Properties.Settings.Default.Save();
 
         if (cbxSupplier.SelectedIndex < 0)
         {
@@ -212,8 +212,8 @@ namespace DrataLio.Forms
         UpdateTotal();
 
         // existing payment state fetch in edit mode
-        Settings.Default.madfo3 = IsEditMode ? clsFillData.GetPurchaseOrderPayment(Convert.ToInt32(this.TextID.Text), null, null) : decimal.Zero;
-        Settings.Default.Save();
+        Properties.Settings.Default.madfo3 = IsEditMode ? clsFillData.GetPurchaseOrderPayment(Convert.ToInt32(this.TextID.Text), null, null) : decimal.Zero;
+        Properties.Settings.Default.Save();
 
         // Dim the parent while dialog is opened
         using (Form dimForm = new Form())
@@ -248,14 +248,14 @@ namespace DrataLio.Forms
         // Saving continues only when the isPressEnter setting is set after the pay dialog closes.
         // When user confirmation is enabled, the isSaveBill setting must also be set after that
         // dialog closes.
-        if (Settings.Default.isPressEnter)
+        if (Properties.Settings.Default.isPressEnter)
         {
-          if (Settings.Default.isSaveBillByUser)
+          if (Properties.Settings.Default.isSaveBillByUser)
           {
             using (frmSaveBillByUser frmSaveBillByUser = new frmSaveBillByUser())
             {
               frmSaveBillByUser.ShowDialog();
-              if (Settings.Default.isSaveBill)
+              if (Properties.Settings.Default.isSaveBill)
                 AddBillActions();
             }
           }
@@ -305,7 +305,7 @@ namespace DrataLio.Forms
       }
 
       // The sum is saved in the settings before the dialog opens.
-      Settings.Default.matlop = matlop;
+      Properties.Settings.Default.matlop = matlop;
       using (Form dimForm = new Form())
       {
         try
@@ -537,7 +537,7 @@ namespace DrataLio.Forms
     private void btnDiscountAll_Click(object sender, EventArgs e)
     {
       // Discounts here depend on the IsDiscountInSale setting.
-      if (!Settings.Default.IsDiscountInSale)
+      if (!Properties.Settings.Default.IsDiscountInSale)
       {
         this.alert.goAlert("لا يمكنك تنفيذ الخصم على فاتورة المشتريات\nمن فضلك راجع مدير النظام", "تحذير", frmAlertNotifications.enmType.warning);
       }
@@ -559,7 +559,7 @@ namespace DrataLio.Forms
             decimal cost = Convert.ToDecimal(this.DGV_INV.GetRowCellValue(i, "Cost"));
             decimal prevTotal = Convert.ToDecimal(this.DGV_INV.GetRowCellValue(i, "Total"));
 
-            decimal discountPercent = Settings.Default.DiscountPercent;
+            decimal discountPercent = Properties.Settings.Default.DiscountPercent;
 
             // Compute discount amount
             decimal discountAmount = Math.Round(prevTotal * (discountPercent / 100M), 2);
@@ -624,8 +624,8 @@ namespace DrataLio.Forms
       try
       {
         // The current currency setting is reset to 0 whenever this form closes.
-        Settings.Default.CurrentCurrency = 0;
-        Settings.Default.Save();
+        Properties.Settings.Default.CurrentCurrency = 0;
+        Properties.Settings.Default.Save();
       }
       catch (Exception ex)
       {

@@ -319,8 +319,8 @@ namespace DrataLio.Forms
 
                 // The invoice's currency is saved as the current currency so other screens reading
                 // the settings agree with this one.
-                Settings.Default.CurrentCurrency = currencyId;
-                Settings.Default.Save();
+                Properties.Settings.Default.CurrentCurrency = currencyId;
+                Properties.Settings.Default.Save();
 
                 // The VAT toggle is switched on before its rate is written. Toggling on sets the
                 // rate to the default of 10, and this line then replaces it with the invoice's own
@@ -536,8 +536,8 @@ namespace DrataLio.Forms
 
                 if (cbxCurrency.SelectedValue != null)
                 {
-                    Settings.Default.CurrentCurrency = Convert.ToInt32(cbxCurrency.SelectedValue);
-                    Settings.Default.Save();
+                    Properties.Settings.Default.CurrentCurrency = Convert.ToInt32(cbxCurrency.SelectedValue);
+                    Properties.Settings.Default.Save();
                     // The factor has to be set before fillSearchProd runs, because that method
                     // reads CurrFac.Text to convert prices.
                     CurrFac.EditValue = clsFillData.GetCurrFactByCName(cbxCurrency.Text);

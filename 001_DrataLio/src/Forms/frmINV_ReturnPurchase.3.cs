@@ -414,13 +414,13 @@ namespace DrataLio.Forms
                     return;
                 }
 
-                DXMenuItem deleteItem = DrataLio.cls.CLS_DxMenuAndCustomDrawer.CreateDxMenu("حذف", DeleteMenuClick, imageCollection1.Images[0], false);
+                DXMenuItem deleteItem = DrataLio.CLS.CLS_DxMenuAndCustomDrawer.CreateDxMenu("حذف", DeleteMenuClick, imageCollection1.Images[0], false);
                 e.Menu.Items.Add(deleteItem);
 
                 // Delete all is offered only outside edit mode.
                 if (!IsEditMode)
                 {
-                    DXMenuItem deleteAllItem = DrataLio.cls.CLS_DxMenuAndCustomDrawer.CreateDxMenu("حذف الكل", DeleteAllMenuClick, imageCollection1.Images[1], false);
+                    DXMenuItem deleteAllItem = DrataLio.CLS.CLS_DxMenuAndCustomDrawer.CreateDxMenu("حذف الكل", DeleteAllMenuClick, imageCollection1.Images[1], false);
                     e.Menu.Items.Add(deleteAllItem);
                 }
             }

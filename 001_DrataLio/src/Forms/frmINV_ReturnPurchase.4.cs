@@ -33,7 +33,7 @@ public partial class frmINV_ReturnPurchase : DevExpress.XtraEditors.XtraForm
     {
         try
         {
-            if (!Settings.Default.IsDiscountInSale)
+            if (!Properties.Settings.Default.IsDiscountInSale)
             {
                 alert.goAlert("لا يمكنك تنفيذ الخصم على فاتورة المشتريات\nمن فضلك راجع مدير النظام", "تحذير", frmAlertNotifications.enmType.warning);
                 return;
@@ -53,7 +53,7 @@ public partial class frmINV_ReturnPurchase : DevExpress.XtraEditors.XtraForm
             for (var i = 0; i < DGV_INV.DataRowCount; i++)
             {
                 var total = Convert.ToDecimal(DGV_INV.GetRowCellValue(i, "Total"));
-                decimal discountPercent = Settings.Default.DiscountPercent;
+                decimal discountPercent = Properties.Settings.Default.DiscountPercent;
                 // Rounding to 2 places happens per row, so the sum of the row discounts can differ
                 // from the percent applied to the invoice total by a few hundredths.
                 var discountValue = Math.Round(total * (discountPercent / 100m), 2);
@@ -133,8 +133,8 @@ public partial class frmINV_ReturnPurchase : DevExpress.XtraEditors.XtraForm
             lblUser.Text = "Welcome : " + clsFillData.GetUser();
             // The selected currency id is saved to settings on load. Other code reads
             // CurrentCurrency, and FormClosing sets it back to 0.
-            Settings.Default.CurrentCurrency = Convert.ToInt32(cbxCurrency.SelectedValue);
-            Settings.Default.Save();
+            Properties.Settings.Default.CurrentCurrency = Convert.ToInt32(cbxCurrency.SelectedValue);
+            Properties.Settings.Default.Save();
             CurrFac.EditValue = clsFillData.GetCurrFactByCName(cbxCurrency.Text);
             clsFillData.Set2ndCurrCalc(TxtCurr2, lblTotalBill2nd, lblTotalBill, LC1);
             // In edit mode the loaded invoice's id, date, toggles and totals are kept. Only a new
@@ -361,8 +361,8 @@ public partial class frmINV_ReturnPurchase : DevExpress.XtraEditors.XtraForm
             }
             // The setting is saved only when the user commits a choice. Programmatic changes of
             // the selection go through SelectedValueChanged and do not save it.
-            Settings.Default.CurrentCurrency = Convert.ToInt32(cbxCurrency.SelectedValue);
-            Settings.Default.Save();
+            Properties.Settings.Default.CurrentCurrency = Convert.ToInt32(cbxCurrency.SelectedValue);
+            Properties.Settings.Default.Save();
 
             // ✅ Update dependent fields
             clsFillData.Set2ndCurrCalc(TxtCurr2, lblTotalBill2nd, lblTotalBill, LC1);
@@ -457,7 +457,7 @@ public partial class frmINV_ReturnPurchase : DevExpress.XtraEditors.XtraForm
             }
 
             // ✅ Store final invoice total
-            Settings.Default.matlop = total_ap;
+            Properties.Settings.Default.matlop = total_ap;
 
             // ✅ Show the discount screen
             using var form = new Form
@@ -547,8 +547,8 @@ public partial class frmINV_ReturnPurchase : DevExpress.XtraEditors.XtraForm
         try
         {
             // إعادة تعيين الإعداد بأمان
-            Settings.Default.CurrentCurrency = 0;
-            Settings.Default.Save();
+            Properties.Settings.Default.CurrentCurrency = 0;
+            Properties.Settings.Default.Save();
         }
         catch (Exception ex)
         {

@@ -528,7 +528,7 @@ namespace DrataLio.Forms
                     }
                     else
                     {
-                        cbxCurrency.SelectedValue = Settings.Default.CurrentCurrency;
+                        cbxCurrency.SelectedValue = Properties.Settings.Default.CurrentCurrency;
                         cbxCurrency.Enabled = true;
                         Logger.Log($"ℹ️ FillCurrnecy >> Default currency applied due to invoice toggle or missing invoice text.");
                     }
@@ -717,7 +717,7 @@ namespace DrataLio.Forms
             { "@UnitName", unitName }
         };
 
-                var dt = db.readDataV3("SELECT QtyInMain FROM Product_Unit WHERE Prod_ID = @ProdID AND Unit_Name = @UnitName", parameters, false, trans).table;
+                var dt = db.readDataV3("SELECT QtyInMain FROM Product_Unit WHERE Prod_ID = @ProdID AND Unit_Name = @UnitName", parameters, false, trans).Result;
 
                 if (dt.Rows.Count > 0 && decimal.TryParse(dt.Rows[0]["QtyInMain"]?.ToString(), out decimal qty))
                     return qty;
@@ -745,7 +745,7 @@ namespace DrataLio.Forms
             { "@ProdID", PID }
         };
 
-                var dt = db.readDataV3("SELECT Buy_Price, Buy_UnitName FROM Products WHERE Prod_ID = @ProdID", parameters, false, trans).table;
+                var dt = db.readDataV3("SELECT Buy_Price, Buy_UnitName FROM Products WHERE Prod_ID = @ProdID", parameters, false, trans).Result;
                 if (dt.Rows.Count == 0) return 0;
 
                 string mainUnit = dt.Rows[0]["Buy_UnitName"]?.ToString();

@@ -330,7 +330,7 @@ namespace DrataLio.Forms
 
                 // When editing, the amount already paid on the stored order is preloaded. A new
                 // invoice starts at zero.
-                Properties.Settings.Default.madfo3 = IsEditMode ? clsFillData.GetSaleOrderPayment(Convert.ToInt32(TextID.Text)) : 0M;
+                Properties.Settings.Default.madfo3 = IsEditMode ? clsFillData.GetSaleOrderPayment(Convert.ToInt32(TextID.Text), null, null) : 0M;
                 Properties.Settings.Default.Save();
 
                 using (var form = new Form())
@@ -720,7 +720,7 @@ namespace DrataLio.Forms
 
                 // This check rejects products with no stock at all before any unit or price work
                 // is done.
-                if (!clsFillData.ProdHasQtyPlus(productID))
+                if (!clsFillData.ProdHasQtyPlus(productID, 0))
                 {
                     alert.goAlert("لا يوجد كمية من هذا الصنف", "تحذير", frmAlertNotifications.enmType.warning);
                     SoundHelper.BEEP(SoundHelper.BeepType.Error);

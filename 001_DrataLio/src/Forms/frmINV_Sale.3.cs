@@ -38,32 +38,32 @@ namespace DrataLio.Forms
 				{
 				case "rb_Normal":
 					((Control)SaleTypeID).Text = "1";
-					Settings.Default.isSaleGomla = false;
-					Settings.Default.isNoProfit = false;
-					Settings.Default.IsOnline = false;
+					Properties.Settings.Default.isSaleGomla = false;
+					Properties.Settings.Default.isNoProfit = false;
+					Properties.Settings.Default.IsOnline = false;
 					break;
 				case "rb_Gomla":
 					((Control)SaleTypeID).Text = "2";
-					Settings.Default.isSaleGomla = true;
-					Settings.Default.isNoProfit = false;
-					Settings.Default.IsOnline = false;
+					Properties.Settings.Default.isSaleGomla = true;
+					Properties.Settings.Default.isNoProfit = false;
+					Properties.Settings.Default.IsOnline = false;
 					break;
 				case "rb_NoProfit":
 					((Control)SaleTypeID).Text = "3";
-					Settings.Default.isSaleGomla = false;
-					Settings.Default.isNoProfit = true;
-					Settings.Default.IsOnline = false;
+					Properties.Settings.Default.isSaleGomla = false;
+					Properties.Settings.Default.isNoProfit = true;
+					Properties.Settings.Default.IsOnline = false;
 					break;
 				case "rb_Online":
 					((Control)SaleTypeID).Text = "4";
-					Settings.Default.isSaleGomla = false;
-					Settings.Default.isNoProfit = false;
-					Settings.Default.IsOnline = true;
+					Properties.Settings.Default.isSaleGomla = false;
+					Properties.Settings.Default.isNoProfit = false;
+					Properties.Settings.Default.IsOnline = true;
 					break;
 				}
 				// The flags are saved at once so other screens reading Settings see the current
 				// sale type. They are cleared again when the form closes.
-				Settings.Default.Save();
+				Properties.Settings.Default.Save();
 			}
 			catch (Exception ex)
 			{
@@ -381,8 +381,8 @@ namespace DrataLio.Forms
 				{
 					// The currency choice is saved only when the user commits it, not on
 					// programmatic changes. It is reset to 0 on close.
-					Settings.Default.CurrentCurrency = Convert.ToInt32(selectedValue);
-					Settings.Default.Save();
+					Properties.Settings.Default.CurrentCurrency = Convert.ToInt32(selectedValue);
+					Properties.Settings.Default.Save();
 				clsFillData.Set2ndCurrCalc(TxtCurr2, lblTotalBill2nd, lblTotalBill, LC1);
 				}
 			}
@@ -557,7 +557,7 @@ namespace DrataLio.Forms
 					alert.goAlert("هذه الفاتورة من دون ربح ولا يمكن عمل خصم عليها", "تحذير", frmAlertNotifications.enmType.warning);
 					return;
 				}
-				if (!Settings.Default.IsDiscountInSale)
+				if (!Properties.Settings.Default.IsDiscountInSale)
 				{
 					alert.goAlert("لا يمكنك تنفيذ الخصم على فاتورة المبيعات\nمن فضلك راجع مدير النظام", "تحذير", frmAlertNotifications.enmType.warning);
 					return;
@@ -565,7 +565,7 @@ namespace DrataLio.Forms
 				ApplyINVDiscount();
 				// The discount percent comes from settings after ApplyINVDiscount runs, so that
 				// call is expected to set or confirm it. The order of these two lines matters.
-				decimal num = Settings.Default.DiscountPercent;
+				decimal num = Properties.Settings.Default.DiscountPercent;
 				if (((BaseView)DGV_INV).DataRowCount > 0)
 				{
 					for (int i = 0; i < ((BaseView)DGV_INV).DataRowCount; i++)
@@ -651,11 +651,11 @@ namespace DrataLio.Forms
 			{
 				// On close, currency and sale-type flags go back to defaults, so the next opening
 				// of the screen starts as a normal sale.
-				Settings.Default.CurrentCurrency = 0;
-				Settings.Default.isSaleGomla = false;
-				Settings.Default.isNoProfit = false;
-				Settings.Default.IsOnline = false;
-				Settings.Default.Save();
+				Properties.Settings.Default.CurrentCurrency = 0;
+				Properties.Settings.Default.isSaleGomla = false;
+				Properties.Settings.Default.isNoProfit = false;
+				Properties.Settings.Default.IsOnline = false;
+				Properties.Settings.Default.Save();
 			}
 			catch (Exception ex)
 			{

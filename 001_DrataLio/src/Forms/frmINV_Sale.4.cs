@@ -158,7 +158,7 @@ namespace DrataLio.Forms
 
         private void btnOpenDrawer_Click(object sender, EventArgs e)
         {
-            string printerName = Settings.Default.printerName8CM;
+            string printerName = Properties.Settings.Default.printerName8CM;
             string comPort = "COM77";
             // The warning shows only when both the printer name and the COM port are blank or
             // whitespace; one usable route is enough to go on.
@@ -209,11 +209,11 @@ namespace DrataLio.Forms
                     // SaleTypeID holds the sale type as text: 1 normal, 2 wholesale, 3 no-profit.
                     // The two flags saved with it are never both true.
                     SaleTypeID.Text = "1";
-                    Settings.Default.isSaleGomla = false;
-                    Settings.Default.isNoProfit = false;
+                    Properties.Settings.Default.isSaleGomla = false;
+                    Properties.Settings.Default.isNoProfit = false;
                     // The settings are saved at once, so the chosen sale type is kept for the next
                     // session.
-                    Settings.Default.Save();
+                    Properties.Settings.Default.Save();
                 }
             }
             catch (Exception ex)
@@ -231,9 +231,9 @@ namespace DrataLio.Forms
                 if (rb_Gomla.Checked)
                 {
                     SaleTypeID.Text = "2";
-                    Settings.Default.isSaleGomla = true;
-                    Settings.Default.isNoProfit = false;
-                    Settings.Default.Save();
+                    Properties.Settings.Default.isSaleGomla = true;
+                    Properties.Settings.Default.isNoProfit = false;
+                    Properties.Settings.Default.Save();
 
                 }
             }
@@ -252,9 +252,9 @@ namespace DrataLio.Forms
                 if (rb_NoProfit.Checked)
                 {
                     SaleTypeID.Text = "3";
-                    Settings.Default.isSaleGomla = false;
-                    Settings.Default.isNoProfit = true;
-                    Settings.Default.Save();
+                    Properties.Settings.Default.isSaleGomla = false;
+                    Properties.Settings.Default.isNoProfit = true;
+                    Properties.Settings.Default.Save();
                 }
             }
             catch (Exception ex)

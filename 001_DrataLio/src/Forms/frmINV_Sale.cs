@@ -358,8 +358,8 @@ namespace DrataLio.Forms
 
                 // The invoice's currency is stored as the current currency, so it stays in effect
                 // after the form closes.
-                Settings.Default.CurrentCurrency = Convert.ToInt32(cbxCurrency.SelectedValue);
-                Settings.Default.Save();
+                Properties.Settings.Default.CurrentCurrency = Convert.ToInt32(cbxCurrency.SelectedValue);
+                Properties.Settings.Default.Save();
 
                 // تطبيق النوع
                 rb_Normal.Checked = found_SaleTypeID == 1;
@@ -511,8 +511,8 @@ namespace DrataLio.Forms
                 // The default currency must be selected before the factor is read by its name, and
                 // the factor must exist before fillSearchProd prices the products.
                 clsFillData.GetDEFSaleCurrency(cbxCurrency);
-                Settings.Default.CurrentCurrency = Convert.ToInt32(cbxCurrency.SelectedValue);
-                Settings.Default.Save();
+                Properties.Settings.Default.CurrentCurrency = Convert.ToInt32(cbxCurrency.SelectedValue);
+                Properties.Settings.Default.Save();
 
                 CurrFac.EditValue = clsFillData.GetCurrFactByCName(cbxCurrency.Text);
 
@@ -658,7 +658,7 @@ namespace DrataLio.Forms
 
                 // Stores the amount due including tax in settings, where other screens can read
                 // it.
-                Settings.Default.matlop = totalAmount + vat;
+                Properties.Settings.Default.matlop = totalAmount + vat;
                 TotVAT.Text = vat.ToString(formatType);
                 // Overwrites the subtotal shown above with the total including tax. The subtotal
                 // is no longer displayed.
@@ -744,11 +744,11 @@ namespace DrataLio.Forms
          string dateSale,
          string dateCredit,
          string timeOrder,
-         (string user,
+         string user,
           int curr,
           decimal currLoss,
           decimal taxValue,
-          string saleVATState)) GetInvoiceMetadata()
+          string saleVATState) GetInvoiceMetadata()
         {
             try
             {
@@ -775,7 +775,7 @@ namespace DrataLio.Forms
                 string saleVATState = tgl_Vat.IsOn ? "خاضع للضريبة" : "غير خاضع للضريبة";
 
                 return (invID, custName, custCode, invType, dateSale, dateCredit, timeOrder,
-                        (user, curr, currLoss, taxValue, saleVATState));
+                        user, curr, currLoss, taxValue, saleVATState);
             }
             catch (Exception ex)
             {
@@ -786,7 +786,7 @@ namespace DrataLio.Forms
                 // On failure every field is zero or empty, so a result with invID 0 means the
                 // invoice data could not be read.
                 return (0, string.Empty, 0, 0, string.Empty, string.Empty, string.Empty,
-                        (string.Empty, 0, 0, 0, string.Empty));
+                        string.Empty, 0, 0, 0, string.Empty);
             }
         }
     }

@@ -41,7 +41,7 @@ namespace DrataLio.Forms
                 {
                     if (!tgliNV.IsOn)
                     {
-                        cbxCurrency.SelectedValue = Settings.Default.CurrentCurrency;
+                        cbxCurrency.SelectedValue = Properties.Settings.Default.CurrentCurrency;
                         cbxCurrency.Enabled = true;
                     }
                     else if (!string.IsNullOrEmpty(SLE_INV.Text) && !SLE_INV.Text.Equals(SLE_INV.Properties.NullText, StringComparison.Ordinal))
@@ -53,7 +53,7 @@ namespace DrataLio.Forms
                     }
                     else
                     {
-                        cbxCurrency.SelectedValue = Settings.Default.CurrentCurrency;
+                        cbxCurrency.SelectedValue = Properties.Settings.Default.CurrentCurrency;
                         cbxCurrency.Enabled = true;
                     }
                 }
@@ -93,8 +93,8 @@ namespace DrataLio.Forms
                 clsFillData.FillCustomers(cbxCustomer);
                 // The selected currency is saved to settings on load, so the next time the form
                 // opens it starts in the same currency.
-                Settings.Default.CurrentCurrency = Convert.ToInt32(cbxCurrency.SelectedValue);
-                Settings.Default.Save();
+                Properties.Settings.Default.CurrentCurrency = Convert.ToInt32(cbxCurrency.SelectedValue);
+                Properties.Settings.Default.Save();
                 CurrFac.EditValue = clsFillData.GetCurrFactByCName(cbxCurrency.Text);
                 clsFillData.Set2ndCurrCalc(TxtCurr2, lblTotalBill2nd, lblTotalBill, LC1);
                 // A new return gets a fresh id and zeroed totals. Edit mode only reloads the grid
@@ -364,8 +364,8 @@ namespace DrataLio.Forms
             {
                 // Fires only when the user commits a choice, so the currency set in code while
                 // loading is not written back here.
-                Settings.Default.CurrentCurrency = Convert.ToInt32(cbxCurrency.SelectedValue);
-                Settings.Default.Save();
+                Properties.Settings.Default.CurrentCurrency = Convert.ToInt32(cbxCurrency.SelectedValue);
+                Properties.Settings.Default.Save();
                 clsFillData.Set2ndCurrCalc(TxtCurr2, lblTotalBill2nd, lblTotalBill, LC1);
             }
             catch (Exception ex)
@@ -414,7 +414,7 @@ namespace DrataLio.Forms
                 }
                 // matlop keeps the unrounded bill total. Only the displayed values are rounded to
                 // 3 places.
-                Settings.Default.matlop = total + vatAmount;
+                Properties.Settings.Default.matlop = total + vatAmount;
                 decimal vatPart = Math.Round(vatAmount, 3);
                 decimal totalWithVat = Math.Round(total + vatAmount, 3);
                 TotVAT.Text = vatPart.ToString(format);
@@ -549,7 +549,7 @@ namespace DrataLio.Forms
                     alert.goAlert("عامل تحويل العملة غير صالح أو صفر", "خطأ", frmAlertNotifications.enmType.warning);
                     return false;
                 }
-                decimal amountToDeVal = Settings.Default.madfo3 / currenctfact;
+                decimal amountToDeVal = Properties.Settings.Default.madfo3 / currenctfact;
                 // The balance checked here belongs to the user's safe, while DeductMoneyFromSafe
                 // writes to Settings.Default.Safe_ID.
                 int safeId = clsFillData.GetUSRSafeID(clsFillData.GetUser());
@@ -693,7 +693,7 @@ namespace DrataLio.Forms
                 // madfo3 is divided by the currency factor to get the amount in the safe's
                 // currency. For example, madfo3 = 150 with a factor of 1.5 gives 100 taken from
                 // the safe. The same division is used in checkEnoughMoneyInSafe.
-                decimal amountLocal = Convert.ToDecimal(Settings.Default.madfo3) / exRate;
+                decimal amountLocal = Convert.ToDecimal(Properties.Settings.Default.madfo3) / exRate;
                 string docDate = dtpPurcBill.Text;
                 string username = clsFillData.GetUser();
                 string type = "مرتجع مبيعات";
@@ -706,7 +706,7 @@ namespace DrataLio.Forms
                 }
                 var insertParams = new Dictionary<string, object>
                 {
-                    { "@SafeID", Settings.Default.Safe_ID },
+                    { "@SafeID", Properties.Settings.Default.Safe_ID },
                     { "@Money", amountLocal },
                     { "@Date", docDate },
                     { "@Name", username },
@@ -725,7 +725,7 @@ namespace DrataLio.Forms
                 db.excuteDataV3(queryInsert, insertParams, conn, trans, CommandType.Text);
                 var updateParams = new Dictionary<string, object>
                 {
-                    { "@SafeID", Settings.Default.Safe_ID },
+                    { "@SafeID", Properties.Settings.Default.Safe_ID },
                     { "@Money", amountLocal }
                 };
                 string queryUpdate = @"

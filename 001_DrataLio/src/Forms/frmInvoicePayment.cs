@@ -226,7 +226,7 @@ namespace DrataLio.Forms
                     // The paid field is set before Recalculate runs at the end of Load. Its change
                     // event may already recalculate here, with the return still at its old value.
                     spinPaid.Value = _initialPaidAmount.HasValue ? _initialPaidAmount.Value : _invoiceTotal;
-                    chkVisa.Visible = Settings.Default.PayByVisa;
+                    chkVisa.Visible = Properties.Settings.Default.PayByVisa;
                 }
                 else
                 {

@@ -122,7 +122,7 @@ namespace DrataLio.Forms
 
                 if (tglIsCredit.IsOn)
                 {
-                    LoadSuppliers(isCredit: true, selectCash: false); // Exclude Cash Supplier
+                    LoadSuppliers(filterOutCash: true, forceSelectCash: false); // Exclude Cash Supplier
                     // Auto-reset if it was cash supplier
                     if (cbxSupplier.EditValue != null && Convert.ToInt32(cbxSupplier.EditValue) == _cashSupplierId)
                     {
@@ -140,7 +140,7 @@ namespace DrataLio.Forms
                 {
                     // Switch back to cash, select cash supplier by default if no previous selection
                     bool shouldSelectCash = !IsEditMode && (previousSupplierValue == null || previousSupplierValue == DBNull.Value);
-                    LoadSuppliers(isCredit: false, selectCash: shouldSelectCash);
+                    LoadSuppliers(filterOutCash: false, forceSelectCash: shouldSelectCash);
                     if (previousSupplierValue != null && previousSupplierValue != DBNull.Value)
                     {
                         cbxSupplier.EditValue = previousSupplierValue;
@@ -593,11 +593,11 @@ namespace DrataLio.Forms
         private void DeletePurchaseFromDb(int orderId, System.Data.SqlClient.SqlConnection conn, System.Data.SqlClient.SqlTransaction tx)
         {
             // Uses the caller's connection and transaction so the delete commits or rolls back
-            // with the insert. skipReload avoids a reload mid-transaction.
+            // with the insert. editMode: true sends @IsEditMode = 1, as for an edit.
             try
             {
                 // Delegate to central delete routine inside the same transaction
-                clsFillData.DeletePurchaseOrder(orderId, conn, tx, 0m, skipReload: true);
+                clsFillData.DeletePurchaseOrder(orderId, conn, tx, 0m, editMode: true);
             }
             catch (Exception ex)
             {
@@ -619,7 +619,7 @@ namespace DrataLio.Forms
                 dtpDueDate.DateTime = DateTime.Now.AddDays(30);
                 tglIsCredit.IsOn = false;
                 dtpDueDate.Enabled = false;
-                LoadSuppliers(isCredit: false, selectCash: true);
+                LoadSuppliers(filterOutCash: false, forceSelectCash: true);
                 chkPriceChange.Checked = true;
                 tglDiscountType.IsOn = true;
                 spnGlobalDiscountValue.Value = 0.00m;

@@ -430,7 +430,7 @@ namespace DrataLio.Forms
                 if (uId <= 0) uId = 1;
                 string safeQuery = "SELECT ISNULL(Safe_ID, 1) FROM Users WHERE User_ID = @uid";
                 var paramsDict = new Dictionary<string, object> { { "@uid", uId } };
-                var dt = _db.GetData(safeQuery, paramsDict, isSP: false, newvalues: null);
+                var dt = _db.GetData(safeQuery, paramsDict, isStoredProcedure: false);
                 if (dt != null && dt.Rows.Count > 0 && dt.Rows[0][0] != DBNull.Value)
                 {
                     return Convert.ToInt32(dt.Rows[0][0]);
@@ -451,7 +451,7 @@ namespace DrataLio.Forms
                 if (uId <= 0) uId = 1;
                 string safeQuery = "SELECT ISNULL(Safe_ID, 1) FROM Users WHERE User_ID = @uid";
                 var paramsDict = new Dictionary<string, object> { { "@uid", uId } };
-                var dt = await _db.GetDataAsync(safeQuery, paramsDict, isSP: false, newvalues: null);
+                var dt = await _db.GetDataAsync(safeQuery, paramsDict, isStoredProcedure: false);
                 if (dt != null && dt.Rows.Count > 0 && dt.Rows[0][0] != DBNull.Value)
                 {
                     return Convert.ToInt32(dt.Rows[0][0]);
@@ -473,7 +473,7 @@ namespace DrataLio.Forms
         {
             try
             {
-                var dt = _db.GetData("sp_GetNextPurchaseOrderId", null, isSP: true, newvalues: null);
+                var dt = _db.GetData("sp_GetNextPurchaseOrderId", null, isStoredProcedure: true);
                 if (dt != null && dt.Rows.Count > 0 && dt.Rows[0]["NextId"] != DBNull.Value)
                 {
                     txtInvoiceId.Text = dt.Rows[0]["NextId"].ToString();
@@ -481,7 +481,7 @@ namespace DrataLio.Forms
                 }
 
                 string query = "SELECT ISNULL(MAX(BuyOrder_ID), 0) + 1 AS NextID FROM dbo.Buy";
-                var dtFallback = _db.GetData(query, null, isSP: false, newvalues: null);
+                var dtFallback = _db.GetData(query, null, isStoredProcedure: false);
                 if (dtFallback != null && dtFallback.Rows.Count > 0)
                 {
                     txtInvoiceId.Text = dtFallback.Rows[0]["NextID"].ToString();
@@ -511,7 +511,7 @@ namespace DrataLio.Forms
                 if (_dtSuppliers == null)
                 {
                     string query = "SELECT Sup_ID, Sup_Name, ISNULL(Sup_Phone, '') AS Sup_Phone FROM Suppliers ORDER BY Sup_Name";
-                    _dtSuppliers = _db.GetData(query, null, isSP: false, newvalues: null);
+                    _dtSuppliers = _db.GetData(query, null, isStoredProcedure: false);
                 }
 
                 if (_dtSuppliers != null && _dtSuppliers.Rows.Count > 0)
@@ -596,7 +596,7 @@ namespace DrataLio.Forms
             try
             {
                 string query = "SELECT Store_ID, Store_Name FROM Stores ORDER BY Store_Name";
-                var dt = _db.GetData(query, null, isSP: false, newvalues: null);
+                var dt = _db.GetData(query, null, isStoredProcedure: false);
                 // The data source is bound even when the query returns nothing. The first store by
                 // name becomes the default.
                 cbxStores.Properties.DataSource = dt;
@@ -621,7 +621,7 @@ namespace DrataLio.Forms
                 // _dtCurrencies is kept so other handlers can look up a currency's factor by its
                 // row.
                 string query = "SELECT Curr_ID, Curr_Name, Curr_Factor, Curr_Type FROM Currency ORDER BY Curr_ID";
-                _dtCurrencies = _db.GetData(query, null, isSP: false, newvalues: null);
+                _dtCurrencies = _db.GetData(query, null, isStoredProcedure: false);
                 cbxCurrency.Properties.DataSource = _dtCurrencies;
                 cbxCurrency.Properties.DisplayMember = "Curr_Name";
                 cbxCurrency.Properties.ValueMember = "Curr_ID";

@@ -450,7 +450,7 @@ namespace DrataLio.Forms
             if (tglIsCredit.IsOn)
             {
                 // Filter out Cash Customer
-                LoadCustomers(excludeCashCustomer: true);
+                LoadCustomers(filterOutCash: true);
 
                 // Auto-open customer dropdown for Credit Invoice if no customer selected yet
                 if (cbxCustomer.EditValue == null || cbxCustomer.EditValue == DBNull.Value)
@@ -467,7 +467,7 @@ namespace DrataLio.Forms
             {
                 // Auto-set Cash Customer if it is a new cash invoice and no customer selected yet
                 bool autoCash = !IsEditMode && (curEdit == null || curEdit == DBNull.Value);
-                LoadCustomers(excludeCashCustomer: false, autoSelectCash: autoCash);
+                LoadCustomers(filterOutCash: false, forceSelectCash: autoCash);
 
                 if (curEdit != null && curEdit != DBNull.Value)
                 {

@@ -140,7 +140,7 @@ namespace DrataLio.Forms
                     _alert.goAlert("تم حفظ الفاتورة بنجاح", "نجاح", frmAlertNotifications.enmType.success);
                     DrataLio.CLS.SoundHelper.BEEP(DrataLio.CLS.SoundHelper.BeepType.SaveInvoice);
 
-                    DrataLio.CLS.clsFillData.RefreshSalesRelatedForms();
+                    DrataLio.clsFillData.RefreshSalesRelatedForms();
 
                     var result = DrataLio.Forms.frmConfirmDialog.ShowConfirmation(
                         this,
@@ -152,7 +152,7 @@ namespace DrataLio.Forms
 
                     if (result == DialogResult.Yes)
                     {
-                        DrataLio.CLS.clsFillData.PrintSaleBill(orderId);
+                        DrataLio.clsFillData.PrintSaleBill(orderId);
                     }
 
                     // The reset runs whether or not the user chose to print, and only after a
@@ -437,7 +437,7 @@ namespace DrataLio.Forms
                 // The customer is then selected in the list that call loads.
                 tglIsCredit.IsOn = isCredit;
                 dtpDueDate.Enabled = isCredit;
-                LoadCustomers(isCredit, restoreSaved: false);
+                LoadCustomers(isCredit, forceSelectCash: false);
 
                 string custName = invRow["Cust_Name"]?.ToString();
                 if (!string.IsNullOrEmpty(custName))
@@ -646,7 +646,7 @@ namespace DrataLio.Forms
                     { "@Result", outResultParam }
                 };
 
-                var dt = _db.GetData("sp_DeleteSaleOrder", p, isStoredProc: true);
+                var dt = _db.GetData("sp_DeleteSaleOrder", p, isStoredProcedure: true);
                 if (dt != null && dt.Rows.Count > 0 && dt.Columns.Contains("Success"))
                 {
                     return Convert.ToInt32(dt.Rows[0]["Success"]) == 1;
@@ -692,7 +692,7 @@ namespace DrataLio.Forms
                 chkPriceChange.Checked = false;
 
                 LoadProducts();
-                LoadCustomers(false, restoreSaved: true);
+                LoadCustomers(false, forceSelectCash: true);
                 // A new invoice number is taken only after edit and offer state has been cleared,
                 // so the next save takes the insert path.
                 GetNextInvoiceId();
@@ -714,11 +714,11 @@ namespace DrataLio.Forms
 
                 if (mainForm != null)
                 {
-                    DrataLio.CLS.clsFillData.OpenMdiForm<frmInvoiceSale>(mainForm, "Sales", "Sale");
+                    DrataLio.clsFillData.OpenMdiForm<frmInvoiceSale>(mainForm, "Sales", "Sale");
                 }
                 else
                 {
-                    DrataLio.CLS.clsFillData.OpenForm<frmInvoiceSale>("Sales", "Sale");
+                    DrataLio.clsFillData.OpenForm<frmInvoiceSale>("Sales", "Sale");
                 }
             }
             catch (Exception ex)

@@ -643,7 +643,7 @@ namespace DrataLio.Forms
                 
                 // The stored procedure result is expected to carry Unit_ID, Unit_Name and
                 // QtyInMain. The column check below tolerates QtyInMain being absent.
-                DataTable dtProductUnits = await db.GetDataAsync("dbo.sp_GetProductUnits", parameters, useStoredProcedures: true);
+                DataTable dtProductUnits = await db.GetDataAsync("dbo.sp_GetProductUnits", parameters, isStoredProcedure: true);
                 
                 // Fallback: If the product has no configured custom unit relations, fetch default units
                 if (dtProductUnits == null || dtProductUnits.Rows.Count == 0)

@@ -38,13 +38,13 @@ namespace DrataLio.Forms
         /// </summary>
         private string getUserName()
         {
-            if (Settings.Default.isSaveBillByUser == true)
+            if (Properties.Settings.Default.isSaveBillByUser == true)
             {
-                userName = Settings.Default.UserToSaveBill;
+                userName = Properties.Settings.Default.UserToSaveBill;
             }
             else
             {
-                userName = Settings.Default.UserName;
+                userName = Properties.Settings.Default.UserName;
 
             }
             return userName;
@@ -433,7 +433,7 @@ Convert.ToDecimal(txt_Price.Text) * nud_ReturnQty.Value;
                     { "@RetDate", date },
                     { "@RetTime", retTime },
                     { "@CustName", SLE_Cus.Text },
-                    { "@UserName", Settings.Default.UserName },
+                    { "@UserName", Properties.Settings.Default.UserName },
                     { "@CurrID", currID },
                     { "@CurrFactor", currFactor }
                 };

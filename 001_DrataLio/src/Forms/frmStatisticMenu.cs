@@ -393,7 +393,7 @@ namespace DrataLio.Forms
         }
         private void tileCustomers_ItemClick(object sender, DevExpress.XtraEditors.TileItemEventArgs e)
         {
-            clsFillData.OpenMdiForm<Forms.frmCustomers>(this.MdiParent, "Customers", "Customers");
+            clsFillData.OpenMdiForm<Forms.Customers.frmCustomers>(this.MdiParent, "Customers", "Customers");
         }
         private void tileProductDetails_ItemClick(object sender, DevExpress.XtraEditors.TileItemEventArgs e)
         {

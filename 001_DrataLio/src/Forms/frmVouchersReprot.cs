@@ -416,9 +416,9 @@ namespace DrataLio.Forms
 
             // The image indexes 0, 1 and 2 follow the order of the keys set on imageCollection1 in
             // the designer: edit, preview, print area.
-            popupMenu.Items.Add(DrataLio.cls.CLS_DxMenuAndCustomDrawer.CreateDxMenu("تعديل السند", EditSanadClick, imageCollection1.Images[0]));
-            popupMenu.Items.Add(DrataLio.cls.CLS_DxMenuAndCustomDrawer.CreateDxMenu("طباعة السند", PrintMenuClick, imageCollection1.Images[1]));
-            popupMenu.Items.Add(DrataLio.cls.CLS_DxMenuAndCustomDrawer.CreateDxMenu("طباعة تقرير مفصل", PrintReportDetailsClick, imageCollection1.Images[2]));
+            popupMenu.Items.Add(DrataLio.CLS.CLS_DxMenuAndCustomDrawer.CreateDxMenu("تعديل السند", EditSanadClick, imageCollection1.Images[0]));
+            popupMenu.Items.Add(DrataLio.CLS.CLS_DxMenuAndCustomDrawer.CreateDxMenu("طباعة السند", PrintMenuClick, imageCollection1.Images[1]));
+            popupMenu.Items.Add(DrataLio.CLS.CLS_DxMenuAndCustomDrawer.CreateDxMenu("طباعة تقرير مفصل", PrintReportDetailsClick, imageCollection1.Images[2]));
 
             // Screen coordinates are converted to the grid's client area because ShowPopup takes a
             // point relative to gcVouchers. The 5-pixel shift moves the menu slightly left of the

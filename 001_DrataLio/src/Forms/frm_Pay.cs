@@ -108,7 +108,7 @@ namespace DrataLio.Forms
                 else
                 {
                     // إعداد واجهة الفاتورة الآجلة
-                    decimal madfo3 = Settings.Default.madfo3;
+                    decimal madfo3 = Properties.Settings.Default.madfo3;
                     spinPaid.Value = madfo3 >= 0 ? madfo3 : 0;
 
                     // إخفاء الأجزاء غير الضرورية للفاتورة الآجلة
@@ -140,7 +140,7 @@ namespace DrataLio.Forms
                 {
                     // The card option appears only when enabled in settings, and always starts
                     // unchecked.
-                    chkVisa.Visible = Settings.Default.PayByVisa;
+                    chkVisa.Visible = Properties.Settings.Default.PayByVisa;
                 }
 
                 chkVisa.Checked = false;
@@ -383,13 +383,13 @@ namespace DrataLio.Forms
             // Card payment counts only if the check box is visible, so a box left checked while
             // hidden cannot mark the sale as card paid.
             PayByVisa = chkVisa.Visible && chkVisa.Checked;
-            Settings.Default.madfo3 = spinPaid.Value;
+            Properties.Settings.Default.madfo3 = spinPaid.Value;
             // The saved balance is the total minus the entered amount, never below 0. Example:
             // total 100, paid 30, saved 70; paying 120 saves 0.
-            Settings.Default.baqy = Math.Max(0, _invoiceTotal - spinPaid.Value);
-            Settings.Default.isPressEnter = true;
-            Settings.Default.PayVisa = PayByVisa;
-            Settings.Default.Save();
+            Properties.Settings.Default.baqy = Math.Max(0, _invoiceTotal - spinPaid.Value);
+            Properties.Settings.Default.isPressEnter = true;
+            Properties.Settings.Default.PayVisa = PayByVisa;
+            Properties.Settings.Default.Save();
             Close();
         }
 
@@ -398,9 +398,9 @@ namespace DrataLio.Forms
             // These settings are cleared so the caller reading them sees that no payment was
             // confirmed.
             Confirmed = false;
-            Settings.Default.isPressEnter = false;
-            Settings.Default.PayVisa = false;
-            Settings.Default.Save();
+            Properties.Settings.Default.isPressEnter = false;
+            Properties.Settings.Default.PayVisa = false;
+            Properties.Settings.Default.Save();
             alert.goAlert("لم يتم حفظ الفاتورة", "تحذير", frmAlertNotifications.enmType.warning);
             Close();
         }

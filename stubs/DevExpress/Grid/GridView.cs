@@ -377,7 +377,6 @@ namespace DevExpress.XtraGrid.Views.Grid
             Dgv.Enter += (s, e) => view.RaiseGotFocus();
             Dgv.Leave += (s, e) => view.RaiseLostFocus();
             Dgv.Scroll += (s, e) => view.CloseEditor();
-            Dgv.ColumnWidthChanged += (s, e) => { if (!syncing && e.Column.Tag is GridColumn c) c.Width = e.Column.Width; };
             Dgv.DataError += (s, e) => e.ThrowException = false;
             Dgv.Paint += OnPaintEmpty;
             footer.Paint += (s, e) =>
@@ -457,7 +456,7 @@ namespace DevExpress.XtraGrid.Views.Grid
                 findBox.Visible = view.OptionsFind.AlwaysVisible;
                 if (view.RowHeight > 0) Dgv.RowTemplate.Height = view.RowHeight;
                 int n = view.RowCount;
-                if (Dgv.RowCount != n) { Dgv.RowCount = 0; Dgv.RowCount = n; }
+                if (Dgv.RowCount != n) Dgv.RowCount = n;
                 Dgv.Invalidate();
                 ApplyAppearance();
                 UpdateFooter();
@@ -642,6 +641,14 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             var p = Dgv.PointToClient(MousePosition);
             var me = ToGrid(new MouseEventArgs(e.Button, 2, p.X, p.Y, 0));
+            if (e.RowIndex >= 0)
+            {
+                // the second click of a double click: RowClick with Clicks = 2, as the project's handlers expect
+                var c = ColumnAt(e.ColumnIndex);
+                var hit = new GridHitInfo(view, me.Location) { RowHandle = e.RowIndex, Column = c, HitTest = c != null ? GridHitTest.RowCell : GridHitTest.RowIndicator };
+                view.RaiseRowCellClick(new RowCellClickEventArgs(me, e.RowIndex, c, c == null ? null : view.GetRowCellValue(e.RowIndex, c)) { HitInfo = hit });
+                view.RaiseRowClick(new RowClickEventArgs(me, e.RowIndex) { HitInfo = hit });
+            }
             view.RaiseDoubleClick(me);
         }
 

@@ -103,8 +103,8 @@ namespace DevExpress.XtraGrid.Views.Tile
                 if (t.Column != null)
                 {
                     var v = GetRowCellValue(rowHandle, t.Column);
-                    if (v is byte[] b) e.Image = ToImage(b);
-                    else if (v is Image img) e.Image = img;
+                    if (v is byte[] b) { e.Image = ToImage(b); e.Text = ""; }
+                    else if (v is Image img) { e.Image = img; e.Text = ""; }
                     else e.Text = GetRowCellDisplayText(rowHandle, t.Column);
                 }
                 item.Elements.Add(e);

@@ -292,7 +292,6 @@ namespace DevExpress.XtraReports.UI
         public bool RollPaper { get; set; }
         public DXPaperKind PaperKind { get; set; } = DXPaperKind.Letter;
         public RightToLeftLayout RightToLeftLayout { get; set; }
-        public override RightToLeft RightToLeft { get => base.RightToLeft; set => base.RightToLeft = value; }
 
         ReportUnit _unit = ReportUnit.HundredthsOfAnInch;
         public ReportUnit ReportUnit

@@ -87,6 +87,13 @@ sealed partial class Gen
         return sb.ToString();
     }
 
+    /// <summary>UPDATE/DELETE TOP (n): the rows chosen by ctid.</summary>
+    string Top(TopRowFilter? top, TableReference target, string where)
+    {
+        if (top == null || top.Percent) return where;
+        return $"ctid IN (SELECT ctid FROM {Target(target, out _)}{(where != "" ? " WHERE " + where : "")} LIMIT {Expr(top.Expression)})";
+    }
+
     /// <summary>The exposed name of the UPDATE/DELETE target inside FROM, when the statement has FROM.</summary>
     static NamedTableReference? FindTarget(IList<TableReference> refs, string name)
     {
@@ -142,6 +149,7 @@ sealed partial class Gen
             _ => throw new TsqlError(102, "Unsupported SET clause in UPDATE")
         })));
         if (from != null) sb.Append(" FROM ").Append(from);
+        if (s.FromClause == null) where = Top(s.TopRowFilter, s.Target, where);
         if (where != "") sb.Append(" WHERE ").Append(where);
         sb.Append(Returning(Out(s.OutputClause, s.OutputIntoClause), alias));
         return sb.ToString();
@@ -164,6 +172,7 @@ sealed partial class Gen
             sb.Append(Target(s.Target, out var tn)); TargetTable = tn;
             if (s.FromClause != null) sb.Append(" USING ").Append(From(s.FromClause.TableReferences));
         }
+        if (s.FromClause == null) where = Top(s.TopRowFilter, s.Target, where);
         if (where != "") sb.Append(" WHERE ").Append(where);
         sb.Append(Returning(Out(s.OutputClause, s.OutputIntoClause), null));
         return sb.ToString();

@@ -80,7 +80,7 @@ namespace DrataLio.Forms.Expenses
             try
             {
                 // 1. Expense Types
-                DataTable dtTypes = await db.GetDataAsync("sp_ExpenseType_GetAll", null, getImages: true);
+                DataTable dtTypes = await db.GetDataAsync("sp_ExpenseType_GetAll", null);
                 DataTable dtTypesFilter = dtTypes.Clone();
                 // Rows.Add is positional. The first column of the cloned schema must be the ID and
                 // the second the name. Clone copies only the schema, so this row comes before the
@@ -219,7 +219,7 @@ namespace DrataLio.Forms.Expenses
                     { "@ToDate", dateTo.DateTime.ToString("yyyy/MM/dd") }
                 };
 
-                dtAllData = await db.GetDataAsync("sp_Expense_GetByDate", p, getImages: true);
+                dtAllData = await db.GetDataAsync("sp_Expense_GetByDate", p);
                 // Re-applies the current lookup filters to the freshly loaded rows.
                 ApplyClientFilter();
             }
@@ -409,13 +409,13 @@ namespace DrataLio.Forms.Expenses
 
                 DevExpress.Utils.Menu.DXPopupMenu menu = new DevExpress.Utils.Menu.DXPopupMenu();
                 menu.Items.Add(CLS_DxMenuAndCustomDrawer.CreateDxMenu("طباعة التقرير الشامل",
-                    (s, args) => { btnPrint_Click(null, null); }, Properties.Resources.Print_32, bBeginGroup: false));
+                    (s, args) => { btnPrint_Click(null, null); }, Properties.Resources.Print_32, beginGroup: false));
 
                 menu.Items.Add(CLS_DxMenuAndCustomDrawer.CreateDxMenu("تصدير إلى Excel",
-                    (s, args) => { btnExportExcel_Click(null, null); }, Properties.Resources.microsoft_excel_32px, bBeginGroup: true));
+                    (s, args) => { btnExportExcel_Click(null, null); }, Properties.Resources.microsoft_excel_32px, beginGroup: true));
 
                 menu.Items.Add(CLS_DxMenuAndCustomDrawer.CreateDxMenu("تحديث البيانات",
-                    async (s, args) => { await RunSearchAsync(); }, Properties.Resources.icons8_small_icons1, bBeginGroup: false));
+                    async (s, args) => { await RunSearchAsync(); }, Properties.Resources.icons8_small_icons1, beginGroup: false));
 
                 var pos = Control.MousePosition;
                 var clientPos = GC_ExpenseReports.PointToClient(pos);

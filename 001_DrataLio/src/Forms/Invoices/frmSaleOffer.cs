@@ -1443,7 +1443,7 @@ namespace DrataLio.Forms.Invoices
                 if (confirm != DialogResult.Yes) return;
 
                 // 4. Pass data to Sale Invoice
-                var frmSale = new DrataLio.Forms.Invoices.frmInvoiceSale();
+                var frmSale = new DrataLio.Forms.frmInvoiceSale();
                 // The invoice screen receives only the offer id, so the save above has to succeed
                 // first.
                 frmSale.ConvertedOfferId = this.CurrentOfferId;

@@ -687,7 +687,7 @@ namespace DrataLio.Forms.Products
 
                 if (result.Success)
                 {
-                    _alert.goAlert(string.Format("✔ {0} (رقم الدفعة: #{1}, الأصناف: {2})", result.Message, result.BatchID, result.AffectedCount), "نجاح", frmAlertNotifications.enmType.success);
+                    _alert.goAlert(string.Format("✔ {0} (رقم الدفعة: #{1}, الأصناف: {2})", result.Message, result.BatchId, result.UpdatedCount), "نجاح", frmAlertNotifications.enmType.success);
                     // Reloading fetches fresh current prices and replaces the list, which also
                     // discards the previous selection and preview.
                     await LoadProductsAsync();

@@ -799,8 +799,8 @@ namespace DrataLio.Forms.Products
                 if (prodId <= 0) return;
 
                 // Set target ID and open the Products Editor
-                Settings.Default.Prod_ID_Search = prodId;
-                Settings.Default.Save();
+                Properties.Settings.Default.Prod_ID_Search = prodId;
+                Properties.Settings.Default.Save();
 
                 clsFillData.OpenMdiFormOnce(MdiParent, () => new frmProductsModern(prodId), "Settings", "Products");
             }

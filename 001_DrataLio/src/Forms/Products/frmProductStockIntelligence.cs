@@ -2093,7 +2093,7 @@ namespace DrataLio.Forms.Products
             this.Font = new Font("Microsoft Sans Serif", 8.5F);
             this.IconOptions.ShowIcon = false;
             this.Name = "frmProductStockIntelligence";
-            this.RightToLeft = RightToLeft.Yes;
+            this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.RightToLeftLayout = true;
             this.StartPosition = FormStartPosition.CenterScreen;
             this.Text = "مركز ذكاء المخزون ونواقص الأصناف";

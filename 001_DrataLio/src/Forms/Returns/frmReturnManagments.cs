@@ -668,11 +668,11 @@ namespace DrataLio.Forms.Returns
             clsFillData.OpenMdiFormOnce<frmReturnSale>(
                 parentForm,
                 () => new frmReturnSale(),
-                perfGroup: "Returns",
-                perfKey: requiredPermission,
-                onReady: (frm) =>
+                tableName: "Returns",
+                permissionName: requiredPermission,
+                onOpened: (frm) =>
                 {
-                    // The form handed to onReady may still be in edit mode with an invoice loaded.
+                    // The form handed to onOpened may still be in edit mode with an invoice loaded.
                     // It is reset so a new return starts blank.
                     if (frm.IsEditMode || frm.EditInvoiceId > 0)
                     {
@@ -695,9 +695,9 @@ namespace DrataLio.Forms.Returns
             clsFillData.OpenMdiFormOnce<frmReturnPurchase>(
                 parentForm,
                 () => new frmReturnPurchase(),
-                perfGroup: "Returns",
-                perfKey: requiredPermission,
-                onReady: (frm) =>
+                tableName: "Returns",
+                permissionName: requiredPermission,
+                onOpened: (frm) =>
                 {
                     if (frm.IsEditMode || frm.EditInvoiceId > 0)
                     {
@@ -742,15 +742,15 @@ namespace DrataLio.Forms.Returns
                 clsFillData.OpenMdiFormOnce<frmReturnPurchase>(
                     parentForm,
                     () => new frmReturnPurchase(retOrderId),
-                    perfGroup: "Returns",
-                    perfKey: requiredPermission,
-                    onReady: (frm) =>
+                    tableName: "Returns",
+                    permissionName: requiredPermission,
+                    onOpened: (frm) =>
                     {
                         // Edit mode and the id are set before loading starts.
                         frm.IsEditMode = true;
                         frm.EditInvoiceId = retOrderId;
                         frm.Text = $"تعديل مرتجع مشتريات - رقم: {retOrderId}";
-                        // Not awaited, so onReady returns while the invoice is still loading.
+                        // Not awaited, so onOpened returns while the invoice is still loading.
                         _ = frm.LoadReturnForEditAsync(retOrderId);
                     }
                 );
@@ -762,9 +762,9 @@ namespace DrataLio.Forms.Returns
                 clsFillData.OpenMdiFormOnce<frmReturnSale>(
                     parentForm,
                     () => new frmReturnSale(retOrderId),
-                    perfGroup: "Returns",
-                    perfKey: requiredPermission,
-                    onReady: (frm) =>
+                    tableName: "Returns",
+                    permissionName: requiredPermission,
+                    onOpened: (frm) =>
                     {
                         frm.IsEditMode = true;
                         frm.EditInvoiceId = retOrderId;

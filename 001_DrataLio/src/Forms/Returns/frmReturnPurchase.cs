@@ -168,7 +168,7 @@ namespace DrataLio.Forms.Returns
                 slkOriginInvoice.Enabled = false;
                 btnImportInvoice.Enabled = false;
 
-                _cashSupplierId = await ReturnsHelper.LoadSuppliersLookupAsync(cbxSupplier, isCash: false);
+                _cashSupplierId = await ReturnsHelper.LoadSuppliersLookupAsync(cbxSupplier, filterOutCash: false);
                 await ReturnsHelper.LoadStoresLookupAsync(cbxStores);
                 _dtCurrencies = await ReturnsHelper.LoadCurrenciesLookupAsync(cbxCurrency);
 
@@ -383,7 +383,7 @@ namespace DrataLio.Forms.Returns
                 await ReloadProductsLookupAsync(GetCurrentOriginOrderId());
                 // The supplier list is reloaded for the current payment type, and the cash
                 // supplier id is refreshed from it.
-                _cashSupplierId = await ReturnsHelper.LoadSuppliersLookupAsync(cbxSupplier, isCash: tglPaymentType.IsOn);
+                _cashSupplierId = await ReturnsHelper.LoadSuppliersLookupAsync(cbxSupplier, filterOutCash: tglPaymentType.IsOn);
                 await FilterOriginInvoicesBySelectedSupplierAsync();
 
                 if (curProd != null) slkProduct.EditValue = curProd;

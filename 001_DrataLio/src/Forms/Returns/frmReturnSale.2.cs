@@ -757,13 +757,13 @@ namespace DrataLio.Forms.Returns
                 if (!result.Success)
                 {
                     SoundHelper.BEEP(SoundHelper.BeepType.Error);
-                    _alert.goAlert("فشل حفظ مرتجع المبيعات: " + result.Message, "خطأ", frmAlertNotifications.enmType.error);
+                    _alert.goAlert("فشل حفظ مرتجع المبيعات: " + result.ErrorMessage, "خطأ", frmAlertNotifications.enmType.error);
                     return;
                 }
 
                 // Play beep and notification
                 SoundHelper.BEEP(SoundHelper.BeepType.SaveInvoice);
-                _alert.goAlert($"تم حفظ مرتجع المبيعات #{result.InvoiceId} بنجاح.", "عملية ناجحة", frmAlertNotifications.enmType.success);
+                _alert.goAlert($"تم حفظ مرتجع المبيعات #{result.ReturnOrderId} بنجاح.", "عملية ناجحة", frmAlertNotifications.enmType.success);
 
                 // Print if configured
                 var printerConfig = PrinterHelper.GetConfig();
@@ -779,7 +779,7 @@ namespace DrataLio.Forms.Returns
 
                     if (printRes == DialogResult.Yes)
                     {
-                        PrinterHelper.PrintReturnSaleBill(result.InvoiceId, false);
+                        PrinterHelper.PrintReturnSaleBill(result.ReturnOrderId, false);
                     }
                 }
 

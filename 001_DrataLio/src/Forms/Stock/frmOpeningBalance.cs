@@ -10,6 +10,7 @@ using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Columns;
 using DevExpress.XtraGrid.Views.Grid;
 using DrataLio.CLS;
+using ExcelDataReader;
 
 namespace DrataLio.Forms.Stock
 {

@@ -8,6 +8,7 @@ using DevExpress.XtraEditors.Repository;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.Utils;
 using DrataLio.CLS;
+using ExcelDataReader;
 
 namespace DrataLio.Forms.Stock
 {
@@ -441,12 +442,12 @@ namespace DrataLio.Forms.Stock
             if (isInitializing) return;
             if (this.dtStocktakeItems.Rows.Count > 0 && this.currentStocktakeID == 0)
             {
-                if (DrataLio.frmConfirmDialog.ShowConfirmation(
+                if (DrataLio.Forms.frmConfirmDialog.ShowConfirmation(
                     this,
                     "تغيير المستودع",
                     "سيتم مسح الأصناف الحالية والبدء في جرد المستودع الجديد. هل ترغب في المتابعة؟",
                     "نعم (Enter)", "إلغاء (Esc)",
-                    DrataLio.ConfirmDialogType.Warning) != DialogResult.Yes)
+                    DrataLio.Forms.ConfirmDialogType.Warning) != DialogResult.Yes)
                 {
                     return;
                 }
@@ -775,12 +776,12 @@ namespace DrataLio.Forms.Stock
                 string prodName = row["Prod_Name"]?.ToString() ?? "";
                 string barcode = row["Barcode"]?.ToString() ?? "";
 
-                if (DrataLio.frmConfirmDialog.ShowConfirmation(
+                if (DrataLio.Forms.frmConfirmDialog.ShowConfirmation(
                     this,
                     "تأكيد حذف الصنف",
                     "هل أنت متأكد من حذف الصنف [" + prodName + "] (باركود: " + barcode + ") من جدول الجرد؟",
                     "نعم، احذف (Enter)", "إلغاء (Esc)",
-                    DrataLio.ConfirmDialogType.Danger) == DialogResult.Yes)
+                    DrataLio.Forms.ConfirmDialogType.Danger) == DialogResult.Yes)
                 {
                     this.gridViewStocktake.DeleteRow(rowHandle);
                     UpdateSummaryCards();
@@ -1008,19 +1009,19 @@ namespace DrataLio.Forms.Stock
                         "هل أنت متأكد من ترحيل الجرد واعتماد التعديلات؟\n\n- إجمالي الأصناف: {0}\n- الفروقات: {1}\n- صافي الفارق: {2}\n\n⚠️ الترحيل سيقوم بتعديل أرصدة المستودع الفعلية وتسجيل حركة تدقيق رسمية.",
                         dtStocktakeItems.Rows.Count, discrepancies, lblNetCostValue.Text);
 
-                    if (DrataLio.frmConfirmDialog.ShowConfirmation(
+                    if (DrataLio.Forms.frmConfirmDialog.ShowConfirmation(
                         this,
                         "تأكيد ترحيل الجرد الفعلي",
                         confirmMsg,
                         "ترحيل واعتماد (Enter)", "إلغاء (Esc)",
-                        DrataLio.ConfirmDialogType.Warning) != DialogResult.Yes)
+                        DrataLio.Forms.ConfirmDialogType.Warning) != DialogResult.Yes)
                     {
                         return;
                     }
                 }
 
                 int storeId = Convert.ToInt32(this.slkStore.EditValue);
-                int userId = DrataLio.CLS.clsFillData.GetUserID(DrataLio.CLS.clsFillData.GetUser());
+                int userId = DrataLio.clsFillData.GetUserID(DrataLio.clsFillData.GetUser());
                 // A fixed fallback id is used when no user id above 0 is found.
                 if (userId <= 0) userId = 101;
 
@@ -1254,12 +1255,12 @@ namespace DrataLio.Forms.Stock
         {
             if (this.dtStocktakeItems != null && this.dtStocktakeItems.Rows.Count > 0 && this.currentStatus != "POSTED")
             {
-                if (DrataLio.frmConfirmDialog.ShowConfirmation(
+                if (DrataLio.Forms.frmConfirmDialog.ShowConfirmation(
                     this,
                     "بدء جلسة جرد جديدة",
                     "سيتم مسح كافة البيانات غير المحفوظة في الجلسة الحالية والبدء في جلسة جرد جديدة فارغة.\nهل ترغب في المتابعة؟",
                     "نعم (Enter)", "إلغاء (Esc)",
-                    DrataLio.ConfirmDialogType.Warning) != DialogResult.Yes)
+                    DrataLio.Forms.ConfirmDialogType.Warning) != DialogResult.Yes)
                 {
                     return;
                 }
@@ -1369,7 +1370,7 @@ namespace DrataLio.Forms.Stock
         /// </summary>
         private void btnExportTemplate_Click(object sender, EventArgs e)
         {
-            if (!DrataLio.CLS.clsFillData.CheckExcelExportPermission())
+            if (!DrataLio.clsFillData.CheckExcelExportPermission())
             {
                 return;
             }

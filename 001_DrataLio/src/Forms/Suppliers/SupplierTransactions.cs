@@ -902,9 +902,9 @@ namespace DrataLio.Forms.Suppliers
                 {
                     // The supplier and balance are saved to user settings before the voucher form
                     // opens. Nothing is saved when no supplier name could be found.
-                    Settings.Default.Supplier = supName.Trim();
-                    Settings.Default.SupBalance = netBal;
-                    Settings.Default.Save();
+                    Properties.Settings.Default.Supplier = supName.Trim();
+                    Properties.Settings.Default.SupBalance = netBal;
+                    Properties.Settings.Default.Save();
                 }
 
                 // Called with linkedInvoiceId 0, the voucher form opens with no invoice linked.

@@ -364,7 +364,7 @@ namespace DrataLio.Forms.Users
                     { "@Discount", discount }
                 };
 
-                await db.ExecuteDataAsync("sp_Users_Insert", parameters, isProcedure: true);
+                await db.ExecuteDataAsync("sp_Users_Insert", parameters, isStoredProcedure: true);
 
                 // Provision permissions row base of user type (Admin vs User)
                 bool isAdmin = (userType == "مدير النظام");
@@ -438,7 +438,7 @@ namespace DrataLio.Forms.Users
                     { "@Discount", discount }
                 };
 
-                await db.ExecuteDataAsync("sp_Users_Update", parameters, isProcedure: true);
+                await db.ExecuteDataAsync("sp_Users_Update", parameters, isStoredProcedure: true);
 
                 alert.goAlert("تم تحديث بيانات المستخدم بنجاح", "نجاح", frmAlertNotifications.enmType.success);
 
@@ -492,13 +492,13 @@ namespace DrataLio.Forms.Users
                 };
 
                 // Delete from Users table
-                await db.ExecuteDataAsync("sp_Users_Delete", parameters, isProcedure: true);
+                await db.ExecuteDataAsync("sp_Users_Delete", parameters, isStoredProcedure: true);
 
                 // Delete associated permissions rows
                 var paramsPerms = new System.Collections.Generic.Dictionary<string, object> { { "@userId", userId } };
                 // Permission rows are removed in a second statement after the user row, keyed by
                 // the same ID.
-                await db.ExecuteDataAsync("DELETE FROM UserPermissions WHERE UserID = @userId", paramsPerms, isProcedure: false);
+                await db.ExecuteDataAsync("DELETE FROM UserPermissions WHERE UserID = @userId", paramsPerms, isStoredProcedure: false);
 
                 alert.goAlert("تم حذف الحساب بنجاح", "نجاح", frmAlertNotifications.enmType.success);
 
@@ -887,7 +887,7 @@ namespace DrataLio.Forms.Users
                 // An empty catalog sends no query.
                 if (syncSql.Length > 0)
                 {
-                    await db.ExecuteDataAsync(syncSql.ToString(), parameters, isProcedure: false);
+                    await db.ExecuteDataAsync(syncSql.ToString(), parameters, isStoredProcedure: false);
                 }
             }
             catch (Exception ex)

@@ -1,0 +1,54 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Windows.Forms;
+using DrataLio.CLS;
+using DrataLio.Properties;
+
+namespace DrataLio.Forms
+{
+    /// <summary>
+    /// شاشة الدفع لفواتير المشتريات والمرتجعات: frm_Pay on what the caller left in settings.
+    /// Reads matlop (the total) and isCashCust (cash or credit), and madfo3 for a credit invoice;
+    /// confirming writes madfo3, baqy, PayVisa and isPressEnter = true, cancelling isPressEnter =
+    /// false. The amounts are in the base currency.
+    /// </summary>
+    public class frmPayBill : frm_Pay
+    {
+        public frmPayBill() : this(BaseCurrency()) { }
+
+        private frmPayBill(Tuple<int, string> curr)
+            : base(Settings.Default.matlop, curr.Item1, 1m, curr.Item2, "", !Settings.Default.isCashCust) { }
+
+        /// <summary>
+        /// As frmINV_Sale does after frm_Pay: the paid amount is the invoice total for a cash
+        /// invoice (the cash handed over beyond it is change), the entered amount for a credit one.
+        /// </summary>
+        protected override void OnFormClosed(FormClosedEventArgs e)
+        {
+            if (Confirmed)
+            {
+                Settings.Default.madfo3 = PaidAmount;
+                Settings.Default.Save();
+            }
+            base.OnFormClosed(e);
+        }
+
+        private static Tuple<int, string> BaseCurrency()
+        {
+            try
+            {
+                DataTable dt = new Database().readDataV2(
+                    "SELECT TOP 1 Curr_ID, Curr_Name FROM Currency WHERE Curr_Type <> @type ORDER BY Curr_ID",
+                    new Dictionary<string, object> { { "@type", "عملة ثانية" } }, false);
+                if (dt != null && dt.Rows.Count > 0)
+                    return Tuple.Create(Convert.ToInt32(dt.Rows[0]["Curr_ID"]), Convert.ToString(dt.Rows[0]["Curr_Name"]));
+            }
+            catch (Exception ex)
+            {
+                Logger.LogException("frmPayBill", "BaseCurrency", ex);
+            }
+            return Tuple.Create(0, "");
+        }
+    }
+}
