@@ -3159,6 +3159,58 @@ namespace DrataLio
         }
 
         /// <summary>
+        /// Quantity of the product that sale order already holds, in the smallest unit (the unit
+        /// Prod_Qty is kept in). Used when an invoice is edited, so its own lines count as stock.
+        /// </summary>
+        public static decimal GetProdQtyFromOrder(int orderId, int prodId)
+        {
+            var p = new Dictionary<string, object> { { "@OrderID", orderId }, { "@ProdID", prodId } };
+            DataTable dt = db.readDataV2("SELECT Sale_Qty, Unit_Name FROM Sale_Details WHERE Order_ID = @OrderID AND Prod_ID = @ProdID", p);
+            return dt.Rows.Cast<DataRow>().Sum(r => GetProdSmallUnitQty(prodId, Convert.ToString(r["Unit_Name"]), SafeDecimal(r["Sale_Qty"])));
+        }
+
+        /// <summary>The product's default sale unit name (Products.Sale_UnitName), or "".</summary>
+        public static string GetSaleUnit(int prodId)
+        {
+            DataTable dt = db.readDataV2("SELECT Sale_UnitName FROM Products WHERE Prod_ID = @ProdID", new Dictionary<string, object> { { "@ProdID", prodId } });
+            return dt.Rows.Count > 0 ? SafeString(dt.Rows[0][0]) : string.Empty;
+        }
+
+        /// <summary>The ID of the customer with that name, or 0 when there is none.</summary>
+        public static int GetCusID(string cusName)
+        {
+            DataTable dt = db.readDataV2("SELECT TOP 1 Cust_ID FROM Customers WHERE Cust_Name = @Name", new Dictionary<string, object> { { "@Name", cusName } });
+            return dt.Rows.Count > 0 ? SafeInt(dt.Rows[0][0]) : 0;
+        }
+
+        /// <summary>The ID of the main item group with that name, or 0 when there is none.</summary>
+        public static int GetGroupID(string groupName)
+        {
+            DataTable dt = db.readDataV2("SELECT TOP 1 Group_ID FROM Items_Group WHERE Group_Name = @Name", new Dictionary<string, object> { { "@Name", groupName } });
+            return dt.Rows.Count > 0 ? SafeInt(dt.Rows[0][0]) : 0;
+        }
+
+        /// <summary>The next sale invoice number: the highest SaleOrder_ID plus 1 (read, not reserved).</summary>
+        public static int GetSaleOrderID()
+        {
+            DataTable dt = db.readDataV2("SELECT ISNULL(MAX(SaleOrder_ID), 0) + 1 FROM Sale");
+            return dt.Rows.Count > 0 ? SafeInt(dt.Rows[0][0]) : 1;
+        }
+
+        /// <summary>True when the logged-in user still has held (on-hold) sales.</summary>
+        public static bool UserHoldSalesExist()
+        {
+            DataTable dt = db.readDataV2("SELECT COUNT(*) FROM Sales_OnHold WHERE User_Name = @User", new Dictionary<string, object> { { "@User", GetUser() } });
+            return dt.Rows.Count > 0 && SafeInt(dt.Rows[0][0]) > 0;
+        }
+
+        /// <summary>Deletes every line of the held sale with that Hold_ID.</summary>
+        public static void DelOnHoldID(int holdId)
+        {
+            db.excuteDataV2("DELETE FROM Sales_OnHold WHERE Hold_ID = @HoldID", new Dictionary<string, object> { { "@HoldID", holdId } });
+        }
+
+        /// <summary>
         /// Get the qtyinMain of the product by unitName
         /// </summary>
         public static decimal GetQtyinMain(int productId, string unitName)

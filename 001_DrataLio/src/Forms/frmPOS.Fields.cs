@@ -246,13 +246,16 @@ namespace DrataLio.Forms
 
         private void frmPOS_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // "p" (outside the barcode box) jumps back to an empty barcode box.
-            if ((e.KeyChar == 'p' || e.KeyChar == 'P') && !txtBarcode.ContainsFocus)
-            {
-                txtBarcode.Clear();
-                txtBarcode.Focus();
-                e.Handled = true;
-            }
+            // "p" pressed outside any text entry (tiles, grid, buttons) jumps back to an empty
+            // barcode box; typing in an editor is left alone.
+            if (e.KeyChar != 'p' && e.KeyChar != 'P') return;
+            Control focused = ActiveControl;
+            while (focused is ContainerControl cc && cc.ActiveControl != null) focused = cc.ActiveControl;
+            if (focused is TextBoxBase || focused is BaseEdit || focused is ComboBox) return;
+
+            txtBarcode.Clear();
+            txtBarcode.Focus();
+            e.Handled = true;
         }
 
         /// <summary>A main group tile: its sub-groups and its products.</summary>

@@ -1,5 +1,5 @@
 // Stand-in for the DevExpress grid's export and printing (not to be had here), written from this
-// project's calls: xlsx (a plain SpreadsheetML package), csv, html, pdf (PDFsharp) and a plain print preview.
+// project's calls: xlsx (a plain SpreadsheetML package), csv, pdf (PDFsharp) and a plain print preview.
 using System;
 using System.Collections.Generic;
 using System.Drawing;
@@ -36,16 +36,6 @@ namespace DevExpress.XtraGrid
         }
         static string Csv(string s) => s == null ? "" : (s.IndexOfAny(new[] { ',', '"', '\n', '\r' }) >= 0 ? "\"" + s.Replace("\"", "\"\"") + "\"" : s);
 
-        public static void ToHtml(BaseView view, string path)
-        {
-            view.ExportRows(out var h, out _, out var t);
-            Prepare(path);
-            var sb = new StringBuilder("<html><head><meta charset=\"utf-8\"></head><body dir=\"rtl\"><table border=\"1\"><tr>");
-            foreach (var c in h) sb.Append("<th>").Append(SecurityElement.Escape(c)).Append("</th>");
-            sb.Append("</tr>");
-            foreach (var r in t) { sb.Append("<tr>"); foreach (var c in r) sb.Append("<td>").Append(SecurityElement.Escape(c)).Append("</td>"); sb.Append("</tr>"); }
-            File.WriteAllText(path, sb.Append("</table></body></html>").ToString(), Encoding.UTF8);
-        }
 
         /// <summary>One worksheet: a header row, then numbers as numbers and everything else as its display text.</summary>
         public static void ToXlsx(BaseView view, string path)

@@ -320,7 +320,7 @@ public sealed partial class Engine : ISqlEngine
     {
         st.Error = te.Number;
         if (te.Severity <= 10) sink.Info(te.Message, te.Number, te.Severity);
-        else sink.Error(te.Number, te.State, te.Severity, te.Message, st.F.ProcName);
+        else sink.Error(te.Number, te.State, te.Severity, te.Message, te.Proc ?? st.F.ProcName, Math.Max(te.Line, 1));
     }
 
     public async Task ExecuteRpcAsync(Session session, string procName, IReadOnlyList<SqlParam> parameters, IResultSink sink, CancellationToken ct)

@@ -16,7 +16,11 @@ public sealed partial class Engine
     async Task Run(State st, TSqlStatement s, IResultSink sink, CancellationToken ct)
     {
         ct.ThrowIfCancellationRequested();
-        try { await RunOne(st, s, sink, ct); }
+        try
+        {
+            try { await RunOne(st, s, sink, ct); }
+            catch (TsqlError te) when (te.Proc == null) { te.Proc = st.F.ProcName; te.Line = s.StartLine; throw; }
+        }
         catch (TsqlError te) when (te.Number is 2627 or 2601 or 547 or 515 or 8134 or 8152 && s is not TryCatchStatement && st.TryDepth == 0)
         {
             // statement-terminating errors: the batch goes on, as in SQL Server
@@ -122,7 +126,7 @@ public sealed partial class Engine
                     finally { st.TryDepth--; }
                     if (caught == null) return;
                     var prev = st.Err;
-                    st.Err = (caught.Number, caught.Message, caught.Severity, caught.State, 1, st.F.ProcName);
+                    st.Err = (caught.Number, caught.Message, caught.Severity, caught.State, caught.Line, caught.Proc ?? st.F.ProcName);
                     try { await RunList(st, tc.CatchStatements, sink, ct); }
                     finally { st.Err = prev; }
                     return;

@@ -10,6 +10,7 @@ namespace SqlServerStandIn.Sql;
 sealed class TsqlError : Exception
 {
     public int Number; public byte Severity; public byte State;
+    public string? Proc; public int Line;
     public TsqlError(int number, string message, byte severity = 16, byte state = 1) : base(message) { Number = number; Severity = severity; State = state; }
 }
 
