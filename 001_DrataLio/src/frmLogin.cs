@@ -213,12 +213,7 @@ namespace DrataLio
 
         private void OpenMain()
         {
-            // A main window hidden by an earlier logout is let go without its exit prompts.
-            foreach (frmMain old in Application.OpenForms.OfType<frmMain>().Where(f => !f.Visible).ToList())
-            {
-                old.FormClosed -= Main_FormClosed;
-                old.DiscardAfterLogout();
-            }
+            DiscardHiddenMainWindows();
 
             frmMain main = new frmMain();
             // The program ends when the main window closes (logout only hides it).
@@ -227,6 +222,16 @@ namespace DrataLio
 
             loggedIn = true;
             Close();
+        }
+
+        /// <summary>A main window hidden by an earlier logout is let go without its exit prompts.</summary>
+        private static void DiscardHiddenMainWindows()
+        {
+            foreach (frmMain old in Application.OpenForms.OfType<frmMain>().Where(f => !f.Visible).ToList())
+            {
+                old.FormClosed -= Main_FormClosed;
+                old.DiscardAfterLogout();
+            }
         }
 
         private static void Main_FormClosed(object sender, FormClosedEventArgs e)
@@ -251,8 +256,12 @@ namespace DrataLio
 
         private void frmLogin_FormClosed(object sender, FormClosedEventArgs e)
         {
-            // Closing the login without logging in leaves the program.
-            if (!loggedIn) Application.Exit();
+            // Closing the login without logging in leaves the program. A main window hidden by a
+            // logout is let go first, so no prompt of an invisible window can keep the program
+            // running with nothing on screen.
+            if (loggedIn) return;
+            DiscardHiddenMainWindows();
+            Application.Exit();
         }
     }
 }

@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DrataLio.CLS;
-using DrataLio.Properties;
 
 namespace DrataLio.Forms
 {
@@ -27,8 +26,8 @@ namespace DrataLio.Forms
         {
             try
             {
-                _total = Settings.Default.matlop;
-                _maxPercent = Settings.Default.maxDiscount > 0 ? Math.Min(Settings.Default.maxDiscount, 100m) : 100m;
+                _total = Properties.Settings.Default.matlop;
+                _maxPercent = Properties.Settings.Default.maxDiscount > 0 ? Math.Min(Properties.Settings.Default.maxDiscount, 100m) : 100m;
                 lblTotal.Text = _total.ToString("N2");
                 rdoType.SelectedIndex = 0;
                 SetLimit();
@@ -82,8 +81,8 @@ namespace DrataLio.Forms
                     alert.goAlert("نسبة الخصم أكبر من المسموح بها (" + _maxPercent.ToString("N2") + "%)", "تحذير", frmAlertNotifications.enmType.warning);
                     return;
                 }
-                Settings.Default.DiscountPercent = percent;
-                Settings.Default.Save();
+                Properties.Settings.Default.DiscountPercent = percent;
+                Properties.Settings.Default.Save();
                 DialogResult = DialogResult.OK;
                 Close();
             }
@@ -99,8 +98,8 @@ namespace DrataLio.Forms
         private void frmDiscountAllItems_FormClosing(object sender, FormClosingEventArgs e)
         {
             if (DialogResult == DialogResult.OK) return;
-            Settings.Default.DiscountPercent = 0m;
-            Settings.Default.Save();
+            Properties.Settings.Default.DiscountPercent = 0m;
+            Properties.Settings.Default.Save();
         }
     }
 }

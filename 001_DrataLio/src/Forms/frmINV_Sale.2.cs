@@ -362,7 +362,7 @@ namespace DrataLio.Forms
                             if (frm.Confirmed)
                             {
                                 Properties.Settings.Default.madfo3 = frm.PaidAmount;
-                                Properties.Settings.Default.PayByVisa = frm.PayByVisa;
+                                Properties.Settings.Default.PayVisa = frm.PayByVisa;
                                 Properties.Settings.Default.isPressEnter = true;
                             }
                             else

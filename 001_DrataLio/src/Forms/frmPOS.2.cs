@@ -179,7 +179,7 @@ namespace DrataLio.Forms
                 lblTotalBill.Text = ((currentTotal + vatAmount).ToString(format));
                 // matlop carries the VAT-inclusive total to the save step, which reads it as
                 // BillTotal instead of re-reading the label.
-                Settings.Default.matlop = currentTotal + vatAmount;
+                Properties.Settings.Default.matlop = currentTotal + vatAmount;
                 // The currency can be changed only while the bill is empty, because line prices
                 // were already multiplied by the factor that was current when they were added.
                 cbxCurrency.Enabled = GRD_INV.DataRowCount == 0;
@@ -615,9 +615,9 @@ namespace DrataLio.Forms
                 decimal totalVAT = Convert.ToDecimal(TotVAT.Text);
                 // Totals and payment values come from the saved settings filled elsewhere, not
                 // from the labels on this form.
-                decimal billTotal = Settings.Default.matlop;
-                decimal paid = Settings.Default.madfo3;
-                decimal remaining = Settings.Default.baqy;
+                decimal billTotal = Properties.Settings.Default.matlop;
+                decimal paid = Properties.Settings.Default.madfo3;
+                decimal remaining = Properties.Settings.Default.baqy;
 
                 return new POSInvoiceMeta
                 {

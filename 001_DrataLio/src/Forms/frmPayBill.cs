@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Windows.Forms;
 using DrataLio.CLS;
-using DrataLio.Properties;
 
 namespace DrataLio.Forms
 {
@@ -18,7 +17,7 @@ namespace DrataLio.Forms
         public frmPayBill() : this(BaseCurrency()) { }
 
         private frmPayBill(Tuple<int, string> curr)
-            : base(Settings.Default.matlop, curr.Item1, 1m, curr.Item2, "", !Settings.Default.isCashCust) { }
+            : base(Properties.Settings.Default.matlop, curr.Item1, 1m, curr.Item2, "", !Properties.Settings.Default.isCashCust) { }
 
         /// <summary>
         /// As frmINV_Sale does after frm_Pay: the paid amount is the invoice total for a cash
@@ -28,8 +27,8 @@ namespace DrataLio.Forms
         {
             if (Confirmed)
             {
-                Settings.Default.madfo3 = PaidAmount;
-                Settings.Default.Save();
+                Properties.Settings.Default.madfo3 = PaidAmount;
+                Properties.Settings.Default.Save();
             }
             base.OnFormClosed(e);
         }

@@ -4,7 +4,6 @@ using System.Data;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DrataLio.CLS;
-using DrataLio.Properties;
 
 namespace DrataLio.Forms
 {
@@ -26,8 +25,8 @@ namespace DrataLio.Forms
 
         private void frmSaveBillByUser_Load(object sender, EventArgs e)
         {
-            Settings.Default.isSaveBill = false;
-            Settings.Default.Save();
+            Properties.Settings.Default.isSaveBill = false;
+            Properties.Settings.Default.Save();
             txtUserName.Focus();
         }
 
@@ -53,9 +52,9 @@ namespace DrataLio.Forms
                     return;
                 }
 
-                Settings.Default.UserToSaveBill = Convert.ToString(dt.Rows[0]["User_Named"]);
-                Settings.Default.isSaveBill = true;
-                Settings.Default.Save();
+                Properties.Settings.Default.UserToSaveBill = Convert.ToString(dt.Rows[0]["User_Named"]);
+                Properties.Settings.Default.isSaveBill = true;
+                Properties.Settings.Default.Save();
                 DialogResult = DialogResult.OK;
                 Close();
             }

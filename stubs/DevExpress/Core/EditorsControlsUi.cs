@@ -117,7 +117,9 @@ namespace DevExpress.XtraEditors
     }
 
     /// <summary>Button: a WinForms Button; Appearance font/colours applied.</summary>
-    public class SimpleButton : Button
+    public class BaseButton : Button { }
+
+    public class SimpleButton : BaseButton
     {
         public SimpleButton()
         {

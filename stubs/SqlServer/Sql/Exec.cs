@@ -147,7 +147,7 @@ public sealed partial class Engine
             case ThrowStatement th:
                 if (th.ErrorNumber == null)
                 {
-                    if (st.Err is { } e) throw new TsqlError(e.Num, e.Msg, (byte)e.Sev, (byte)e.State);
+                    if (st.Err is { } e) throw new TsqlError(e.Num, e.Msg, (byte)e.Sev, (byte)e.State) { Proc = e.Proc, Line = e.Line };
                     throw new TsqlError(10704, "To rethrow an error, a THROW statement must be used inside a CATCH block.");
                 }
                 throw new TsqlError(Convert.ToInt32(await Scalar(st, th.ErrorNumber, ct)), Convert.ToString(await Scalar(st, th.Message, ct)) ?? "", 16, (byte)Convert.ToInt32(await Scalar(st, th.State, ct) ?? 1));

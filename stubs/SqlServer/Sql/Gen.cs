@@ -429,6 +429,7 @@ sealed partial class Gen
         if (ca == 'n' && cb == 's' && b is not StringLiteral) return $"coalesce({Expr(a)}, ({Expr(b)})::text::numeric)";
         if (ca == 'd' && cb == 's' && b is not StringLiteral) return $"coalesce({Expr(a)}, tsql.ts(({Expr(b)})::text))";
         if (ca == 'b' && b is not null) return $"coalesce({Expr(a)}, tsql.tobit({Expr(b)}))";
+        if (ca == 's' && cb is 'n' or 'd' && a is VariableReference) return $"coalesce({Expr(a)}, tsql.str({Expr(b)})::citext)";
         string l = Expr(a), r = Expr(b);
         // ISNULL takes the type of its first argument
         if (a is ColumnReferenceExpression c && c.MultiPartIdentifier != null)
