@@ -46,7 +46,8 @@ GO
 
 CREATE TABLE dbo.Stores (
     Store_ID       int NOT NULL PRIMARY KEY,
-    Store_Name     nvarchar(250) NOT NULL
+    Store_Name     nvarchar(250) NOT NULL,
+    IsDefault      bit NOT NULL DEFAULT 0  -- the default store, set in frmStoreManagement
 );
 GO
 
@@ -242,7 +243,8 @@ CREATE TABLE dbo.BulkPriceUpdateLog (
     TotalAffectedItems int NOT NULL DEFAULT 0,
     IsReverted         bit NOT NULL DEFAULT 0,
     RevertedDate       datetime NULL,
-    Notes              nvarchar(max) NULL
+    Notes              nvarchar(max) NULL,
+    SyncUnits          bit NOT NULL DEFAULT 0  -- the batch also repriced Product_Unit, so its undo does too
 );
 GO
 
@@ -343,6 +345,29 @@ CREATE TABLE dbo.Sale_Details (
     Curr_ID            int NULL,
     Curr_Factor        decimal(18,4) NULL DEFAULT 1,
     LineNum            int NULL
+);
+GO
+
+-- one row per sale line with its cost (Buy_Price: cost of the whole line), written by sp_InsertSaleOrder / AddOrUpdateSaleProfit
+CREATE TABLE dbo.Sale_Profits (
+    ID                 int IDENTITY(1,1) NOT NULL PRIMARY KEY,
+    Order_ID           int NOT NULL,
+    Prod_ID            int NOT NULL,
+    Cust_Name          nvarchar(250) NULL,
+    Unit_Name          nvarchar(250) NULL,
+    Sale_Qty           decimal(18,3) NOT NULL DEFAULT 0,
+    Sale_Price         decimal(18,2) NULL DEFAULT 0,
+    Tax_Value          decimal(18,2) NULL DEFAULT 0,
+    Sale_PriceWithTax  decimal(18,2) NULL DEFAULT 0,
+    Sale_Date          nvarchar(50) NULL,
+    [Time]             nvarchar(50) NULL,
+    User_Name          nvarchar(250) NULL,
+    Discount           decimal(18,2) NULL DEFAULT 0,
+    Total              decimal(18,2) NULL DEFAULT 0,
+    BillTotal          decimal(18,2) NULL DEFAULT 0,
+    Madfo3             decimal(18,2) NULL DEFAULT 0,
+    Baqy               decimal(18,2) NULL DEFAULT 0,
+    Buy_Price          decimal(18,2) NULL DEFAULT 0
 );
 GO
 

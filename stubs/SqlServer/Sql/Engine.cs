@@ -61,6 +61,7 @@ public sealed partial class Engine : ISqlEngine
         public string DatabaseName => S.Database;
         public string Login => S.Login;
         public IReadOnlyList<string>? FunctionParams(string n) => E.FunctionParams(this, n);
+        public bool IsFunction(string n) => Cat.Objects.TryGetValue(n, out var o) && o.Kind == "FN";
         public string? VarType(string n) => F.Vars.TryGetValue(n, out var v) && v.TableName == null ? v.T.Tsql : null;
         public string TableVar(string n) => F.Vars.TryGetValue(n, out var v) && v.TableName != null ? v.TableName : throw new TsqlError(1087, $"Must declare the table variable \"@{n}\".");
     }

@@ -77,6 +77,8 @@ interface IGenContext
     string Login { get; }
     /// <summary>Name of the temp table that stands for a table variable / table-valued parameter.</summary>
     string TableVar(string lowerName);
+    /// <summary>Whether a user function of this name exists.</summary>
+    bool IsFunction(string lowerName);
     /// <summary>T-SQL base type name of a variable, or null.</summary>
     string? VarType(string lowerName);
     /// <summary>PostgreSQL types of a user function's parameters, or null.</summary>
@@ -323,6 +325,15 @@ sealed partial class Gen
         string distinct = f.UniqueRowFilter == UniqueRowFilter.Distinct ? "DISTINCT " : "";
         if (f.CallTarget != null)
         {
+            // xml methods: x.n.value('@id', 'int'), @xml.value(...), .exist(...)
+            string? xmlSource = f.CallTarget switch
+            {
+                MultiPartIdentifierCallTarget m when name is "value" or "exist" or "query" && !ctx.IsFunction(name) =>
+                    string.Join(".", m.MultiPartIdentifier.Identifiers.Select(i => Q(i.Value))),
+                ExpressionCallTarget e => Expr(e.Expression),
+                _ => null
+            };
+            if (xmlSource != null) return XmlMethod(name, $"({xmlSource})::text::xml", a);
             // dbo.fn_x(...) — a user function
             if (f.CallTarget is MultiPartIdentifierCallTarget mp && mp.MultiPartIdentifier.Identifiers.Count > 0)
             {
@@ -399,6 +410,32 @@ sealed partial class Gen
             case "iif": break;
         }
         return name + "(" + distinct + all() + ")" + over;
+    }
+
+    /// <summary>XQuery methods of the xml type through PostgreSQL's xpath.</summary>
+    string XmlMethod(string method, string xml, IList<ScalarExpression> a)
+    {
+        string path = a.Count > 0 && a[0] is StringLiteral sl ? sl.Value : "";
+        switch (method)
+        {
+            case "value":
+                {
+                    string p = path.Contains('@') || path.EndsWith("text()") ? path : $"({path})/text()";
+                    string type = a.Count > 1 && a[1] is StringLiteral tl ? tl.Value : "nvarchar(max)";
+                    var t = TypeInfo.Of(ParseType(type));
+                    string v = $"((xpath({Lit(p)}, {xml}))[1])::text";
+                    return t.Sql == SqlType.NVarChar ? v + "::citext" : t.Sql == SqlType.Bit ? $"tsql.tobit({v})" : $"({v})::{t.Pg}";
+                }
+            case "exist": return $"(CASE WHEN xpath_exists({Lit(path)}, {xml}) THEN 1 ELSE 0 END)";
+            default: return $"(xpath({Lit(path)}, {xml}))[1]";
+        }
+    }
+
+    static DataTypeReference ParseType(string text)
+    {
+        var frag = new TSql160Parser(true).Parse(new StringReader($"DECLARE @x {text};"), out _);
+        return ((frag as TSqlScript)?.Batches.SelectMany(b => b.Statements).OfType<DeclareVariableStatement>().FirstOrDefault()?.Declarations[0].DataType)
+               ?? throw new TsqlError(243, $"Type {text} is not a defined system type.");
     }
 
     /// <summary>FORMAT with a literal .NET pattern: dates through to_char, N/F/C numbers with fixed decimals.</summary>
@@ -683,6 +720,12 @@ sealed partial class Gen
                        Alias(idt.Alias) + (idt.Columns.Count > 0 ? "(" + string.Join(", ", idt.Columns.Select(c => Q(c.Value))) + ")" : "");
             case VariableTableReference vt:
                 return Q(ctx.TableVar(vt.Variable.Name.TrimStart('@').ToLowerInvariant())) + Alias(vt.Alias);
+            case VariableMethodCallTableReference vm when vm.MethodName.Value.Equals("nodes", StringComparison.OrdinalIgnoreCase):
+                {
+                    string path = vm.Parameters.Count > 0 && vm.Parameters[0] is StringLiteral sl ? sl.Value : "/";
+                    return $"unnest(xpath({Lit(path)}, ({Var(vm.Variable.Name)})::text::xml))" + Alias(vm.Alias) +
+                           (vm.Columns.Count > 0 ? "(" + string.Join(", ", vm.Columns.Select(c => Q(c.Value))) + ")" : "");
+                }
             case SchemaObjectFunctionTableReference ft:
                 {
                     var pt = ctx.FunctionParams(ft.SchemaObject.BaseIdentifier.Value.ToLowerInvariant());
