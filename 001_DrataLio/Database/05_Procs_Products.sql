@@ -282,7 +282,6 @@ BEGIN
     DECLARE @OldQty decimal(18,3) = (SELECT Prod_Qty FROM dbo.Products WHERE Prod_ID = @ProdID);
     IF @Qty IS NOT NULL AND @Qty <> @OldQty
     BEGIN
-        DECLARE @Diff decimal(18,3) = @Qty - @OldQty;
         DECLARE @AbsDiff decimal(18,3) = ABS(@Qty - @OldQty);
         DECLARE @Op nvarchar(20) = CASE WHEN @Qty > @OldQty THEN N'ADD' ELSE N'SUBTRACT' END;
         DECLARE @Store int = (SELECT MIN(Store_ID) FROM dbo.Product_Qty WHERE Prod_ID = @ProdID);
@@ -1350,12 +1349,13 @@ BEGIN
     IF @MergeMode = N'DELETE_EMPTY'
     BEGIN
         BEGIN TRANSACTION;
-        DELETE o FROM @Others o
-        WHERE EXISTS (SELECT 1 FROM dbo.Sale_Details WHERE Prod_ID = o.Prod_ID)
-           OR EXISTS (SELECT 1 FROM dbo.Buy_Details WHERE Prod_ID = o.Prod_ID)
-           OR EXISTS (SELECT 1 FROM dbo.Returns_Details WHERE Prod_ID = o.Prod_ID)
-           OR EXISTS (SELECT 1 FROM dbo.Product_Qty WHERE Prod_ID = o.Prod_ID AND Qty <> 0)
-           OR EXISTS (SELECT 1 FROM dbo.Products WHERE Prod_ID = o.Prod_ID AND Prod_Qty <> 0);
+        -- keep out of the list every product with lines or stock
+        DELETE FROM @Others
+        WHERE Prod_ID IN (SELECT Prod_ID FROM dbo.Sale_Details
+                          UNION SELECT Prod_ID FROM dbo.Buy_Details
+                          UNION SELECT Prod_ID FROM dbo.Returns_Details
+                          UNION SELECT Prod_ID FROM dbo.Product_Qty WHERE Qty <> 0
+                          UNION SELECT Prod_ID FROM dbo.Products WHERE Prod_Qty <> 0);
         DELETE FROM dbo.Product_Unit WHERE Prod_ID IN (SELECT Prod_ID FROM @Others);
         DELETE FROM dbo.Product_Qty WHERE Prod_ID IN (SELECT Prod_ID FROM @Others);
         DELETE FROM dbo.Products WHERE Prod_ID IN (SELECT Prod_ID FROM @Others);
@@ -1598,6 +1598,7 @@ END
 GO
 
 -- frmStoreReports balances tab: each store row with the product's total; @Store_ID NULL = all.
+-- The unit column (Buy_UnitName, as the grid names it) holds the smallest unit the quantities are in.
 CREATE PROCEDURE dbo.sp_GetStoreInventorySummary
     @Store_ID int = NULL
 AS

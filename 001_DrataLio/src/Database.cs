@@ -1153,7 +1153,7 @@ namespace DrataLio
                     if (parameters != null)
                     {
                         foreach (var param in parameters)
-                            cmd.Parameters.AddWithValue(param.Key, param.Value ?? DBNull.Value);
+                            cmd.Parameters.Add(param.Value as SqlParameter ?? new SqlParameter(param.Key, param.Value ?? DBNull.Value));
                     }
 
                     using (SqlDataReader reader = await cmd.ExecuteReaderAsync().ConfigureAwait(false))

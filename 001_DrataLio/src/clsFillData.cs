@@ -3197,6 +3197,9 @@ namespace DrataLio
             return dt.Rows.Count > 0 ? SafeInt(dt.Rows[0][0]) : 1;
         }
 
+        /// <summary>The customer-debt setting: on, a named customer sells on credit.</summary>
+        public static bool GetCusifDebtStatus() => Properties.Settings.Default.CusifDebtStatus;
+
         /// <summary>True when the logged-in user still has held (on-hold) sales.</summary>
         public static bool UserHoldSalesExist()
         {

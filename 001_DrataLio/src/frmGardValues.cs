@@ -4,6 +4,7 @@ using System.Data.SqlClient;
 using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
+using PHTextBox = DrataLio.CLS.clsPlaceholderHelper;
 
 namespace DrataLio;
 

@@ -306,6 +306,15 @@ namespace DrataLio.Properties
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
         [global::System.Configuration.DefaultSettingValueAttribute("False")]
+        public bool CusifDebtStatus
+        {
+            get { return ((bool)(this["CusifDebtStatus"])); }
+            set { this["CusifDebtStatus"] = value; }
+        }
+
+        [global::System.Configuration.UserScopedSettingAttribute()]
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.Configuration.DefaultSettingValueAttribute("False")]
         public bool PayVisa
         {
             get { return ((bool)(this["PayVisa"])); }

@@ -416,6 +416,10 @@ sealed partial class Gen
     string XmlMethod(string method, string xml, IList<ScalarExpression> a)
     {
         string path = a.Count > 0 && a[0] is StringLiteral sl ? sl.Value : "";
+        // a node from nodes() is the root element of its own fragment: relative paths start at it
+        if (path == ".") path = "/*";
+        else if (path.StartsWith('(') && !path.StartsWith("(/")) path = "(/*/" + path[1..];
+        else if (!path.StartsWith('/') && !path.StartsWith('(')) path = "/*/" + path;
         switch (method)
         {
             case "value":
@@ -494,7 +498,7 @@ sealed partial class Gen
                 {
                     string s = $"tsql.str({x}, {st})::citext";
                     if (arg is StringLiteral || arg is NullLiteral) s = $"({x})::citext";
-                    int len = t.Len > 0 ? t.Len : (dt is ParameterizedDataTypeReference pd && pd.Parameters.Count > 0 ? -1 : 30);
+                    int len = t.Len > 0 ? t.Len : (dt is ParameterizedDataTypeReference pd && pd.Parameters.Count > 0) || t.Tsql is "xml" or "text" or "ntext" or "sysname" ? -1 : 30;
                     return len > 0 ? $"left({s}, {len})::citext" : s;
                 }
             case SqlType.Int: return tryIt ? $"tsql.toint(tsql.try_num(({x})::text))" : $"tsql.toint({x})";

@@ -226,6 +226,10 @@ CREATE FUNCTION tsql.col_length(t text, c text) RETURNS int LANGUAGE sql STABLE 
 CREATE FUNCTION tsql.type_id(t text) RETURNS int LANGUAGE sql STABLE AS $$
   SELECT id + 1000000000 FROM tsql.objects WHERE kind = 'TT' AND name = regexp_replace(lower(replace(replace(t, '[', ''), ']', '')), '^dbo\.', '')$$;
 CREATE AGGREGATE tsql.sum(integer) (SFUNC = int4pl, STYPE = integer);
+CREATE AGGREGATE tsql.sum(bigint) (SFUNC = int8pl, STYPE = bigint);
+CREATE FUNCTION tsql.sum_i2(s integer, v smallint) RETURNS integer LANGUAGE sql IMMUTABLE AS
+  'SELECT CASE WHEN v IS NULL THEN s WHEN s IS NULL THEN v::integer ELSE s + v END';
+CREATE AGGREGATE tsql.sum(smallint) (SFUNC = tsql.sum_i2, STYPE = integer);
 CREATE FUNCTION tsql.avg_int(bigint[]) RETURNS integer LANGUAGE sql IMMUTABLE AS
   'SELECT CASE WHEN $1[1] = 0 THEN NULL ELSE ($1[2] / $1[1])::integer END';
 CREATE AGGREGATE tsql.avg(integer) (SFUNC = int4_avg_accum, STYPE = bigint[], FINALFUNC = tsql.avg_int, INITCOND = '{0,0}');

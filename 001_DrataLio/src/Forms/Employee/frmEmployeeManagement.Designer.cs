@@ -219,6 +219,7 @@ namespace DrataLio.Forms.Employee
             this.gvEmployees.OptionsBehavior.Editable = false;
             this.gvEmployees.OptionsView.ShowGroupPanel = false;
             this.gvEmployees.OptionsView.ShowIndicator = false;
+            this.gvEmployees.Click += new System.EventHandler(this.gvEmployees_Click);
             this.gvEmployees.FocusedRowChanged += new DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventHandler(this.gvEmployees_FocusedRowChanged);
             // 
             // colID

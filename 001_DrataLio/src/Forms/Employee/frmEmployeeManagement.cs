@@ -53,6 +53,17 @@ namespace DrataLio.Forms.Employee
 
         private void gvEmployees_FocusedRowChanged(object sender, DevExpress.XtraGrid.Views.Base.FocusedRowChangedEventArgs e)
         {
+            ShowFocusedEmployee();
+        }
+
+        // A click also loads the row, so the row still focused after "new" can be picked again.
+        private void gvEmployees_Click(object sender, EventArgs e)
+        {
+            ShowFocusedEmployee();
+        }
+
+        private void ShowFocusedEmployee()
+        {
             DataRow row = gvEmployees.GetFocusedDataRow();
             if (row == null) return;
             txtID.Text = Convert.ToString(row["Employee_ID"]);

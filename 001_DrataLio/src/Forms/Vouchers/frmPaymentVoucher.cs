@@ -161,20 +161,23 @@ namespace DrataLio.Forms.Vouchers
             if (r["Date"] != DBNull.Value) dtpVoucherDate.DateTime = Convert.ToDateTime(r["Date"]);
             if (r["Safe_ID"] != DBNull.Value) cboSafe.SelectedValue = Convert.ToInt32(r["Safe_ID"]);
             if (r["Curr_ID"] != DBNull.Value) cboCurrency.SelectedValue = Convert.ToInt32(r["Curr_ID"]);
+
+            // The invoice goes first: choosing it fills in its remaining amount and a reason,
+            // which the stored values below then replace.
+            int orderId = r["Order_ID"] != DBNull.Value ? Convert.ToInt32(r["Order_ID"]) : 0;
+            if (orderId > 0)
+            {
+                tgsLinkInvoice.IsOn = true;
+                FillSupplierInvoices(slSupplier.EditValue?.ToString());
+                slInvoice.EditValue = orderId;
+            }
+
             decimal factor = r["Curr_Factor"] != DBNull.Value && Convert.ToDecimal(r["Curr_Factor"]) > 0 ? Convert.ToDecimal(r["Curr_Factor"]) : 1m;
             decimal money = Convert.ToDecimal(r["Money"]);
             spnFactor.Value = factor;
             spnMoneyForeign.Value = Math.Round(money * factor, 2);
             spnMoneyBase.Value = money;
             txtReason.Text = r["Reason"]?.ToString();
-
-            int orderId = r["Order_ID"] != DBNull.Value ? Convert.ToInt32(r["Order_ID"]) : 0;
-            if (orderId > 0)
-            {
-                tgsLinkInvoice.IsOn = true;
-                FillSupplierInvoices(slSupplier.Text.Trim());
-                slInvoice.EditValue = orderId;
-            }
         }
 
         private void slSupplier_EditValueChanged(object sender, EventArgs e)

@@ -22,7 +22,7 @@ namespace DrataLio.Forms.Vouchers
         public enum enmMode { Add, Edit }
 
         private readonly enmMode _mode;
-        private int _voucherId = 0;
+        protected int _voucherId = 0;
         private readonly int _initialOrderId = 0;
         private readonly string _initialCustomerName = string.Empty;
 
