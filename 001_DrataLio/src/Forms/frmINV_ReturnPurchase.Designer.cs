@@ -302,6 +302,7 @@ namespace DrataLio.Forms
             this.groupControl2.AppearanceCaption.Options.UseFont = true;
             this.groupControl2.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupControl2.Name = "groupControl2";
+            this.groupControl2.Size = new System.Drawing.Size(640, 130);
             this.groupControl2.Text = "الحساب والمخزن";
             this.groupControl2.Controls.Add(this.lblcbxCustCredit);
             this.groupControl2.Controls.Add(this.cbxSupplier);
@@ -378,6 +379,8 @@ namespace DrataLio.Forms
             this.cbxCurrency.AutoCompleteSource = System.Windows.Forms.AutoCompleteSource.ListItems;
             this.cbxCurrency.FormattingEnabled = true;
             this.cbxCurrency.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.cbxCurrency.DisplayMember = "Curr_Name";
+            this.cbxCurrency.ValueMember = "Curr_ID";
             this.cbxCurrency.SelectionChangeCommitted += new System.EventHandler(this.cbxCurrency_SelectionChangeCommitted);
             this.cbxCurrency.SelectedValueChanged += new System.EventHandler(this.cbxCurrency_SelectedValueChanged);
             //
@@ -988,7 +991,7 @@ namespace DrataLio.Forms
             this.Controls.Add(this.pnl_Footer);
             this.Font = new System.Drawing.Font("29LT Bukra Regular", 8.25F);
             this.KeyPreview = true;
-            this.Name = "frmINV_ReturnPurchase";
+            this.Name = "مرتجع مشتريات";
             this.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "فاتورة مرتجع مشتريات";

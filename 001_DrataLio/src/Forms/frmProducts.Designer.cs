@@ -101,35 +101,15 @@ namespace DrataLio.Forms
             this.btnProductsView = new DevExpress.XtraEditors.SimpleButton();
             ((System.ComponentModel.ISupportInitialize)(this.sl_ProductSearch.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.searchLookUpEdit1View)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.Prod_ID)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.Prod_Barcode)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.Prod_Ref)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.Prod_Name)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.Prod_Qty)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.Main_UnitName)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.Buy_Price)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.Sale_PriceByTax)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.SaleGomla_Price)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnFirst)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnPrevious)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnNext)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnLast)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grp_MainDev)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtProdID.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtProdName.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtBarcode.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtProdRef.Properties)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnGenerateBarcode)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cbxMainGroup.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView2)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.colGroupID)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.colGroupName)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnAddMainGroup)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.cbxSubGroup.Properties)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.colSubGroupID)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.col_subGroupName)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnAddSubGroup)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nudBuyPrice)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nudGomlaPrice)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nudSalePrice)).BeginInit();
@@ -137,20 +117,12 @@ namespace DrataLio.Forms
             ((System.ComponentModel.ISupportInitialize)(this.nudMaxDiscountNumber)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nudMaxDiscountPercent)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.picProd)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnAddImg)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grp_UnitsDev)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnUnits)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvUnit)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.grp_QtyDev)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nudminiQty)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.nudAllQty)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvStore)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnNew)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnAdd)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnEdit)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnDelete)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnBarcodePrint)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnProductsView)).BeginInit();
             this.grp_Top.SuspendLayout();
             this.grp_MainDev.SuspendLayout();
             this.grp_UnitsDev.SuspendLayout();
@@ -618,9 +590,9 @@ namespace DrataLio.Forms
             //
             // nudMaxDiscountNumber
             //
-            this.nudMaxDiscountNumber.Location = new System.Drawing.Point(250, 240);
+            this.nudMaxDiscountNumber.Location = new System.Drawing.Point(345, 240);
             this.nudMaxDiscountNumber.Name = "nudMaxDiscountNumber";
-            this.nudMaxDiscountNumber.Size = new System.Drawing.Size(90, 28);
+            this.nudMaxDiscountNumber.Size = new System.Drawing.Size(85, 28);
             this.nudMaxDiscountNumber.TabIndex = 20;
             this.nudBuyPrice.DecimalPlaces = 2;
             this.nudBuyPrice.Maximum = new decimal(new int[] { 100000000, 0, 0, 0 });
@@ -664,7 +636,7 @@ namespace DrataLio.Forms
             //
             this.label23.Location = new System.Drawing.Point(322, 240);
             this.label23.Name = "label23";
-            this.label23.Size = new System.Drawing.Size(24, 28);
+            this.label23.Size = new System.Drawing.Size(22, 28);
             this.label23.Font = new System.Drawing.Font("29LT Bukra Bold", 9F, System.Drawing.FontStyle.Bold);
             this.label23.Text = "%";
             //
@@ -770,11 +742,10 @@ namespace DrataLio.Forms
             //
             // dgvUnit
             //
-            this.dgvUnit.Location = new System.Drawing.Point(6, 84);
             this.dgvUnit.Name = "dgvUnit";
-            this.dgvUnit.Size = new System.Drawing.Size(530, 190);
+            this.dgvUnit.Size = new System.Drawing.Size(530, 200);
             this.dgvUnit.TabIndex = 28;
-            this.dgvUnit.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.dgvUnit.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.dgvUnit.AllowUserToAddRows = false;
             this.dgvUnit.AllowUserToDeleteRows = false;
             this.dgvUnit.ReadOnly = true;
@@ -891,11 +862,10 @@ namespace DrataLio.Forms
             //
             // dgvStore
             //
-            this.dgvStore.Location = new System.Drawing.Point(6, 84);
             this.dgvStore.Name = "dgvStore";
-            this.dgvStore.Size = new System.Drawing.Size(530, 190);
+            this.dgvStore.Size = new System.Drawing.Size(530, 200);
             this.dgvStore.TabIndex = 32;
-            this.dgvStore.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.dgvStore.Dock = System.Windows.Forms.DockStyle.Bottom;
             this.dgvStore.AllowUserToAddRows = false;
             this.dgvStore.AllowUserToDeleteRows = false;
             this.dgvStore.ReadOnly = true;
@@ -1025,35 +995,15 @@ namespace DrataLio.Forms
             this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.frmProducts_KeyDown);
             ((System.ComponentModel.ISupportInitialize)(this.sl_ProductSearch.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.searchLookUpEdit1View)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.Prod_ID)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.Prod_Barcode)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.Prod_Ref)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.Prod_Name)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.Prod_Qty)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.Main_UnitName)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.Buy_Price)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.Sale_PriceByTax)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.SaleGomla_Price)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnFirst)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnPrevious)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnNext)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnLast)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grp_MainDev)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtProdID.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtProdName.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtBarcode.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtProdRef.Properties)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnGenerateBarcode)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cbxMainGroup.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView2)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.colGroupID)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.colGroupName)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnAddMainGroup)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.cbxSubGroup.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gridView1)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.colSubGroupID)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.col_subGroupName)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnAddSubGroup)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nudBuyPrice)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nudGomlaPrice)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nudSalePrice)).EndInit();
@@ -1061,20 +1011,12 @@ namespace DrataLio.Forms
             ((System.ComponentModel.ISupportInitialize)(this.nudMaxDiscountNumber)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nudMaxDiscountPercent)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picProd)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnAddImg)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grp_UnitsDev)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnUnits)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvUnit)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.grp_QtyDev)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nudminiQty)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.nudAllQty)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.dgvStore)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnNew)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnAdd)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnEdit)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnDelete)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnBarcodePrint)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.btnProductsView)).EndInit();
             this.grp_Top.ResumeLayout(false);
             this.grp_MainDev.ResumeLayout(false);
             this.grp_UnitsDev.ResumeLayout(false);

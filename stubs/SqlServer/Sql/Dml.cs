@@ -130,7 +130,7 @@ sealed partial class Gen
             string exposed = tr.Alias?.Value ?? tr.SchemaObject.BaseIdentifier.Value;
             sb.Append(TableName(tr.SchemaObject)).Append(" AS \"__u\"");
             TargetTable = tr.SchemaObject.BaseIdentifier.Value.ToLowerInvariant();
-            from = From(s.FromClause.TableReferences);
+            from = From(s.FromClause!.TableReferences);
             where = $"\"__u\".ctid = {Q(exposed)}.ctid" + (where != "" ? " AND (" + where + ")" : "");
             alias = "__u";
         }
@@ -163,7 +163,7 @@ sealed partial class Gen
         if (tr != null)
         {
             string exposed = tr.Alias?.Value ?? tr.SchemaObject.BaseIdentifier.Value;
-            sb.Append(TableName(tr.SchemaObject)).Append(" AS \"__u\" USING ").Append(From(s.FromClause.TableReferences));
+            sb.Append(TableName(tr.SchemaObject)).Append(" AS \"__u\" USING ").Append(From(s.FromClause!.TableReferences));
             TargetTable = tr.SchemaObject.BaseIdentifier.Value.ToLowerInvariant();
             where = $"\"__u\".ctid = {Q(exposed)}.ctid" + (where != "" ? " AND (" + where + ")" : "");
         }
@@ -214,7 +214,7 @@ sealed partial class Gen
         bool computed = c.ComputedColumnExpression != null;
         TypeInfo t = computed ? ComputedType(c.ComputedColumnExpression!, all) : TypeInfo.Of(c.DataType);
         sb.Append(t.Pg);
-        if (computed) sb.Append(" GENERATED ALWAYS AS (").Append(Expr(c.ComputedColumnExpression)).Append(") STORED");
+        if (computed) sb.Append(" GENERATED ALWAYS AS (").Append(Expr(c.ComputedColumnExpression!)).Append(") STORED");
         if (c.IdentityOptions != null)
         {
             string seed = c.IdentityOptions.IdentitySeed != null ? Expr(c.IdentityOptions.IdentitySeed) : "1";

@@ -404,8 +404,17 @@ public sealed partial class Engine : ISqlEngine
     {
         await RollbackTransactionAsync(session, ct);
         var st = St(session);
-        if (session.Connection?.State == ConnectionState.Open)
-            await new NpgsqlCommand("DISCARD TEMP", session.Connection).ExecuteNonQueryAsync(ct);
+        try
+        {
+            if (session.Connection?.State == ConnectionState.Open)
+                await new NpgsqlCommand("DISCARD TEMP", session.Connection).ExecuteNonQueryAsync(ct);
+        }
+        catch (NpgsqlException)
+        {
+            // a lost connection is opened again by the next request
+            if (session.Connection != null) await session.Connection.DisposeAsync();
+            session.Connection = null;
+        }
         st.TempMeta.Clear(); st.Cursors.Clear(); st.NoCount = false; st.IdentityInsert = null; st.Ident = null; st.Err = null; st.FmtOnly = false;
     }
 

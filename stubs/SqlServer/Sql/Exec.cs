@@ -81,7 +81,7 @@ public sealed partial class Engine
                 else if (ifs.ElseStatement != null) await Run(st, ifs.ElseStatement, sink, ct);
                 return;
             case WhileStatement ws:
-                for (int guard = 0; await Cond(st, ws.Predicate, ct); guard++)
+                while (await Cond(st, ws.Predicate, ct))
                 {
                     try { await Run(st, ws.Statement, sink, ct); }
                     catch (BreakEx) { break; }
@@ -307,6 +307,7 @@ public sealed partial class Engine
     static string Quoted(string m)
     {
         var x = System.Text.RegularExpressions.Regex.Match(m, "\"([^\"]+)\"");
+        if (!x.Success) x = System.Text.RegularExpressions.Regex.Match(m, @"^column (\S+) does not exist");
         return x.Success ? x.Groups[1].Value.Split('.').Last() : m;
     }
 

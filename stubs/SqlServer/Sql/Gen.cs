@@ -127,7 +127,7 @@ sealed partial class Gen
     }
 
     // ---------------- expressions ----------------
-    public string Expr(ScalarExpression e)
+    public string Expr(ScalarExpression? e)
     {
         switch (e)
         {
@@ -186,7 +186,7 @@ sealed partial class Gen
                 }
             case SearchedCaseExpression sc:
                 {
-                    var r = Results(sc.WhenClauses.Select(w => w.ThenExpression).Append(sc.ElseExpression).ToList());
+                    var r = Results(sc.WhenClauses.Select(w => (ScalarExpression?)w.ThenExpression).Append(sc.ElseExpression).ToList());
                     var sb = new StringBuilder("CASE");
                     for (int i = 0; i < sc.WhenClauses.Count; i++) sb.Append(" WHEN ").Append(Bool(sc.WhenClauses[i].WhenExpression)).Append(" THEN ").Append(r[i]);
                     if (sc.ElseExpression != null) sb.Append(" ELSE ").Append(r[^1]);
@@ -194,7 +194,7 @@ sealed partial class Gen
                 }
             case SimpleCaseExpression sc2:
                 {
-                    var r = Results(sc2.WhenClauses.Select(w => w.ThenExpression).Append(sc2.ElseExpression).ToList());
+                    var r = Results(sc2.WhenClauses.Select(w => (ScalarExpression?)w.ThenExpression).Append(sc2.ElseExpression).ToList());
                     var sb = new StringBuilder("CASE ").Append(Expr(sc2.InputExpression));
                     for (int i = 0; i < sc2.WhenClauses.Count; i++) sb.Append(" WHEN ").Append(Expr(sc2.WhenClauses[i].WhenExpression)).Append(" THEN ").Append(r[i]);
                     if (sc2.ElseExpression != null) sb.Append(" ELSE ").Append(r[^1]);
@@ -463,7 +463,7 @@ sealed partial class Gen
         return $"to_char({Ts(a[0])}, {Lit(p)})";
     }
 
-    string Coalesce(ScalarExpression a, ScalarExpression b)
+    string Coalesce(ScalarExpression a, ScalarExpression? b)
     {
         // ISNULL(x, y) has x's type
         char ca = Cat(a), cb = Cat(b);

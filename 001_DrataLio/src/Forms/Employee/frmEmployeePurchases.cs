@@ -12,8 +12,8 @@ namespace DrataLio.Forms.Employee
     /// <summary>
     /// مسحوبات الموظفين: goods an employee takes from a store. The lines (product, unit, quantity,
     /// price) go to Employee_Purchases / Employee_Purchase_Details unsettled, and each line takes
-    /// its quantity, converted to the smallest unit, out of Product_Qty (that store) and
-    /// Products.Prod_Qty, with a Products_Qty_History row of type EMPLOYEE_PURCHASE. The value is
+    /// its quantity out of the store through dbo.sp_AdjustProductStock (history type
+    /// EMPLOYEE_PURCHASE); a line the store cannot cover cancels the whole document. The value is
     /// deducted later by frmEmployeeSalarySettlement.
     /// </summary>
     public partial class frmEmployeePurchases : XtraForm
@@ -170,22 +170,16 @@ namespace DrataLio.Forms.Employee
                             foreach (DataRow line in dtLines.Rows)
                             {
                                 await db.ExecuteDataAsync(@"
-                                    DECLARE @Small decimal(18,3) = dbo.fn_GetProdSmallUnitQty(@Prod, @Unit, @Qty);
-                                    DECLARE @OldStore decimal(18,3) = (SELECT ISNULL(SUM(Qty), 0) FROM dbo.Product_Qty WHERE Prod_ID = @Prod AND Store_ID = @Store);
-                                    DECLARE @OldMaster decimal(18,3) = (SELECT ISNULL(Prod_Qty, 0) FROM dbo.Products WHERE Prod_ID = @Prod);
-                                    IF @OldStore < @Small
+                                    IF (SELECT ISNULL(SUM(Qty), 0) FROM dbo.Product_Qty WHERE Prod_ID = @Prod AND Store_ID = @Store)
+                                       < dbo.fn_GetProdSmallUnitQty(@Prod, @Unit, @Qty)
                                     BEGIN
                                         RAISERROR(@Msg, 16, 1);
                                         RETURN;
                                     END
                                     INSERT INTO dbo.Employee_Purchase_Details (Purchase_ID, Product_ID, Unit_Name, Quantity, Unit_Price, Total_Price)
                                     VALUES (@PurID, @Prod, @Unit, @Qty, @Price, @Total);
-                                    UPDATE dbo.Product_Qty SET Qty = Qty - @Small WHERE Prod_ID = @Prod AND Store_ID = @Store;
-                                    UPDATE dbo.Products SET Prod_Qty = Prod_Qty - @Small WHERE Prod_ID = @Prod;
-                                    INSERT INTO dbo.Products_Qty_History
-                                        (Prod_ID, Store_ID, Old_Store_Qty, New_Store_Qty, Diff_Qty, Old_Master_Qty, New_Master_Qty, Doc_Type, Doc_ID, User_Name, Change_Date, Notes)
-                                    VALUES (@Prod, @Store, @OldStore, @OldStore - @Small, -@Small, @OldMaster, @OldMaster - @Small,
-                                        N'EMPLOYEE_PURCHASE', @PurID, @User, GETDATE(), @HistNote);",
+                                    EXEC dbo.sp_AdjustProductStock @Prod_ID = @Prod, @Store_ID = @Store, @Unit_Name = @Unit, @Qty = @Qty,
+                                        @Operation = N'SUBTRACT', @Doc_Type = N'EMPLOYEE_PURCHASE', @Doc_ID = @PurID, @User_Name = @User, @Notes = @HistNote;",
                                     new Dictionary<string, object>
                                     {
                                         { "@PurID", purchaseId },

@@ -1,0 +1,94 @@
+using System;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+
+namespace DrataLio.Tests
+{
+    /// <summary>
+    /// Drives the program's forms as the user would: a UI thread with a message loop, the
+    /// handlers that the designer wires called by name, and message boxes answered by default.
+    /// </summary>
+    public static class Ui
+    {
+        /// <summary>Runs body on a UI thread that pumps messages until it finishes.</summary>
+        public static void Run(Func<Task> body, int timeoutMs = 120000)
+        {
+            TestDb.Use();
+            Exception error = null;
+            var thread = new Thread(() =>
+            {
+                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+                using (var closer = new System.Windows.Forms.Timer { Interval = 300 })
+                {
+                    closer.Tick += (s, e) => CloseMessageBoxes();
+                    closer.Start();
+                    try
+                    {
+                        Task task = body();
+                        var sw = Stopwatch.StartNew();
+                        while (!task.IsCompleted && sw.ElapsedMilliseconds < timeoutMs)
+                        {
+                            Application.DoEvents();
+                            Thread.Sleep(5);
+                        }
+                        if (!task.IsCompleted) error = new TimeoutException("UI test did not finish");
+                        else if (task.IsFaulted) error = task.Exception.InnerException;
+                    }
+                    catch (Exception ex) { error = ex; }
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            thread.Join();
+            if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
+        }
+
+        /// <summary>Lets the message loop run until cond holds (or fails after timeoutMs).</summary>
+        public static async Task Until(Func<bool> cond, int timeoutMs = 30000)
+        {
+            var sw = Stopwatch.StartNew();
+            while (!cond())
+            {
+                if (sw.ElapsedMilliseconds > timeoutMs) throw new TimeoutException("condition not reached");
+                await Task.Delay(20);
+            }
+        }
+
+        /// <summary>A private field of a form (its controls are fields).</summary>
+        public static T Get<T>(object owner, string name)
+        {
+            for (Type t = owner.GetType(); t != null; t = t.BaseType)
+            {
+                FieldInfo f = t.GetField(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+                if (f != null) return (T)f.GetValue(owner);
+            }
+            throw new MissingFieldException(owner.GetType().Name, name);
+        }
+
+        /// <summary>Calls a method by name (an event handler gets (null, EventArgs.Empty) when no arguments are given) and awaits it when it returns a Task.</summary>
+        public static async Task Call(object owner, string name, params object[] args)
+        {
+            MethodInfo m = null;
+            for (Type t = owner.GetType(); t != null && m == null; t = t.BaseType)
+                m = t.GetMethods(BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)
+                     .FirstOrDefault(x => x.Name == name && (args.Length == 0 || x.GetParameters().Length == args.Length));
+            if (m == null) throw new MissingMethodException(owner.GetType().Name, name);
+            if (args.Length == 0 && m.GetParameters().Length == 2) args = new object[] { null, EventArgs.Empty };
+            object result = m.Invoke(owner, args);
+            if (result is Task task) await task;
+        }
+
+        /// <summary>Answers a message box that the code opened (the default button), so no test waits for a user.</summary>
+        private static void CloseMessageBoxes()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
+                f.Close();
+        }
+    }
+}
