@@ -15,38 +15,62 @@ namespace DrataLio.Tests
     /// </summary>
     public static class Ui
     {
-        /// <summary>Runs body on a UI thread that pumps messages until it finishes.</summary>
+        private static readonly System.Collections.Concurrent.BlockingCollection<Action> work = new System.Collections.Concurrent.BlockingCollection<Action>();
+        private static Thread uiThread;
+
+        /// <summary>
+        /// Runs body on the one UI thread of the test run (Mono's WinForms keeps its windows to
+        /// one thread), pumping messages until it finishes; the forms it left open are closed.
+        /// </summary>
         public static void Run(Func<Task> body, int timeoutMs = 120000)
         {
             TestDb.Use();
-            Exception error = null;
-            var thread = new Thread(() =>
+            lock (work)
             {
-                SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-                using (var closer = new System.Windows.Forms.Timer { Interval = 300 })
+                if (uiThread == null)
                 {
-                    closer.Tick += (s, e) => CloseMessageBoxes();
-                    closer.Start();
-                    try
-                    {
-                        Task task = body();
-                        var sw = Stopwatch.StartNew();
-                        while (!task.IsCompleted && sw.ElapsedMilliseconds < timeoutMs)
-                        {
-                            Application.DoEvents();
-                            Thread.Sleep(5);
-                        }
-                        if (!task.IsCompleted) error = new TimeoutException("UI test did not finish");
-                        else if (task.IsFaulted) error = task.Exception.InnerException;
-                    }
-                    catch (Exception ex) { error = ex; }
-                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+                    uiThread = new Thread(Loop) { IsBackground = true };
+                    uiThread.SetApartmentState(ApartmentState.STA);
+                    uiThread.Start();
                 }
-            });
-            thread.SetApartmentState(ApartmentState.STA);
-            thread.Start();
-            thread.Join();
+            }
+            Task task = null;
+            Exception error = null;
+            using (var started = new ManualResetEventSlim())
+            {
+                work.Add(() =>
+                {
+                    try { task = body(); } catch (Exception ex) { error = ex; }
+                    started.Set();
+                });
+                started.Wait();
+            }
+            if (error == null && !task.Wait(timeoutMs)) error = new TimeoutException("UI test did not finish");
+            else if (error == null && task.IsFaulted) error = task.Exception.InnerException;
+            using (var closed = new ManualResetEventSlim())
+            {
+                work.Add(() =>
+                {
+                    foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+                    closed.Set();
+                });
+                closed.Wait();
+            }
             if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
+        }
+
+        private static void Loop()
+        {
+            SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
+            var closer = new System.Windows.Forms.Timer { Interval = 300 };
+            closer.Tick += (s, e) => CloseMessageBoxes();
+            closer.Start();
+            while (true)
+            {
+                while (work.TryTake(out Action a)) a();
+                Application.DoEvents();
+                Thread.Sleep(5);
+            }
         }
 
         /// <summary>Lets the message loop run until cond holds (or fails after timeoutMs).</summary>

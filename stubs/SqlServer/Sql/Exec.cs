@@ -276,6 +276,8 @@ public sealed partial class Engine
     static TsqlError Map(PostgresException pe, State? st = null)
     {
         string obj = pe.TableName ?? "";
+        string col = pe.ColumnName ?? "";
+        if (st != null && st.Table(obj)?.FirstOrDefault(c => c.Name.Equals(col, StringComparison.OrdinalIgnoreCase)) is { } cm) col = cm.Name;
         if (st != null && st.Cat.Display.TryGetValue(obj, out var disp)) obj = disp;
         switch (pe.SqlState)
         {
@@ -287,7 +289,7 @@ public sealed partial class Engine
                 }
             case "23503": return new TsqlError(547, $"The statement conflicted with the FOREIGN KEY constraint \"{pe.ConstraintName}\". The conflict occurred in database, table \"dbo.{obj}\". ({pe.MessageText})");
             case "23514": return new TsqlError(547, $"The statement conflicted with the CHECK constraint \"{pe.ConstraintName}\". The conflict occurred in table \"dbo.{obj}\".");
-            case "23502": return new TsqlError(515, $"Cannot insert the value NULL into column '{pe.ColumnName}', table 'dbo.{obj}'; column does not allow nulls. INSERT fails.");
+            case "23502": return new TsqlError(515, $"Cannot insert the value NULL into column '{col}', table 'dbo.{obj}'; column does not allow nulls. INSERT fails.");
             case "22012": return new TsqlError(8134, "Divide by zero error encountered.");
             case "22P02": case "22007": case "22008": return new TsqlError(245, "Conversion failed: " + pe.MessageText);
             case "22003": return new TsqlError(8115, "Arithmetic overflow error: " + pe.MessageText);
@@ -390,7 +392,10 @@ public sealed partial class Engine
             if (p <= 0 || p > 38)
             {
                 p = 38; sc = 0;
-                foreach (var row in rows) if (row[i] is decimal d) sc = Math.Max(sc, Math.Min((int)d.Scale, 18));
+                // no declared scale (sums, averages, quotients): the values' own, long fractions kept to 6–12 places
+                foreach (var row in rows)
+                    if (row[i] is decimal d)
+                        sc = Math.Max(sc, d.Scale <= 6 ? d.Scale : Math.Max(6, Math.Min(12, (int)(d / 1.000000000000000000000000000000000m).Scale)));
             }
             return new ColumnInfo(name, mt is "money" or "smallmoney" ? SqlType.Money : SqlType.Decimal, -1, (byte)p, (byte)sc);
         }
