@@ -179,6 +179,7 @@ namespace DrataLio
             // ribbonPageGroup8
             //
             ribbonPageGroup8.ItemLinks.Add(btnOpen_frmBackup);
+            ribbonPageGroup8.ItemLinks.Add(btnOpen_frmDeleteFromDatabase);
             ribbonPageGroup8.Name = "ribbonPageGroup8";
             //
             // btnOpen_frmBackup
@@ -502,6 +503,7 @@ namespace DrataLio
             btnOpen_frmDeleteFromDatabase.ItemAppearance.Pressed.TextOptions.WordWrap = DevExpress.Utils.WordWrap.Wrap;
             btnOpen_frmDeleteFromDatabase.Name = "btnOpen_frmDeleteFromDatabase";
             btnOpen_frmDeleteFromDatabase.RibbonStyle = DevExpress.XtraBars.Ribbon.RibbonItemStyles.Large;
+            btnOpen_frmDeleteFromDatabase.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(btnOpen_frmDeleteFromDatabase_ItemClick);
             //
             // btnOpen_frmImportFromExcell
             //

@@ -55,6 +55,9 @@ namespace DrataLio
         private void btnOpen_frmBackup_ItemClick(object sender, ItemClickEventArgs e)
             => ShowDialogWithPermission(() => new Forms.frmBackupRestore(), "System", "BackupDB");
 
+        private void btnOpen_frmDeleteFromDatabase_ItemClick(object sender, ItemClickEventArgs e)
+            => ShowDialogWithPermission(() => new frmDeleteFromDatabase(), "Settings", "AdminTools");
+
         private void barButtonItem144_Misc_ItemClick(object sender, ItemClickEventArgs e)
             => ShowDialogWithPermission(() => new Forms.AdminTools.frmUpdateChecker(), "", "");
 

@@ -615,6 +615,7 @@ namespace DrataLio
             // 
             btnOpen_frmEmployeePayMosta7aqat.Caption = "سداد المستحقات";
             btnOpen_frmEmployeePayMosta7aqat.Id = 55;
+            btnOpen_frmEmployeePayMosta7aqat.ItemClick += new DevExpress.XtraBars.ItemClickEventHandler(btnOpen_frmEmployeePayMosta7aqat_ItemClick);
             btnOpen_frmEmployeePayMosta7aqat.ImageOptions.Image = global::DrataLio.Properties.Resources.EmployeePayments;
             btnOpen_frmEmployeePayMosta7aqat.ItemAppearance.Hovered.Font = new System.Drawing.Font("29LT Bukra Regular", 8F);
             btnOpen_frmEmployeePayMosta7aqat.ItemAppearance.Hovered.Options.UseFont = true;

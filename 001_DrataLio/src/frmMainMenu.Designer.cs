@@ -34,7 +34,7 @@ namespace DrataLio
         void tileItem13_ItemClick(object sender, DevExpress.XtraEditors.TileItemEventArgs e)
         {
 
-            clsFillData.OpenMdiForm<Forms.Returns.frmReturnManagments>(this.MdiParent, "Returns", "ReturnManagment");
+            clsFillData.OpenMdiForm<Forms.Returns.frmReturnManagments>(this.MdiParent, "Returns", "Returns_");
         }
 
         void tileItem14_ItemClick(object sender, DevExpress.XtraEditors.TileItemEventArgs e)

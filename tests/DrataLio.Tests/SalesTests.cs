@@ -11,7 +11,7 @@ namespace DrataLio.Tests
 {
     public class SalesTests
     {
-        private static readonly Database Db = new Database();
+        private static Database Db => new Database();
 
         private static DataTable Q(string sql, params object[] args)
         {
@@ -88,5 +88,250 @@ namespace DrataLio.Tests
             Assert.Equal(18m, Dec("SELECT SUM(Buy_Price) FROM Sale_Profits WHERE Order_ID = @p0", id));
             Assert.Equal(0, Q("SELECT 1 FROM Customers_Money WHERE SaleOrder_ID = @p0", id).Rows.Count);
         });
-    }
+    
+        private static async Task<int> FillInvoice(frmInvoiceSale inv, params string[] barcodes)
+        {
+            foreach (var b in barcodes) await Ui.Call(inv, "ProcessBarcodeAsync", b);
+            return int.Parse(Ui.Get<DevExpress.XtraEditors.TextEdit>(inv, "txtInvoiceId").Text);
+        }
+
+        private static int AddCustomer(string name)
+        {
+            int id = (int)Dec("SELECT ISNULL(MAX(Cust_ID), 0) + 1 FROM Customers");
+            Q("INSERT INTO Customers (Cust_ID, Cust_Name, Account) VALUES (@p0, @p1, 0)", id, name);
+            return id;
+        }
+
+        [Fact]
+        public void Sale_invoice_credit_wholesale_with_vat_and_discount_books_the_debt() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            string a = Uniq("CA"), b = Uniq("CB");
+            AddProduct(a, 10, 4, 6, 5); AddProduct(b, 10, 10, 15, 12);
+            int cust = AddCustomer(Uniq("زبون"));
+            decimal safe0 = Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1");
+
+            var inv = await OpenSaleInvoice(main);
+            int id = await FillInvoice(inv, a, a, b);
+            Ui.Get<DevExpress.XtraEditors.RadioGroup>(inv, "rgSaleType").EditValue = 2;   // wholesale: 2 x 5 + 12
+            await Ui.Until(() => Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(inv, "gridViewItems").GetRowCellValue(1, "Price") is decimal p && p == 12m);
+            Ui.Get<DevExpress.XtraEditors.ToggleSwitch>(inv, "tglVat").IsOn = true;       // 12 %
+            Ui.Get<DevExpress.XtraEditors.ToggleSwitch>(inv, "tglDiscountType").IsOn = false;   // an amount, not %
+            Ui.Get<DevExpress.XtraEditors.SpinEdit>(inv, "spnGlobalDiscountValue").EditValue = 2.2m;
+            await Ui.Call(inv, "btnApplyGlobalDiscount_Click");                          // 1.0 and 1.2 off
+            Ui.Get<DevExpress.XtraEditors.ToggleSwitch>(inv, "tglIsCredit").IsOn = true;
+            Ui.Get<DevExpress.XtraEditors.BaseEdit>(inv, "cbxCustomer").EditValue = cust;
+            ConfirmPaymentWhenShown(10m);
+            await Ui.Call(inv, "SaveAndPayAsync");
+
+            Assert.Equal(2, Convert.ToInt32(Q("SELECT SaleTypeID FROM Sale WHERE SaleOrder_ID = @p0", id).Rows[0][0]));
+            Assert.Equal("5.00/1.00/1.08/10.08 12.00/1.20/1.30/12.10", string.Join(" ", Q("SELECT Sale_Price, Discount, Tax_Value, Total FROM Sale_Details WHERE Order_ID = @p0 ORDER BY LineNum", id).Rows.Cast<DataRow>().Select(r => string.Join("/", r.ItemArray))));
+            Assert.Equal(22.18m, Dec("SELECT SUM(Total) FROM Sale_Details WHERE Order_ID = @p0", id));   // 9 + 1.08 and 10.8 + 1.30
+            Assert.Equal(12.18m, Dec("SELECT Remaining_Money FROM Customers_Money WHERE SaleOrder_ID = @p0 AND Cust_ID = @p1", id, cust));
+            Assert.Equal(10m, Dec("SELECT Paid_Money FROM Customers_Paid WHERE Order_ID = @p0", id));
+            Assert.Equal(safe0 + 10m, Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1"));
+            Assert.Equal(2.38m, Dec("SELECT Total_Tax FROM Taxes_Report WHERE Bill_ID = @p0 AND Bill_Type = N'فاتورة مبيعات'", id));
+        });
+
+        [Fact]
+        public void Sale_invoice_in_the_second_currency_stores_system_currency_money() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            string a = Uniq("LA");
+            AddProduct(a, 10, 4, 6);
+            decimal safe0 = Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1");
+
+            var inv = await OpenSaleInvoice(main);
+            Ui.Get<DevExpress.XtraEditors.BaseEdit>(inv, "cbxCurrency").EditValue = 2;   // 89500 a dollar
+            int id = await FillInvoice(inv, a);
+            ConfirmPaymentWhenShown();
+            await Ui.Call(inv, "SaveAndPayAsync");
+
+            var row = Q("SELECT Sale_Price, Curr_ID, Madfo3 FROM Sale_Details WHERE Order_ID = @p0", id).Rows[0];
+            Assert.Equal(6m * 89500m, Convert.ToDecimal(row["Sale_Price"]));
+            Assert.Equal(2, Convert.ToInt32(row["Curr_ID"]));
+            Assert.Equal(6m, Convert.ToDecimal(row["Madfo3"]));
+            Assert.Equal(safe0 + 6m, Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1"));
+        });
+
+        [Fact]
+        public void Sale_invoice_refuses_a_product_without_stock_and_an_empty_customer() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            string a = Uniq("ZA"), b = Uniq("ZB");
+            AddProduct(a, 0, 4, 6); AddProduct(b, 1, 4, 6);
+            var inv = await OpenSaleInvoice(main);
+            int id = await FillInvoice(inv, a, b, b);   // a has no stock, b only one
+            var items = Ui.Get<System.ComponentModel.BindingList<CLS.CLS_SALEINV>>(inv, "_itemList");
+            Assert.Single(items);
+            Assert.Equal(1m, items[0].Qty);
+
+            Ui.Get<DevExpress.XtraEditors.BaseEdit>(inv, "cbxCustomer").EditValue = null;
+            await Ui.Call(inv, "SaveAndPayAsync");
+            Assert.Empty(Application.OpenForms.OfType<frmInvoicePayment>());
+            Assert.Equal(0, Q("SELECT 1 FROM Sale WHERE SaleOrder_ID = @p0", id).Rows.Count);
+        });
+
+        [Fact]
+        public void Saved_sale_invoice_is_edited_and_deleted_from_the_sales_report() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            string a = Uniq("EA"), b = Uniq("EB");
+            int pa = AddProduct(a, 10, 4, 6), pb = AddProduct(b, 10, 10, 15);
+            decimal safe0 = Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1");
+            var inv = await OpenSaleInvoice(main);
+            int id = await FillInvoice(inv, a, b);
+            ConfirmPaymentWhenShown();
+            await Ui.Call(inv, "SaveAndPayAsync");
+
+            await Ui.Call(main, "btnOpen_frmSaleReports_ItemClick", null, null);
+            var rep = main.MdiChildren.OfType<frmSaleReports>().Single();
+            var view = Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(rep, "GRD_MAIN");
+            await Ui.Until(() => FindRow(view, id) >= 0);
+            view.FocusedRowHandle = FindRow(view, id);
+
+            await Ui.Call(rep, "OpenEditInvoice");
+            var edit = Application.OpenForms.OfType<frmInvoiceSale>().Single(f => f.IsEditMode);
+            await Ui.Call(edit, "ProcessBarcodeAsync", a);           // a: 1 -> 2
+            ConfirmPaymentWhenShown();
+            await Ui.Call(edit, "SaveAndPayAsync");
+            Assert.Equal(2m, Dec("SELECT Sale_Qty FROM Sale_Details WHERE Order_ID = @p0 AND Prod_ID = @p1", id, pa));
+            Assert.Equal(8m, Dec("SELECT Qty FROM Product_Qty WHERE Prod_ID = @p0 AND Store_ID = 1", pa));
+            Assert.Equal(safe0 + 27m, Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1"));
+
+            await rep.LoadSalesReportAsync();
+            view.FocusedRowHandle = FindRow(view, id);
+            await Ui.Call(rep, "DeleteSelectedInvoiceAsync");
+            Assert.Equal(0, Q("SELECT 1 FROM Sale_Details WHERE Order_ID = @p0", id).Rows.Count);
+            Assert.Equal(10m, Dec("SELECT Qty FROM Product_Qty WHERE Prod_ID = @p0 AND Store_ID = 1", pa));
+            Assert.Equal(10m, Dec("SELECT Prod_Qty FROM Products WHERE Prod_ID = @p0", pb));
+            Assert.Equal(safe0, Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1"));
+        });
+
+        private static int FindRow(DevExpress.XtraGrid.Views.Grid.GridView view, int orderId)
+        {
+            for (int i = 0; i < view.RowCount; i++)
+                if (Convert.ToInt32(view.GetRowCellValue(i, "OID")) == orderId) return i;
+            return -1;
+        }
+
+        [Fact]
+        public void Sale_invoice_prints_8cm_or_A4_by_the_terminal_setting_and_the_drawer_fails_soft() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            string a = Uniq("PA");
+            AddProduct(a, 10, 4, 6);
+            var inv = await OpenSaleInvoice(main);
+            int id = await FillInvoice(inv, a);
+            ConfirmPaymentWhenShown();
+            await Ui.Call(inv, "SaveAndPayAsync");                 // the confirm dialog answers "print"
+            Assert.IsType<Forms.Invoices.RPT_SL_8CM_Modern>(DevExpress.XtraReports.UI.XtraReport.LastCreated);
+            Assert.Contains(DevExpress.XtraReports.UI.XtraReport.LastCreated.GetRenderedLines(), l => l.Contains(a));
+
+            var cfg = CLS.TerminalConfigManager.Load(); string kind = cfg.SalePrintKind;
+            cfg.SalePrintKind = "A4";
+            CLS.TerminalConfigManager.Save(cfg);
+            try
+            {
+                await Ui.Call(inv, "PrintLastInvoice");
+                Assert.IsType<RPT.RPT_SL_A4>(DevExpress.XtraReports.UI.XtraReport.LastCreated);
+                Assert.Contains(DevExpress.XtraReports.UI.XtraReport.LastCreated.GetRenderedLines(), l => l.Contains(a));
+            }
+            finally { cfg.SalePrintKind = kind; CLS.TerminalConfigManager.Save(cfg); }
+
+            await Ui.Call(inv, "btnOpenDrawer_Click");           // no receipt printer here: a warning, no exception
+        });
+
+        [Fact]
+        public void Touch_pos_sells_by_barcode_and_tile_holds_recalls_and_pays() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            string a = Uniq("TA"), b = Uniq("TB");
+            int pa = AddProduct(a, 10, 4, 6), pb = AddProduct(b, 10, 10, 15);
+            int cust = AddCustomer(Uniq("زبون"));
+            await Ui.Call(main, "btnOpen_frmPOS_ItemClick", null, null);
+            var pos = main.MdiChildren.OfType<Forms.Invoices.frmPos>().Single();
+            var tiles = Ui.Get<DevExpress.XtraGrid.Views.Tile.TileView>(pos, "tileViewCatalog");
+            await Ui.Until(() => !Ui.Get<bool>(pos, "_isLoading") && tiles.RowCount > 0);
+            var cart = Ui.Get<System.Collections.IList>(pos, "_cartItems");
+
+            await Ui.Call(pos, "AddProductByBarcode", a);
+            await Ui.Call(pos, "AddProductByBarcode", a);
+            int tile = Enumerable.Range(0, tiles.RowCount).First(r => Convert.ToInt32(tiles.GetRowCellValue(r, "Prod_ID")) == pb);
+            var item = (DevExpress.XtraGrid.Views.Tile.TileViewItem)Activator.CreateInstance(typeof(DevExpress.XtraGrid.Views.Tile.TileViewItem),
+                System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new object[] { tile }, null);
+            await Ui.Call(pos, "tileViewCatalog_ItemClick", tiles, new DevExpress.XtraGrid.Views.Tile.TileViewItemClickEventArgs(item));
+            Assert.Equal(2, cart.Count);
+
+            await Ui.Call(pos, "HoldCurrentOrderAsync");
+            Assert.Equal(0, cart.Count);
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += async (s, e) =>
+            {
+                var hold = Application.OpenForms.OfType<Forms.Invoices.frmPosHoldOrders>().FirstOrDefault(f => f.Visible);
+                var v = hold == null ? null : Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(hold, "gridViewHoldOrders");
+                if (v == null || v.RowCount == 0) return;
+                timer.Stop();
+                v.FocusedRowHandle = Enumerable.Range(0, v.RowCount).OrderBy(r => Convert.ToInt32(v.GetRowCellValue(r, "HoldId"))).Last();
+                await Ui.Call(hold, "RecallSelectedOrderAsync");
+            };
+            timer.Start();
+            await Ui.Call(pos, "RecallOrder");
+            Assert.Equal(2, cart.Count);
+
+            // on credit the general cash customer is refused, a named customer is not
+            Ui.Get<DevExpress.XtraEditors.ToggleSwitch>(pos, "tglIsCredit").IsOn = true;
+            int next = (int)Dec("SELECT ISNULL(MAX(SaleOrder_ID), 0) + 1 FROM Sale");
+            await Ui.Call(pos, "ProcessPaymentAndCheckoutAsync");
+            Assert.Equal(0, Q("SELECT 1 FROM Sale WHERE SaleOrder_ID = @p0", next).Rows.Count);
+            Ui.Get<DevExpress.XtraEditors.BaseEdit>(pos, "cbxCustomer").EditValue = cust;
+            ConfirmPaymentWhenShown(5m);
+            await Ui.Call(pos, "ProcessPaymentAndCheckoutAsync");
+
+            int id = Convert.ToInt32(Q("SELECT MAX(SaleOrder_ID) FROM Sale").Rows[0][0]);
+            Assert.Equal(12m, Dec("SELECT Total FROM Sale_Details WHERE Order_ID = @p0 AND Prod_ID = @p1", id, pa));
+            Assert.Equal(9m, Dec("SELECT Prod_Qty FROM Products WHERE Prod_ID = @p0", pb));
+            Assert.Equal(22m, Dec("SELECT Remaining_Money FROM Customers_Money WHERE SaleOrder_ID = @p0 AND Cust_ID = @p1", id, cust));
+            Assert.Equal(0, cart.Count);
+        });
+
+        [Fact]
+        public void Sale_offer_is_saved_printed_and_converted_to_an_invoice() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            string a = Uniq("OA"), b = Uniq("OB");
+            int pa = AddProduct(a, 10, 4, 6), pb = AddProduct(b, 10, 10, 15);
+            int cust = AddCustomer(Uniq("زبون"));
+            await Ui.Call(main, "barbtn_SaleOffers_ItemClick", null, null);
+            var mgmt = main.MdiChildren.OfType<Forms.Invoices.frmSaleOffersManagement>().Single();
+            await Ui.Call(mgmt, "OpenNewOffer");
+            var offer = main.MdiChildren.OfType<Forms.Invoices.frmSaleOffer>().Single();
+            await Ui.Until(() => offer.CurrentOfferId > 0 && !Ui.Get<bool>(offer, "_isLoadingData"));
+
+            await Ui.Call(offer, "AddProductByBarcodeAsync", a);
+            await Ui.Call(offer, "AddProductByBarcodeAsync", a);
+            await Ui.Call(offer, "AddProductByBarcodeAsync", b);
+            Assert.False(await offer.SaveOfferAsync());             // no customer yet
+            Ui.Get<DevExpress.XtraEditors.BaseEdit>(offer, "slkCustomer").EditValue = cust;
+            Assert.True(await offer.SaveOfferAsync());
+            int offerId = offer.CurrentOfferId;
+            Assert.Equal(27m, Dec("SELECT TotalAmount FROM SaleOffers WHERE OfferId = @p0", offerId));
+            Assert.Equal(2, Q("SELECT 1 FROM SaleOfferDetails WHERE OfferId = @p0", offerId).Rows.Count);
+
+            await Ui.Call(offer, "PrintOffer", offerId);
+            Assert.Contains(DevExpress.XtraReports.UI.XtraReport.LastCreated.GetRenderedLines(), l => l.Contains(b));
+
+            await Ui.Call(offer, "ConvertToSaleInvoiceAsync");
+            var inv = main.MdiChildren.OfType<frmInvoiceSale>().Single();
+            await Ui.Until(() => Ui.Get<System.ComponentModel.BindingList<CLS.CLS_SALEINV>>(inv, "_itemList").Count == 2);
+            int id = int.Parse(Ui.Get<DevExpress.XtraEditors.TextEdit>(inv, "txtInvoiceId").Text);
+            ConfirmPaymentWhenShown();
+            await Ui.Call(inv, "SaveAndPayAsync");
+            Assert.Equal(27m, Dec("SELECT SUM(Total) FROM Sale_Details WHERE Order_ID = @p0", id));
+            Assert.Equal(8m, Dec("SELECT Prod_Qty FROM Products WHERE Prod_ID = @p0", pa));
+            var st = Q("SELECT Status, ConvertedSaleInvoiceId FROM SaleOffers WHERE OfferId = @p0", offerId).Rows[0];
+            Assert.Equal("Converted", st["Status"]);
+            Assert.Equal(id, Convert.ToInt32(st["ConvertedSaleInvoiceId"]));
+        });
+}
 }

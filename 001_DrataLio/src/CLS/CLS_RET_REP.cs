@@ -9,7 +9,7 @@ namespace DrataLio.CLS
     {
         public int RetOrder_ID { get; set; }
         public DateTime Ret_Date { get; set; }
-        public string Order_ID { get; set; }
+        public int? Order_ID { get; set; }
         public string Ret_Type { get; set; }
         public string CUS { get; set; }
         public string SUP { get; set; }

@@ -72,7 +72,7 @@ namespace DrataLio.Forms
 
                     // ✅ Calculate tax and totals
                     decimal taxValue = price * (spVat.Value / 100m);
-                    decimal priceWithTax = price + (spVat.Value / 100m);
+                    decimal priceWithTax = price + taxValue;
                     decimal totalWithTax = priceWithTax * quantity;
 
                     // ✅ Get product cost by unit conversion

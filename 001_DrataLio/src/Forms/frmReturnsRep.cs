@@ -722,9 +722,9 @@ namespace DrataLio.Forms
                     return;
                 }
 
-                // Printing goes by the Ret_Type stored for the return ("S" sale, "P" purchase),
-                // not by the toggle. Any other value is logged and refused.
-                switch (Ret_Type)
+                // Printing goes by the Ret_Type stored for the return (text naming مبيعات for a
+                // sale, مشتريات for a purchase), not by the toggle. Any other value is logged and refused.
+                switch (Ret_Type.Contains("مشتريات") ? "P" : Ret_Type.Contains("مبيعات") ? "S" : Ret_Type)
                 {
                     case "S":
                         clsFillData.PrintReturnSaleInv(retId);

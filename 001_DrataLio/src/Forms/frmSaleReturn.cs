@@ -302,7 +302,7 @@ namespace DrataLio.Forms
             dt = db.readDataV2("select * from Product_Unit where Prod_ID=@ProdID And Unit_Name=@UnitName", unitParameters);
             // Column index 3 of Product_Unit is read by position. If no unit row matches, Rows[0]
             // throws.
-            txtQTY_M.EditValue = dt.Rows[0][3].ToString();
+            txtQTY_M.EditValue = Convert.ToInt32(dt.Rows[0][3]).ToString();
             // The return quantity in base units is the units-per-main value times the chosen
             // quantity. Example: 12 per carton × 2 = 24.
             txtRET_QTY.EditValue = Convert.ToInt32(txtQTY_M.EditValue) * nud_ReturnQty.Value;
@@ -393,7 +393,7 @@ Convert.ToDecimal(txt_Price.Text) * nud_ReturnQty.Value;
                 { "@RetDate", date },
                 { "@RetType", line }
             };
-            db.readDataV2("insert into Returns (Ret_Date,Ret_Type) values(@RetDate, @RetType)", returnParameters);
+            db.readDataV2("insert into Returns (RetOrder_ID,Ret_Date,Ret_Type) values((select ISNULL(MAX(RetOrder_ID), 0) + 1 from Returns), @RetDate, @RetType)", returnParameters);
             dtt.Clear();
             // The new return's id is taken as the highest RetOrder_ID in Returns, so it assumes no
             // other insert into Returns happens between the insert above and this query.
@@ -437,10 +437,9 @@ Convert.ToDecimal(txt_Price.Text) * nud_ReturnQty.Value;
                     { "@CurrID", currID },
                     { "@CurrFactor", currFactor }
                 };
-                // Positional INSERT with no column list: the value order must match the
-                // Returns_Details column order exactly. @Price is passed twice, and the two
-                // literal zeros and the NULL fill fixed columns.
-                db.readDataV2("INSERT INTO Returns_Details VALUES ( @RetOrderID, @OrderID, @ProdID, @ProdName, @Unit, @Qty, @Price, @Tax, @Price, @Tot, @Sum, 0, 0, @RetDate, @RetTime, NULL, @CustName, @UserName, @CurrID, @CurrFactor)", insertParameters);
+                // @Price is passed twice (price and price with tax), and the two literal zeros
+                // (paid, remaining) and the NULL (supplier) fill fixed columns.
+                db.readDataV2("INSERT INTO Returns_Details (RetOrder_ID, Order_ID, Prod_ID, Prod_Name, Unit_Name, Ret_Qty, Ret_Price, Tax_Value, Price_Tax, Total, BillTotal, Madfo3, Baqy, Ret_Date, [Time], Sup_Name, Cust_Name, User_Name, Curr_ID, Curr_Factor) VALUES ( @RetOrderID, @OrderID, @ProdID, @ProdName, @Unit, @Qty, @Price, @Tax, @Price, @Tot, @Sum, 0, 0, @RetDate, @RetTime, NULL, @CustName, @UserName, @CurrID, @CurrFactor)", insertParameters);
             }
             // Clearing the list at the end resets the return grid, so pressing save again does not
             // write the same lines twice. The invoice and customer selection are kept.

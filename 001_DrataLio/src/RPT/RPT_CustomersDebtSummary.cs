@@ -6,8 +6,9 @@ using DrataLio.CLS;
 namespace DrataLio.RPT
 {
     /// <summary>
-    /// Customers who still owe money: the amounts left unpaid on their invoices
-    /// (Customers_Money) less what they paid later (Customers_Paid), largest balance first.
+    /// Customers who still owe money: the opening balance and the amounts left unpaid on their
+    /// invoices (Customers_Money) less what they paid later by voucher (Customers_Paid), largest
+    /// balance first.
     /// </summary>
     public partial class RPT_CustomersDebtSummary : DevExpress.XtraReports.UI.XtraReport
     {
@@ -21,8 +22,8 @@ namespace DrataLio.RPT
         protected virtual string DocSql => @"
             SELECT t.Party_ID, t.Party_Name, t.Phone, t.Total_Due, t.Total_Paid, t.Total_Due - t.Total_Paid AS Balance
             FROM (SELECT c.Cust_ID AS Party_ID, c.Cust_Name AS Party_Name, c.Cust_Phone AS Phone,
-                         ISNULL((SELECT SUM(m.Remaining_Money) FROM dbo.Customers_Money m WHERE m.Cust_Name = c.Cust_Name), 0) AS Total_Due,
-                         ISNULL((SELECT SUM(p.Paid_Money) FROM dbo.Customers_Paid p WHERE p.Cust_Name = c.Cust_Name), 0) AS Total_Paid
+                         ISNULL(c.Account, 0) + ISNULL((SELECT SUM(m.Remaining_Money) FROM dbo.Customers_Money m WHERE m.Cust_Name = c.Cust_Name), 0) AS Total_Due,
+                         ISNULL((SELECT SUM(p.Paid_Money) FROM dbo.Customers_Paid p WHERE p.Cust_Name = c.Cust_Name AND p.RV_ID IS NOT NULL AND ISNULL(p.Order_ID, 0) = 0), 0) AS Total_Paid
                   FROM dbo.Customers c) t
             WHERE t.Total_Due - t.Total_Paid > 0
             ORDER BY Balance DESC";

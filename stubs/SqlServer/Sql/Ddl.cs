@@ -64,7 +64,7 @@ public sealed partial class Engine
                         var t = TypeInfo.Of(ac.DataType);
                         await NonQuery(st, $"ALTER TABLE {Gen.Q(tn)} ALTER COLUMN {Gen.Q(cn)} TYPE {t.Pg} USING {Gen.Q(cn)}::text::{t.Pg}", null, ct);
                         await NonQuery(st, $"UPDATE tsql.columns SET type = '{t.Tsql}' WHERE tbl = '{Esc(tn)}' AND col = '{Esc(cn)}'", null, ct);
-                        Invalidate(st);
+                        await Invalidate(st, ct);
                     }
                     if (ac.AlterTableAlterColumnOption == AlterTableAlterColumnOption.NoOptionDefined && ac.Collation == null)
                     {
@@ -82,7 +82,7 @@ public sealed partial class Engine
                         await NonQuery(st, $"ALTER TABLE {Gen.Q(tn)} DROP {what} {(el.IsIfExists ? "IF EXISTS " : "")}{Gen.Q(el.Name.Value)}", null, ct);
                         if (what == "COLUMN") await NonQuery(st, $"DELETE FROM tsql.columns WHERE tbl = '{Esc(tn)}' AND col = '{Esc(el.Name.Value)}'", null, ct);
                     }
-                    Invalidate(st);
+                    await Invalidate(st, ct);
                     return true;
                 }
             case CreateIndexStatement ci:
@@ -127,8 +127,12 @@ public sealed partial class Engine
                     var names = vs.Columns.Count > 0 ? vs.Columns.Select(c => c.Value).ToList()
                         : (q.QueryExpression as QuerySpecification ?? FirstSpec(q.QueryExpression))?.SelectElements.OfType<SelectScalarExpression>()
                             .Select(e => e.ColumnName?.Value ?? (e.Expression as ColumnReferenceExpression)?.MultiPartIdentifier?.Identifiers[^1].Value ?? "").Where(n => n != "").ToList() ?? new();
+                    // tinyint columns (PostgreSQL has only smallint) are known from the view's select list
+                    var tiny = vs.Columns.Count > 0 ? new HashSet<string>() : (q.QueryExpression as QuerySpecification ?? FirstSpec(q.QueryExpression))?.SelectElements.OfType<SelectScalarExpression>()
+                        .Where(e => g.IsTiny(e.Expression)).Select(e => e.ColumnName?.Value ?? (e.Expression as ColumnReferenceExpression)?.MultiPartIdentifier?.Identifiers[^1].Value ?? "")
+                        .ToHashSet(StringComparer.OrdinalIgnoreCase) ?? new();
                     int ord = 0;
-                    await SaveColumns(st, vn, names.Select(n => new ColMeta(vn.ToLowerInvariant(), n, st.Column(n.ToLowerInvariant())?.Type ?? "", ++ord, false, false)).ToList(), true, ct);
+                    await SaveColumns(st, vn, names.Select(n => new ColMeta(vn.ToLowerInvariant(), n, tiny.Contains(n) ? "tinyint" : st.Column(n.ToLowerInvariant())?.Type ?? "", ++ord, false, false)).ToList(), true, ct);
                     await SaveObject(st, vn, "V", null, ct);
                     return true;
                 }
@@ -165,6 +169,9 @@ public sealed partial class Engine
             case DropDatabaseStatement dd:
                 foreach (var d in dd.Databases)
                 {
+                    if (st.S.Database.Equals(d.Value, StringComparison.OrdinalIgnoreCase))
+                        throw new TsqlError(3702, $"Cannot drop database \"{d.Value}\" because it is currently in use.");
+                    // other sessions' connections to it are closed (FORCE), as after SET SINGLE_USER WITH ROLLBACK IMMEDIATE
                     await OnServer($"DROP DATABASE {(dd.IsIfExists ? "IF EXISTS " : "")}{Gen.Q(d.Value)} WITH (FORCE)", ct);
                     ready.TryRemove(d.Value.ToLowerInvariant(), out _); cats.TryRemove(d.Value.ToLowerInvariant(), out _);
                 }
@@ -205,7 +212,7 @@ public sealed partial class Engine
         foreach (var c in cols)
             sb.Append($"INSERT INTO tsql.columns VALUES ('{Esc(table)}', '{Esc(c.Name)}', '{c.Name.Replace("'", "''")}', '{c.Type}', {c.Ord}, {c.Ident}, {c.Computed});");
         await NonQuery(st, sb.ToString(), null, ct);
-        Invalidate(st);
+        await Invalidate(st, ct);
         st.Cat = await CatAsync(st, ct);
     }
 
@@ -218,14 +225,14 @@ public sealed partial class Engine
             cmd.Parameters.AddWithValue("d", name); cmd.Parameters.AddWithValue("t", (object?)def ?? DBNull.Value);
             await Guard(st, () => cmd.ExecuteNonQueryAsync(ct), ct);
         }
-        Invalidate(st);
+        await Invalidate(st, ct);
         st.Cat = await CatAsync(st, ct);
     }
 
     async Task DropObject(State st, string name, CancellationToken ct)
     {
         await NonQuery(st, $"DELETE FROM tsql.objects WHERE name = '{Esc(name)}'; DELETE FROM tsql.columns WHERE tbl = '{Esc(name)}'", null, ct);
-        Invalidate(st);
+        await Invalidate(st, ct);
         st.Cat = await CatAsync(st, ct);
     }
 

@@ -94,23 +94,30 @@ sealed partial class Gen
         return $"ctid IN (SELECT ctid FROM {Target(target, out _)}{(where != "" ? " WHERE " + where : "")} LIMIT {Expr(top.Expression)})";
     }
 
-    /// <summary>The exposed name of the UPDATE/DELETE target inside FROM, when the statement has FROM.</summary>
-    static NamedTableReference? FindTarget(IList<TableReference> refs, string name)
+    /// <summary>The exposed name of the UPDATE/DELETE target inside FROM, when the statement has FROM:
+    /// a table (by alias or name) or a table variable (by alias, or the variable itself).</summary>
+    static TableReference? FindTarget(IList<TableReference> refs, TableReference target)
     {
+        string? name = (target as NamedTableReference)?.SchemaObject.BaseIdentifier.Value;
+        string? var = (target as VariableTableReference)?.Variable.Name;
         foreach (var r in refs)
         {
             switch (r)
             {
                 case NamedTableReference nt:
-                    if (nt.Alias?.Value.Equals(name, StringComparison.OrdinalIgnoreCase) == true ||
-                        (nt.Alias == null && nt.SchemaObject.BaseIdentifier.Value.Equals(name, StringComparison.OrdinalIgnoreCase))) return nt;
+                    if (name != null && (nt.Alias?.Value.Equals(name, StringComparison.OrdinalIgnoreCase) == true ||
+                        (nt.Alias == null && nt.SchemaObject.BaseIdentifier.Value.Equals(name, StringComparison.OrdinalIgnoreCase)))) return nt;
+                    break;
+                case VariableTableReference vt:
+                    if ((name != null && vt.Alias?.Value.Equals(name, StringComparison.OrdinalIgnoreCase) == true) ||
+                        (var != null && vt.Variable.Name.Equals(var, StringComparison.OrdinalIgnoreCase))) return vt;
                     break;
                 case JoinTableReference j:
-                    var x = FindTarget(new[] { j.FirstTableReference, j.SecondTableReference }, name);
+                    var x = FindTarget(new[] { j.FirstTableReference, j.SecondTableReference }, target);
                     if (x != null) return x;
                     break;
                 case JoinParenthesisTableReference jp:
-                    var y = FindTarget(new[] { jp.Join }, name);
+                    var y = FindTarget(new[] { jp.Join }, target);
                     if (y != null) return y;
                     break;
             }
@@ -118,18 +125,26 @@ sealed partial class Gen
         return null;
     }
 
+    /// <summary>The target found in FROM: its PostgreSQL table, the name it is known by in FROM, and its catalog name.</summary>
+    (string Table, string Exposed, string? Lower) TargetIn(TableReference tr) => tr switch
+    {
+        NamedTableReference nt => (TableName(nt.SchemaObject), nt.Alias?.Value ?? nt.SchemaObject.BaseIdentifier.Value, nt.SchemaObject.BaseIdentifier.Value.ToLowerInvariant()),
+        VariableTableReference vt => (Q(ctx.TableVar(vt.Variable.Name.TrimStart('@').ToLowerInvariant())), vt.Alias?.Value ?? ctx.TableVar(vt.Variable.Name.TrimStart('@').ToLowerInvariant()), null),
+        _ => throw new TsqlError(102, "Unsupported DML target")
+    };
+
     public string Update(UpdateSpecification s, WithCtesAndXmlNamespaces? with)
     {
         var sb = new StringBuilder(Ctes(with)).Append("UPDATE ");
         string? alias = null;
         string where = s.WhereClause?.SearchCondition != null ? Bool(s.WhereClause.SearchCondition) : "";
         string? from = null;
-        var tr = s.FromClause != null && s.Target is NamedTableReference nt0 ? FindTarget(s.FromClause.TableReferences, nt0.SchemaObject.BaseIdentifier.Value) : null;
+        var tr = s.FromClause != null ? FindTarget(s.FromClause.TableReferences, s.Target) : null;
         if (tr != null)
         {
-            string exposed = tr.Alias?.Value ?? tr.SchemaObject.BaseIdentifier.Value;
-            sb.Append(TableName(tr.SchemaObject)).Append(" AS \"__u\"");
-            TargetTable = tr.SchemaObject.BaseIdentifier.Value.ToLowerInvariant();
+            var (table, exposed, lower) = TargetIn(tr);
+            sb.Append(table).Append(" AS \"__u\"");
+            TargetTable = lower;
             from = From(s.FromClause!.TableReferences);
             where = $"\"__u\".ctid = {Q(exposed)}.ctid" + (where != "" ? " AND (" + where + ")" : "");
             alias = "__u";
@@ -159,12 +174,12 @@ sealed partial class Gen
     {
         var sb = new StringBuilder(Ctes(with)).Append("DELETE FROM ");
         string where = s.WhereClause?.SearchCondition != null ? Bool(s.WhereClause.SearchCondition) : "";
-        var tr = s.FromClause != null && s.Target is NamedTableReference nt0 ? FindTarget(s.FromClause.TableReferences, nt0.SchemaObject.BaseIdentifier.Value) : null;
+        var tr = s.FromClause != null ? FindTarget(s.FromClause.TableReferences, s.Target) : null;
         if (tr != null)
         {
-            string exposed = tr.Alias?.Value ?? tr.SchemaObject.BaseIdentifier.Value;
-            sb.Append(TableName(tr.SchemaObject)).Append(" AS \"__u\" USING ").Append(From(s.FromClause!.TableReferences));
-            TargetTable = tr.SchemaObject.BaseIdentifier.Value.ToLowerInvariant();
+            var (table, exposed, lower) = TargetIn(tr);
+            sb.Append(table).Append(" AS \"__u\" USING ").Append(From(s.FromClause!.TableReferences));
+            TargetTable = lower;
             where = $"\"__u\".ctid = {Q(exposed)}.ctid" + (where != "" ? " AND (" + where + ")" : "");
         }
         else

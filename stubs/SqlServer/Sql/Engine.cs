@@ -31,6 +31,8 @@ public sealed partial class Engine : ISqlEngine
         public Dictionary<string, (string Kind, string Def)> Objects = new();
         public Dictionary<string, string> Display = new();
         public ConcurrentDictionary<uint, string> Rel = new();
+        /// <summary>tsql.catver when this was read.</summary>
+        public long Ver;
     }
 
     sealed class Var { public TypeInfo T = null!; public object? Value; public string? TableName; }
@@ -48,7 +50,7 @@ public sealed partial class Engine : ISqlEngine
         public Session S = null!;
         public Engine E = null!;
         public Frame F = new();
-        public bool NoCount, FmtOnly;
+        public bool NoCount, FmtOnly, XactAbort;
         public decimal? Ident;
         public int RowCount, Error, FrameIds, TryDepth, Fetch = -1;
         public Dictionary<string, Cursor> Cursors = new();
@@ -115,6 +117,15 @@ public sealed partial class Engine : ISqlEngine
                         await new NpgsqlCommand(Prelude.Build(), c, tx).ExecuteNonQueryAsync(ct);
                     await tx.CommitAsync(ct);
                 }
+                if (await new NpgsqlCommand("SELECT to_regclass('tsql.catver') IS NOT NULL", c).ExecuteScalarAsync(ct) is not true)
+                {
+                    // a database made before the catalog version existed
+                    await using var tx = await c.BeginTransactionAsync(ct);
+                    await new NpgsqlCommand("SELECT pg_advisory_xact_lock(7474)", c, tx).ExecuteNonQueryAsync(ct);
+                    if (await new NpgsqlCommand("SELECT to_regclass('tsql.catver') IS NOT NULL", c, tx).ExecuteScalarAsync(ct) is not true)
+                        await new NpgsqlCommand(Prelude.CatVer, c, tx).ExecuteNonQueryAsync(ct);
+                    await tx.CommitAsync(ct);
+                }
                 await c.ReloadTypesAsync(ct);
                 ready[key] = true;
             }
@@ -126,8 +137,10 @@ public sealed partial class Engine : ISqlEngine
     async Task<DbCat> CatAsync(State st, CancellationToken ct)
     {
         string db = st.S.Database.ToLowerInvariant();
-        if (cats.TryGetValue(db, out var c)) return c;
-        c = new DbCat();
+        // the version is read before the catalog: a change committed meanwhile is seen at the next call
+        long ver = Convert.ToInt64(await Cmd(st, "SELECT v FROM tsql.catver", null).ExecuteScalarAsync(ct) ?? 0L);
+        if (cats.TryGetValue(db, out var c) && c.Ver == ver) return c;
+        c = new DbCat { Ver = ver };
         await using (var r = await Cmd(st, "SELECT tbl, col, name, type, ord, ident, computed FROM tsql.columns ORDER BY tbl, ord", null).ExecuteReaderAsync(ct))
             while (await r.ReadAsync(ct))
             {
@@ -142,7 +155,13 @@ public sealed partial class Engine : ISqlEngine
         return c;
     }
 
-    void Invalidate(State st) => cats.TryRemove(st.S.Database.ToLowerInvariant(), out _);
+    /// <summary>After a catalog change: bumps the database's catalog version, so that every process
+    /// working on this cluster (a serving `start`, an `exec`) reloads its cached catalog.</summary>
+    async Task Invalidate(State st, CancellationToken ct)
+    {
+        await NonQuery(st, "UPDATE tsql.catver SET v = v + 1", null, ct);
+        cats.TryRemove(st.S.Database.ToLowerInvariant(), out _);
+    }
 
     NpgsqlCommand Cmd(State st, string sql, Gen? g)
     {
@@ -279,25 +298,30 @@ public sealed partial class Engine : ISqlEngine
         finally { await DropTemps(st, st.F, ct, tableVarsOnly: true); }
     }
 
-    /// <summary>Parses and runs T-SQL text in the current frame.</summary>
-    async Task RunText(State st, string sql, IResultSink sink, CancellationToken ct)
+    /// <summary>Parses and runs T-SQL text in the current frame. Nested (EXEC of a string): an error that
+    /// ends the batch goes on to the caller, which ends too or goes to its CATCH, as in SQL Server.</summary>
+    async Task RunText(State st, string sql, IResultSink sink, CancellationToken ct, bool nested = false)
     {
         var frag = Parse(sql, out var errors);
         if (errors.Count > 0)
         {
             var e = errors[0];
-            sink.Error(102, 1, 15, $"Incorrect syntax near '{Near(sql, e.Offset)}'. ({e.Message})", "", e.Line);
+            var pe = new TsqlError(102, $"Incorrect syntax near '{Near(sql, e.Offset)}'. ({e.Message})", 15) { Proc = "", Line = e.Line };
+            if (nested && st.TryDepth > 0) throw pe;
+            Report(st, pe, sink);
             return;
         }
         foreach (var batch in ((TSqlScript)frag).Batches)
         {
             try { foreach (var x in batch.Statements) await Run(st, x, sink, ct); }
             catch (ReturnEx) { }
+            catch (TsqlError) when (nested) { throw; }
             catch (TsqlError te) { Report(st, te, sink); }
             catch (BreakEx) { }
-            catch (PostgresException pe) { Report(st, Map(pe, st), sink); }
-            catch (Exception e) when (e is not OperationCanceledException && e is not NpgsqlException)
+            catch (PostgresException pe) { if (nested) throw Map(pe, st); Report(st, Map(pe, st), sink); }
+            catch (Exception e) when (e is not OperationCanceledException && e is not NpgsqlException && e is not ContinueEx)
             {
+                if (nested) throw new TsqlError(50000, e.Message);
                 Report(st, new TsqlError(50000, e.Message), sink);
             }
         }
@@ -416,6 +440,7 @@ public sealed partial class Engine : ISqlEngine
             session.Connection = null;
         }
         st.TempMeta.Clear(); st.Cursors.Clear(); st.NoCount = false; st.IdentityInsert = null; st.Ident = null; st.Err = null; st.FmtOnly = false;
+        st.XactAbort = false; st.Error = 0; st.RowCount = 0; st.Fetch = -1; st.TryDepth = 0; st.F = new Frame { Id = ++st.FrameIds };
     }
 
     public async Task BulkInsertAsync(Session session, string table, IReadOnlyList<ColumnInfo> columns, IReadOnlyList<object?[]> rows, IResultSink sink, CancellationToken ct)

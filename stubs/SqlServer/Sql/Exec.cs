@@ -21,7 +21,14 @@ public sealed partial class Engine
             try { await RunOne(st, s, sink, ct); }
             catch (TsqlError te) when (te.Proc == null) { te.Proc = st.F.ProcName; te.Line = s.StartLine; throw; }
         }
-        catch (TsqlError te) when (te.Number is 2627 or 2601 or 547 or 515 or 8134 or 8152 && s is not TryCatchStatement && st.TryDepth == 0)
+        catch (TsqlError te) when (st.XactAbort && !te.Raised && !te.RolledBack && st.TryDepth == 0)
+        {
+            // SET XACT_ABORT ON: a run-time error ends the batch and rolls the transaction back
+            te.Abort = te.RolledBack = true;
+            if (st.S.TranCount > 0) await RollbackTransactionAsync(st.S, ct);
+            throw;
+        }
+        catch (TsqlError te) when (!te.Abort && te.Number is 2627 or 2601 or 547 or 515 or 8134 or 8152 && s is not TryCatchStatement && st.TryDepth == 0)
         {
             // statement-terminating errors: the batch goes on, as in SQL Server
             Report(st, te, sink);
@@ -140,17 +147,22 @@ public sealed partial class Engine
                     foreach (var o in re.OptionalParameters) args.Add(await Scalar(st, o, ct));
                     string msg = first is string fs ? Printf(fs, args) : $"Error {first}";
                     int num = first is string ? 50000 : Convert.ToInt32(first);
-                    var err = new TsqlError(num, msg, (byte)Math.Clamp(sev, 0, 25), (byte)Math.Clamp(state, 0, 255));
+                    var err = new TsqlError(num, msg, (byte)Math.Clamp(sev, 0, 25), (byte)Math.Clamp(state, 0, 255)) { Raised = true };
                     if (sev <= 10) { sink.Info(msg, num, (byte)sev); return; }
-                    throw err;
+                    if (st.TryDepth > 0) throw err;                     // inside TRY: on to CATCH
+                    // outside TRY the error goes to the client and the batch goes on with the next statement
+                    err.Proc = st.F.ProcName; err.Line = re.StartLine;
+                    Report(st, err, sink);
+                    return;
                 }
             case ThrowStatement th:
                 if (th.ErrorNumber == null)
                 {
-                    if (st.Err is { } e) throw new TsqlError(e.Num, e.Msg, (byte)e.Sev, (byte)e.State) { Proc = e.Proc, Line = e.Line };
+                    if (st.Err is { } e) throw new TsqlError(e.Num, e.Msg, (byte)e.Sev, (byte)e.State) { Proc = e.Proc, Line = e.Line, Abort = true };
                     throw new TsqlError(10704, "To rethrow an error, a THROW statement must be used inside a CATCH block.");
                 }
-                throw new TsqlError(Convert.ToInt32(await Scalar(st, th.ErrorNumber, ct)), Convert.ToString(await Scalar(st, th.Message, ct)) ?? "", 16, (byte)Convert.ToInt32(await Scalar(st, th.State, ct) ?? 1));
+                // THROW ends the batch (or goes to CATCH)
+                throw new TsqlError(Convert.ToInt32(await Scalar(st, th.ErrorNumber, ct)), Convert.ToString(await Scalar(st, th.Message, ct)) ?? "", 16, (byte)Convert.ToInt32(await Scalar(st, th.State, ct) ?? 1)) { Abort = true };
             case BeginTransactionStatement: await BeginTran(st, ct); return;
             case CommitTransactionStatement:
                 if (st.S.TranCount == 0) throw new TsqlError(3902, "The COMMIT TRANSACTION request has no corresponding BEGIN TRANSACTION.");
@@ -164,6 +176,7 @@ public sealed partial class Engine
             case PredicateSetStatement pss:
                 if (pss.Options.HasFlag(SetOptions.NoCount)) st.NoCount = pss.IsOn;
                 if (pss.Options.HasFlag(SetOptions.FmtOnly)) st.FmtOnly = pss.IsOn;
+                if (pss.Options.HasFlag(SetOptions.XactAbort)) st.XactAbort = pss.IsOn;
                 return;
             case SetIdentityInsertStatement sii:
                 st.IdentityInsert = sii.IsOn ? sii.Table.BaseIdentifier.Value.ToLowerInvariant() : null;
@@ -377,13 +390,16 @@ public sealed partial class Engine
     {
         string pgName = col.ColumnName;
         ColMeta? meta = null;
+        bool infoSchema = false;
         if (col.TableOID is uint oid and > 0 && !g.Aliases.ContainsKey(pgName))
         {
             string? rel = await RelName(st, oid, ct);
             if (rel != null) meta = st.Table(rel)?.FirstOrDefault(m => m.Name.Equals(pgName, StringComparison.OrdinalIgnoreCase));
+            // INFORMATION_SCHEMA views (tsql.is_*): their columns are declared in upper case
+            infoSchema = rel != null && rel.StartsWith("is_") && st.Table(rel) == null;
         }
-        meta ??= g.Aliases.ContainsKey(pgName) ? null : st.Column(pgName);
-        string name = pgName == "?column?" ? "" : g.Aliases.TryGetValue(pgName, out var a) ? a : meta?.Name ?? pgName;
+        meta ??= g.Aliases.ContainsKey(pgName) || infoSchema ? null : st.Column(pgName);
+        string name = pgName == "?column?" ? "" : g.Aliases.TryGetValue(pgName, out var a) ? a : meta?.Name ?? (infoSchema ? pgName.ToUpperInvariant() : pgName);
         string t = (col.DataTypeName ?? "").ToLowerInvariant();
         string mt = meta?.Type ?? "";
         if (t.StartsWith("numeric"))
@@ -401,9 +417,10 @@ public sealed partial class Engine
         }
         SqlType ty = t switch
         {
+            "integer" when g.TinyCols.Contains(pgName) => SqlType.TinyInt,       // ISNULL(tinyint, 0)
             "integer" or "oid" => SqlType.Int,
             "bigint" => SqlType.BigInt,
-            "smallint" => mt == "tinyint" ? SqlType.TinyInt : SqlType.SmallInt,
+            "smallint" => mt == "tinyint" || g.TinyCols.Contains(pgName) ? SqlType.TinyInt : SqlType.SmallInt,
             "boolean" => SqlType.Bit,
             "double precision" => SqlType.Float,
             "real" => SqlType.Real,
@@ -514,7 +531,7 @@ public sealed partial class Engine
                     foreach (var x in sl.Strings) sb.Append(Convert.ToString(await Scalar(st, x, ct)));
                     var outer = st.F;
                     st.F = new Frame { Id = ++st.FrameIds };
-                    try { await RunText(st, sb.ToString(), sink, ct); }
+                    try { await RunText(st, sb.ToString(), sink, ct, nested: true); }
                     finally { await DropTemps(st, st.F, ct, false); st.F = outer; }
                     return;
                 }
@@ -542,7 +559,7 @@ public sealed partial class Engine
                         foreach (var a in args.Skip(2).Where(a => a.Name != null))
                             f.Vars[a.Name!] = new Var { T = a.T ?? Guess(a.Value), Value = a.Value };
                         st.F = f;
-                        try { await RunText(st, text, sink, ct); }
+                        try { await RunText(st, text, sink, ct, nested: true); }
                         finally { await DropTemps(st, f, ct, false); st.F = outer; }
                         foreach (var a in args.Skip(2).Where(a => a.Output && a.CallerVar != null && a.Name != null))
                             if (outer.Vars.TryGetValue(a.CallerVar!, out var ov)) ov.Value = Coerce(f.Vars[a.Name!].Value, ov.T);
@@ -610,7 +627,8 @@ public sealed partial class Engine
         }
         foreach (var a in args.Where(a => a.Name != null && !f.Vars.ContainsKey(a.Name!)))
             throw new TsqlError(8145, $"@{a.Name} is not a parameter for procedure {name}.");
-        var outer = st.F; bool nc = st.NoCount;
+        var outer = st.F; bool nc = st.NoCount, xa = st.XactAbort;
+        int tc = st.S.TranCount;
         st.F = f;
         int rc = 0;
         try { await RunList(st, body.StatementList, sink, ct); }
@@ -618,8 +636,10 @@ public sealed partial class Engine
         finally
         {
             await DropTemps(st, f, ct, false);
-            st.F = outer; st.NoCount = nc;
+            st.F = outer; st.NoCount = nc; st.XactAbort = xa;
         }
+        if (st.S.TranCount != tc && st.TryDepth == 0)
+            Report(st, new TsqlError(266, $"Transaction count after EXECUTE indicates a mismatching number of BEGIN and COMMIT statements. Previous count = {tc}, current count = {st.S.TranCount}.", 16, 2) { Proc = f.ProcName, Line = 0 }, sink);
         foreach (var a in args.Where(a => a.Output && a.Name != null && f.Vars.ContainsKey(a.Name!))) a.Result = f.Vars[a.Name!].Value;
         return rc;
     }

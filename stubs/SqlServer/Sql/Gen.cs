@@ -11,6 +11,10 @@ sealed class TsqlError : Exception
 {
     public int Number; public byte Severity; public byte State;
     public string? Proc; public int Line;
+    /// <summary>Ends the batch (THROW, or any error under SET XACT_ABORT ON); RolledBack once XACT_ABORT has rolled back.</summary>
+    public bool Abort, RolledBack;
+    /// <summary>Raised by RAISERROR: never ends the batch, XACT_ABORT doesn't apply.</summary>
+    public bool Raised;
     public TsqlError(int number, string message, byte severity = 16, byte state = 1) : base(message) { Number = number; Severity = severity; State = state; }
 }
 
@@ -92,6 +96,8 @@ sealed partial class Gen
     public readonly HashSet<string> Vars = new();
     /// <summary>Result-column aliases as written, keyed by their PostgreSQL form.</summary>
     public readonly Dictionary<string, string> Aliases = new();
+    /// <summary>Result columns (PostgreSQL names) of the outermost query that are tinyint in T-SQL.</summary>
+    public readonly HashSet<string> TinyCols = new();
     /// <summary>When set, variables are PL/pgSQL locals (function bodies).</summary>
     public bool PlPgSql;
     int depth;
@@ -245,6 +251,26 @@ sealed partial class Gen
         }
         return '?';
     }
+
+    /// <summary>Whether an expression is tinyint in T-SQL (PostgreSQL holds tinyint as smallint, so the
+    /// result column's type has to come from the expression).</summary>
+    public bool IsTiny(ScalarExpression? e) => e switch
+    {
+        ParenthesisExpression p => IsTiny(p.Expression),
+        ColumnReferenceExpression { MultiPartIdentifier: not null } c => ctx.Column(c.MultiPartIdentifier.Identifiers[^1].Value.ToLowerInvariant())?.Type == "tinyint",
+        VariableReference v => ctx.VarType(v.Name.TrimStart('@').ToLowerInvariant()) == "tinyint",
+        CastCall cc => IsTinyType(cc.DataType),
+        ConvertCall cv => IsTinyType(cv.DataType),
+        TryCastCall tc => IsTinyType(tc.DataType),
+        TryConvertCall tcv => IsTinyType(tcv.DataType),
+        FunctionCall f when f.FunctionName.Value.ToLowerInvariant() is "isnull" or "max" or "min" && f.Parameters.Count > 0 && f.OverClause == null => IsTiny(f.Parameters[0]),
+        CoalesceExpression co => co.Expressions.All(x => x is NullLiteral || IsTiny(x)) && co.Expressions.Any(x => x is not NullLiteral),
+        SearchedCaseExpression sc => sc.WhenClauses.All(w => w.ThenExpression is NullLiteral || IsTiny(w.ThenExpression)) && (sc.ElseExpression is null or NullLiteral || IsTiny(sc.ElseExpression)) && sc.WhenClauses.Any(w => w.ThenExpression is not NullLiteral),
+        ScalarSubquery { QueryExpression: QuerySpecification { SelectElements: [SelectScalarExpression se] } } => IsTiny(se.Expression),
+        _ => false
+    };
+
+    static bool IsTinyType(DataTypeReference dt) => dt.Name.BaseIdentifier.Value.Equals("tinyint", StringComparison.OrdinalIgnoreCase);
 
     static char TypeCat(string? t) => t switch
     {
@@ -645,6 +671,8 @@ sealed partial class Gen
                     {
                         string x = Expr(se.Expression);
                         string? alias = se.ColumnName?.Value ?? se.ColumnName?.Identifier?.Value;
+                        if (top && depth == 1 && (alias ?? (se.Expression as ColumnReferenceExpression)?.MultiPartIdentifier?.Identifiers[^1].Value) is { } outName && IsTiny(se.Expression))
+                            TinyCols.Add(Key(outName));
                         if (alias != null)
                         {
                             string k = Key(alias);

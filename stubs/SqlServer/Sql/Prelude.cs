@@ -55,6 +55,9 @@ UPDATE pg_cast SET castcontext = 'a' WHERE castsource = 'integer'::regtype AND c
 UPDATE pg_cast SET castcontext = 'a' WHERE castsource = 'boolean'::regtype AND casttarget = 'integer'::regtype;
 """;
 
+    /// <summary>The catalog version: bumped by every change to tsql.columns/tsql.objects, read before using a cached catalog.</summary>
+    public const string CatVer = "CREATE TABLE tsql.catver(v bigint NOT NULL); INSERT INTO tsql.catver VALUES (1);\n";
+
     const string Core = Casts + """
 CREATE EXTENSION IF NOT EXISTS citext;
 CREATE SCHEMA tsql;
@@ -63,6 +66,8 @@ CREATE TABLE msdb.backupset(backup_set_id serial PRIMARY KEY, database_name cite
   backup_finish_date timestamp(3), type citext DEFAULT 'D', name citext, physical_device_name citext, backup_size numeric(20,0), user_name citext);
 CREATE TABLE tsql.columns(tbl text, col text, name text, type text, ord int, ident boolean, computed boolean);
 CREATE TABLE tsql.objects(id serial, name text PRIMARY KEY, kind text, display text, definition text, created timestamp DEFAULT localtimestamp);
+CREATE TABLE tsql.catver(v bigint NOT NULL);
+INSERT INTO tsql.catver VALUES (1);
 CREATE CAST (citext AS integer) WITH INOUT AS ASSIGNMENT;
 CREATE CAST (citext AS bigint) WITH INOUT AS ASSIGNMENT;
 CREATE CAST (citext AS smallint) WITH INOUT AS ASSIGNMENT;

@@ -1683,6 +1683,7 @@ namespace DrataLio.Forms.Customers
             imageCollection1.Images.SetKeyName(1, "Preview");
             imageCollection1.InsertImage(DrataLio.Properties.Resources.Voucher, "Voucher", typeof(DrataLio.Properties.Resources), 2);
             imageCollection1.Images.SetKeyName(2, "Voucher");
+            imageCollection1.InsertImage(DrataLio.Properties.Resources.Excel_32, "Excel", typeof(DrataLio.Properties.Resources), 3);
             // 
             // CustomerTransactions
             // 

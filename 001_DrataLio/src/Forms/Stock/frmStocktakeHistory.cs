@@ -431,6 +431,8 @@ namespace DrataLio.Forms.Stock
 
             // Set before DialogResult, because assigning DialogResult on a modal form ends it.
             SelectedStocktakeID = Convert.ToInt64(row["Stocktake_ID"]);
+            // Opened from the ribbon (not as the stocktake screen's dialog): the session opens in a new stocktake window.
+            if (!this.Modal) new frmPhysicalStocktake(SelectedStocktakeID) { MdiParent = this.MdiParent }.Show();
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

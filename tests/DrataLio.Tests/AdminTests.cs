@@ -1,0 +1,342 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Linq;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DrataLio.Forms;
+using Xunit;
+
+namespace DrataLio.Tests
+{
+    /// <summary>Expenses, taxes, employees, users and permissions, settings, currencies and admin tools.</summary>
+    public class AdminTests
+    {
+        private static object Scalar(string sql, params object[] kv)
+        {
+            var p = new Dictionary<string, object>();
+            for (int i = 0; i + 1 < kv.Length; i += 2) p[(string)kv[i]] = kv[i + 1];
+            DataTable dt = new Database().GetData(sql, p, false);
+            return dt.Rows.Count > 0 ? dt.Rows[0][0] : null;
+        }
+
+        private static int Count(string sql, params object[] kv) => Convert.ToInt32(Scalar(sql, kv));
+
+        private static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 6);
+
+        private static T Open<T>(frmMain main) where T : Form => main.MdiChildren.OfType<T>().Single();
+
+        [Fact]
+        public void Expense_type_is_added_once_and_an_expense_is_paid_from_the_safe_and_printed() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            await Ui.Call(main, "btnExpenseTypes_ItemClick", null, null);
+            var types = Open<Forms.Expenses.frmExpenseTypes>(main);
+            await Ui.Until(() => Ui.Get<TextEdit>(types, "txtID").Text != "");
+            string name = Unique("إيجار ");
+            Ui.Get<TextEdit>(types, "txtName").Text = name;
+            await Ui.Call(types, "btnAdd_Click");
+            await Ui.Until(() => Count("SELECT COUNT(*) FROM ExpenseTypes WHERE ExpenseTypeName = @n", "@n", name) == 1);
+            // the same name again is refused
+            Ui.Get<TextEdit>(types, "txtName").Text = name;
+            await Ui.Call(types, "btnAdd_Click");
+            await Task.Delay(500);
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM ExpenseTypes WHERE ExpenseTypeName = @n", "@n", name));
+            int typeId = Count("SELECT ExpenseTypeID FROM ExpenseTypes WHERE ExpenseTypeName = @n", "@n", name);
+
+            new Database().ExecuteData("UPDATE Safe_Balance SET Safe_Money = Safe_Money + 1000 WHERE Safe_ID = 1", null, false);
+            decimal before = Convert.ToDecimal(Scalar("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1"));
+            await Ui.Call(main, "btnExpenses_ItemClick", null, null);
+            var exp = Open<Forms.Expenses.frmExpenses>(main);
+            await Ui.Until(() => Ui.Get<SearchLookUpEdit>(exp, "lupExpenseType").Properties.DataSource != null && Ui.Get<TextEdit>(exp, "txtExpenseID").Text != "");
+            string notes = Unique("فاتورة كهرباء ");
+            Ui.Get<SearchLookUpEdit>(exp, "lupExpenseType").EditValue = typeId;
+            Ui.Get<CalcEdit>(exp, "calcOriginalAmount").Value = 25m;
+            Ui.Get<MemoEdit>(exp, "txtNotes").Text = notes;
+            await Ui.Call(exp, "btnAdd_Click");
+            await Ui.Until(() => Count("SELECT COUNT(*) FROM Expenses WHERE Notes = @n", "@n", notes) == 1);
+            Assert.Equal(25m, Convert.ToDecimal(Scalar("SELECT Amount FROM Expenses WHERE Notes = @n", "@n", notes)));
+            Assert.Equal(before - 25m, Convert.ToDecimal(Scalar("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1")));
+
+            await Ui.Until(() => Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(exp, "GV_Expenses").RowCount > 0);
+            await Ui.Call(exp, "btnPrint_Click");
+            var lines = DevExpress.XtraReports.UI.XtraReport.LastCreated.GetRenderedLines();
+            Assert.Contains(lines, l => l.Contains(name));
+        });
+
+        [Fact]
+        public void New_user_logs_in_with_password_reset_password_and_barcode_and_a_duplicate_is_refused() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            await Ui.Call(main, "btnOpen_frmNewUser_ItemClick", null, null);
+            var users = Open<Forms.Users.frmUserManagment>(main);
+            int id = Count("SELECT MAX(User_ID) + 1 FROM Users");
+            await Ui.Until(() => Ui.Get<TextEdit>(users, "txtID").Text == id.ToString());
+            string name = Unique("كاشير");
+            string barcode = Unique("BC");
+            Ui.Get<TextEdit>(users, "txtName").Text = name;
+            Ui.Get<TextEdit>(users, "txtPassword").Text = "pw1";
+            Ui.Get<ComboBox>(users, "cbxUserType").SelectedIndex = 1;
+            Ui.Get<TextEdit>(users, "txtBarcodeGenerated").Text = barcode;
+            await Ui.Call(users, "btnAdd_Click");
+            await Ui.Until(() => Count("SELECT COUNT(*) FROM Users WHERE User_Named = @n", "@n", name) == 1);
+            Assert.Equal(id, Count("SELECT User_ID FROM Users WHERE User_Named = @n", "@n", name));
+            await Ui.Until(() => Count("SELECT COUNT(*) FROM UserPermissions WHERE UserID = @id", "@id", id) > 0);
+
+            // the same name under the next number is refused
+            await Ui.Until(() => Ui.Get<TextEdit>(users, "txtID").Text != id.ToString());
+            Ui.Get<TextEdit>(users, "txtName").Text = name;
+            Ui.Get<TextEdit>(users, "txtPassword").Text = "pw2";
+            await Ui.Call(users, "btnAdd_Click");
+            await Task.Delay(500);
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM Users WHERE User_Named = @n", "@n", name));
+
+            // reset password, as the user screen opens it for the chosen user
+            var reset = new Forms.Users.frmResetPass(id);
+            reset.Show();
+            Ui.Get<TextEdit>(reset, "txtNewPass").Text = "pw9";
+            Ui.Get<TextEdit>(reset, "txtConfirmPass").Text = "pw9";
+            await Ui.Call(reset, "btnSave_Click");
+            await Ui.Until(() => reset.IsDisposed || !reset.Visible);
+
+            var login = new frmLogin();
+            login.Show();
+            await login.LoginWithPasswordAsync(name, "pw1");
+            Assert.Equal(101, SessionManager.UserID);
+            await login.LoginWithPasswordAsync(name, "pw9");
+            Assert.Equal(id, SessionManager.UserID);
+
+            SessionManager.ClearSession();
+            var login2 = new frmLogin();
+            login2.Show();
+            await login2.LoginByBarcodeAsync(barcode);
+            Assert.Equal(id, SessionManager.UserID);
+        });
+
+        [Fact]
+        public void A_user_given_only_sales_opens_sales_but_not_purchases() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            int id = Count("SELECT ISNULL(MAX(User_ID), 100) + 1 FROM Users");
+            string name = Unique("بائع");
+            new Database().ExecuteData("INSERT INTO Users (User_ID, User_Named, [Password], [Type], Safe_ID, Profit, User_Barcode, Discount) VALUES (@id, @n, @p, N'كاشير', 1, 0, NULL, 0)",
+                new Dictionary<string, object> { { "@id", id }, { "@n", name }, { "@p", frmLogin.HashPassword("s1") } }, false);
+
+            await Ui.Call(main, "btnOpen_frmNewUser_ItemClick", null, null);
+            var users = Open<Forms.Users.frmUserManagment>(main);
+            await Ui.Until(() => Ui.Get<TextEdit>(users, "txtID").Text != "");
+            Ui.Get<TextEdit>(users, "txtID").Text = id.ToString();
+            await Ui.Call(users, "btnOpenPermissions_Click");
+            var perms = Open<Forms.Users.frmPermissionMangment>(main);
+            var table = Ui.Get<DataTable>(perms, "_dtPermissions");
+            await Ui.Until(() => table != null && table.Rows.Count > 0 && Equals(Ui.Get<ComboBox>(perms, "cbxUsers").SelectedValue, id));
+            foreach (DataRow r in table.Rows)
+                r["HasPermission"] = (string)r["TableName"] == "Sales" && (string)r["PermissionName"] == "Sale";
+            await Ui.Call(perms, "btnSave_Click");
+            await Ui.Until(() => Count("SELECT COUNT(*) FROM UserPermissions WHERE UserID = @id AND HasPermission = 1", "@id", id) == 1);
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM UserPermissions WHERE UserID = @id AND TableName = 'Sales' AND PermissionName = 'Sale' AND HasPermission = 1", "@id", id));
+
+            var login = new frmLogin();
+            login.Show();
+            await login.LoginWithPasswordAsync(name, "s1");
+            Assert.Equal(id, SessionManager.UserID);
+            frmMain userMain = Application.OpenForms.OfType<frmMain>().Last(f => f.Visible);
+            await Ui.Call(userMain, "btn_INV_PURCHASE_ItemClick", null, null);
+            Assert.Empty(userMain.MdiChildren.OfType<frmInvoicePurchase>());
+            await Ui.Call(userMain, "btn_INV_SALE_ItemClick", null, null);
+            Assert.Single(userMain.MdiChildren.OfType<frmInvoiceSale>());
+        });
+
+        [Fact]
+        public void Currency_is_added_a_duplicate_name_refused_and_it_is_deleted() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            await Ui.Call(main, "btnOpen_frmCurrency_ItemClick", null, null);
+            var form = Open<Forms.Currency.frmCurrency>(main);
+            await Ui.Until(() => Ui.Get<TextEdit>(form, "txtID").Text != "");
+            string name = Unique("يورو");
+            int id = int.Parse(Ui.Get<TextEdit>(form, "txtID").Text);
+            Ui.Get<TextEdit>(form, "txtName").Text = name;
+            Ui.Get<ComboBoxEdit>(form, "cbxType").SelectedIndex = 1;
+            Ui.Get<SpinEdit>(form, "nudFactor").Value = 0.92m;
+            await Ui.Call(form, "btnAdd_Click");
+            await Ui.Until(() => Count("SELECT COUNT(*) FROM Currency WHERE Curr_Name = @n", "@n", name) == 1);
+            Assert.Equal(0.92m, Convert.ToDecimal(Scalar("SELECT Curr_Factor FROM Currency WHERE Curr_ID = @id", "@id", id)));
+
+            await Ui.Until(() => Ui.Get<TextEdit>(form, "txtID").Text == (id + 1).ToString());
+            Ui.Get<TextEdit>(form, "txtName").Text = name;
+            Ui.Get<ComboBoxEdit>(form, "cbxType").SelectedIndex = 1;
+            await Ui.Call(form, "btnAdd_Click");
+            await Task.Delay(500);
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM Currency WHERE Curr_Name = @n", "@n", name));
+
+            Ui.Get<TextEdit>(form, "txtID").Text = id.ToString();
+            Ui.Get<TextEdit>(form, "txtName").Text = name;
+            Ui.Get<ComboBoxEdit>(form, "cbxType").SelectedIndex = 1;
+            await Ui.Call(form, "btnDelete_Click");
+            await Ui.Until(() => Count("SELECT COUNT(*) FROM Currency WHERE Curr_ID = @id", "@id", id) == 0);
+        });
+
+        [Fact]
+        public void General_settings_are_saved_and_read_back_on_the_next_start() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            string oldAddress = Convert.ToString(Scalar("SELECT TOP 1 Comp_Address FROM Company_Info"));
+            decimal oldMax = Properties.Settings.Default.maxDiscount;
+            var oldCfg = CLS.TerminalConfigManager.Load();
+            try
+            {
+                await Ui.Call(main, "btnOpen_frmGeneralSettings_ItemClick", null, null);
+                var form = Open<Forms.Settings.frmGeneralSettingsModern>(main);
+                string address = Unique("شارع ");
+                Ui.Get<TextEdit>(form, "txtCompAddress").Text = address;
+                Ui.Get<SpinEdit>(form, "nudMaxDiscountSale").Value = 37;
+                Ui.Get<SpinEdit>(form, "nudReceiptCopier").Value = 3;
+                await Ui.Call(form, "btnSaveAll_Click");
+                form.Close();
+                Assert.Equal(address, Convert.ToString(Scalar("SELECT TOP 1 Comp_Address FROM Company_Info")));
+
+                Properties.Settings.Default.Reload();
+                await Ui.Call(main, "btnOpen_frmGeneralSettings_ItemClick", null, null);
+                var again = main.MdiChildren.OfType<Forms.Settings.frmGeneralSettingsModern>().Single(f => !f.IsDisposed);
+                Assert.NotSame(form, again);
+                Assert.Equal(address, Ui.Get<TextEdit>(again, "txtCompAddress").Text);
+                Assert.Equal(37m, Ui.Get<SpinEdit>(again, "nudMaxDiscountSale").Value);
+                Assert.Equal(3m, Ui.Get<SpinEdit>(again, "nudReceiptCopier").Value);
+            }
+            finally
+            {
+                new Database().ExecuteData("UPDATE Company_Info SET Comp_Address = @a", new Dictionary<string, object> { { "@a", oldAddress } }, false);
+                Properties.Settings.Default.maxDiscount = oldMax;
+                Properties.Settings.Default.Save();
+                CLS.TerminalConfigManager.Save(oldCfg);
+            }
+        });
+
+        [Fact]
+        public void Employee_gets_an_advance_and_his_salary_is_paid_net_of_it_once_a_month() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            new Database().ExecuteData("UPDATE Safe_Balance SET Safe_Money = Safe_Money + 2000 WHERE Safe_ID = 1", null, false);
+            await Ui.Call(main, "btnOpen_frmAddEmployee_ItemClick", null, null);
+            var mgmt = Open<Forms.Employee.frmEmployeeManagement>(main);
+            string name = Unique("موظف ");
+            Ui.Get<TextEdit>(mgmt, "txtName").Text = name;
+            Ui.Get<SpinEdit>(mgmt, "spnSalary").Value = 1000m;
+            await Ui.Call(mgmt, "btnSave_Click");
+            await Ui.Until(() => Count("SELECT COUNT(*) FROM Employees WHERE Employee_Name = @n", "@n", name) == 1);
+            int emp = Count("SELECT Employee_ID FROM Employees WHERE Employee_Name = @n", "@n", name);
+
+            await Ui.Call(main, "btnOpen_frmEmployeeSolfa_ItemClick", null, null);
+            var adv = Open<Forms.Employee.frmEmployeeAdvances>(main);
+            await Ui.Until(() => Ui.Get<LookUpEdit>(adv, "lkpEmployee").Properties.DataSource != null && Ui.Get<LookUpEdit>(adv, "lkpSafe").Properties.DataSource != null);
+            Ui.Get<LookUpEdit>(adv, "lkpEmployee").EditValue = emp;
+            Ui.Get<LookUpEdit>(adv, "lkpSafe").EditValue = 1;
+            Ui.Get<SpinEdit>(adv, "spnAmount").Value = 100m;
+            await Ui.Call(adv, "btnSave_Click");
+            await Ui.Until(() => Count("SELECT COUNT(*) FROM Employee_Advances WHERE Employee_ID = @e", "@e", emp) == 1);
+
+            decimal before = Convert.ToDecimal(Scalar("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1"));
+            await Ui.Call(main, "btnOpen_frmSalaryCashout_ItemClick", null, null);
+            var pay = Open<Forms.Employee.frmEmployeeSalarySettlement>(main);
+            await Ui.Until(() => Ui.Get<LookUpEdit>(pay, "lkpEmployee").Properties.DataSource != null && Ui.Get<LookUpEdit>(pay, "lkpSafe").Properties.DataSource != null);
+            Ui.Get<LookUpEdit>(pay, "lkpSafe").EditValue = 1;
+            Ui.Get<LookUpEdit>(pay, "lkpEmployee").EditValue = emp;
+            await Ui.Until(() => Ui.Get<SpinEdit>(pay, "spnBasic").Value == 1000m);
+            Ui.Get<SpinEdit>(pay, "spnAdditions").Value = 50m;
+            Ui.Get<SpinEdit>(pay, "spnDeductions").Value = 20m;
+            Assert.Equal((930m).ToString("N2"), Ui.Get<TextEdit>(pay, "txtNet").Text);
+            await Ui.Call(pay, "btnPay_Click");
+            await Ui.Until(() => Count("SELECT COUNT(*) FROM Employee_Payroll WHERE Employee_ID = @e", "@e", emp) == 1);
+            Assert.Equal(930m, Convert.ToDecimal(Scalar("SELECT Net_Salary FROM Employee_Payroll WHERE Employee_ID = @e", "@e", emp)));
+            Assert.Equal(100m, Convert.ToDecimal(Scalar("SELECT Deducted_Advances FROM Employee_Payroll WHERE Employee_ID = @e", "@e", emp)));
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM Employee_Advances WHERE Employee_ID = @e AND Is_Settled = 1", "@e", emp));
+            Assert.Equal(before - 930m, Convert.ToDecimal(Scalar("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1")));
+
+            // the same month a second time is refused
+            await Ui.Until(() => Ui.Get<TextEdit>(pay, "txtAdvances").Text == (0m).ToString("N2"));
+            await Ui.Call(pay, "btnPay_Click");
+            await Task.Delay(500);
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM Employee_Payroll WHERE Employee_ID = @e", "@e", emp));
+        });
+
+        [Fact]
+        public void Vat_return_nets_sales_less_returns_against_purchases_less_returns_and_prints_both_reports() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            string party = Unique("مكلف ");
+            var rows = new[] { ("فاتورة مبيعات", 1000m), ("مرتجع مبيعات", 100m), ("فاتورة مشتريات", 400m), ("مرتجع مشتريات", 50m) };
+            foreach (var (type, tax) in rows)
+                new Database().ExecuteData("INSERT INTO Taxes_Report (Bill_ID, Bill_Type, [Date], Tax_Type, Sup_Name, Cust_Name, Total_Bill, Total_Discount, Total_Tax, Total_ByTax) VALUES (1, @t, '2001/03/04', N'ضريبة', @p, @p, @b, 0, @x, @bt)",
+                    new Dictionary<string, object> { { "@t", type }, { "@p", party }, { "@b", tax * 10 }, { "@x", tax }, { "@bt", tax * 11 } }, false);
+
+            await Ui.Call(main, "btnOpen_frmTaxesReport_ItemClick", null, null);
+            var form = Open<Forms.Others.frmTaxesReport>(main);
+            await Ui.Until(() => Ui.Get<SimpleButton>(form, "btnSearch").Enabled);
+            Ui.Get<DateEdit>(form, "dtpFrom").DateTime = new DateTime(2001, 3, 4);
+            Ui.Get<DateEdit>(form, "dtpTo").DateTime = new DateTime(2001, 3, 4);
+            Ui.Get<TextEdit>(form, "txtSearch").Text = party;
+            await Ui.Call(form, "btnSearch_Click");
+            await Ui.Until(() => Ui.Get<LabelControl>(form, "lblNetTaxValue").Text.Contains((550m).ToString("N2")));
+
+            await Ui.Call(form, "btnPrintReport_Click");
+            Assert.Contains(DevExpress.XtraReports.UI.XtraReport.LastCreated.GetRenderedLines(), l => l.Contains(party));
+            await Ui.Call(form, "btnPrintSummary_Click");
+            Assert.Contains(DevExpress.XtraReports.UI.XtraReport.LastCreated.GetRenderedLines(), l => l.Contains((550m).ToString("N2")));
+        });
+
+        [Fact]
+        public void Sql_editor_runs_the_typed_batch_and_shows_its_rows() => Ui.Run(async () =>
+        {
+            await StartTests.LoginAsAdmin();
+            string name = Unique("مخزن ");
+            var form = new Forms.AdminTools.frmSqlEditor();
+            form.Show();
+            Ui.Get<ScintillaNET.Scintilla>(form, "sqlEditor").Text = "DELETE FROM Stores WHERE Store_ID = 97; INSERT INTO Stores (Store_ID, Store_Name) VALUES (97, N'" + name + "'); SELECT Store_Name FROM Stores WHERE Store_ID = 97";
+            await Ui.Call(form, "RunQuery");
+            await Ui.Until(() => Ui.Get<DevExpress.XtraRichEdit.RichEditControl>(form, "recResult").Text.Contains(name));
+            Assert.Equal(name, Scalar("SELECT Store_Name FROM Stores WHERE Store_ID = 97"));
+        });
+
+        /// <summary>The reset empties the tables of the database it runs on, so the database is backed up first and restored after.</summary>
+        [Fact]
+        public void Data_reset_empties_the_transaction_history_and_the_chosen_employees_and_keeps_the_rest() => Ui.Run(async () =>
+        {
+            await StartTests.LoginAsAdmin();
+            var backup = new frmBackupRestore();
+            backup.Show();
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "dratalio-admin-reset.bak");
+            if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
+            Ui.Get<TextEdit>(backup, "txtBackupPath").Text = file;
+            Assert.True(await backup.BackupAsync());
+            try
+            {
+                var db = new Database();
+                db.ExecuteData("INSERT INTO Taxes_Report (Bill_ID, Bill_Type, [Date], Total_Tax) VALUES (1, N'فاتورة مبيعات', '2001/01/01', 5)", null, false);
+                db.ExecuteData("INSERT INTO Employees (Employee_Name, Basic_Salary) VALUES (N'موظف للحذف', 1)", null, false);
+                db.ExecuteData("INSERT INTO Employee_Advances (Employee_ID, Amount) VALUES (1, 1)", null, false);
+                int customers = Count("SELECT COUNT(*) FROM Customers");
+
+                var form = new frmDeleteFromDatabase();
+                form.Show();
+                Ui.Get<CheckBox>(form, "chkBExtraOptions").Checked = true;
+                Ui.Get<CheckBox>(form, "chkBEmployees").Checked = true;
+                await Ui.Call(form, "btnDeleteData_Click");
+                await Ui.Until(() => Count("SELECT COUNT(*) FROM Employee_Advances") == 0);
+                await Task.Delay(300);
+                Assert.Equal(0, Count("SELECT COUNT(*) FROM Employees"));
+                Assert.Equal(0, Count("SELECT COUNT(*) FROM Taxes_Report"));
+                Assert.Equal(0, Count("SELECT COUNT(*) FROM Sale"));
+                Assert.Equal(customers, Count("SELECT COUNT(*) FROM Customers"));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM Users WHERE User_ID = 101"));
+            }
+            finally
+            {
+                Ui.Get<TextEdit>(backup, "txtRestorePath").Text = file;
+                Assert.True(await backup.RestoreAsync());
+            }
+            Assert.True(Count("SELECT COUNT(*) FROM Employees") > 0);
+        });
+    }
+}
