@@ -3023,8 +3023,12 @@ namespace DrataLio
         /// Updates the connection string in App.config
         /// </summary>
         /// <param name="ConnStr">New connection string</param>
+        private static readonly object connStringFileLock = new object();
         public static void UpdateConnString(string ConnStr)
         {
+            // Queries run in parallel each come here; one writer at a time keeps the file whole.
+            lock (connStringFileLock)
+            {
             var configFile = ConfigurationManager.OpenExeConfiguration(ConfigurationUserLevel.None);
             var settings = configFile.ConnectionStrings;
             // Every connection string in the exe config is removed, not just this one, before the
@@ -3035,6 +3039,7 @@ namespace DrataLio
             // The refresh makes ConfigurationManager re-read the section, so reads later in this
             // process see the new string.
             ConfigurationManager.RefreshSection(settings.SectionInformation.Name);
+            }
         }
 
         /// <summary>

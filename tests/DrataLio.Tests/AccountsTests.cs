@@ -153,6 +153,29 @@ namespace DrataLio.Tests
         });
 
         [Fact]
+        public void Receipt_linked_to_a_part_paid_invoice_leaves_the_same_balance_in_customer_list_invoice_and_report() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            string name = Unique("زبون جزئي");
+            int custId = AddCustomer(name);
+            int orderId = CreditSale(custId, name, 100, paid: 30);
+
+            var voucher = await Open<Forms.Vouchers.frmReceiptVoucher>(main, "btnOpen_frmReceiptVoucherEdit_ItemClick");
+            Ui.Get<SearchLookUpEdit>(voucher, "slCustomer").EditValue = name;
+            Ui.Get<ToggleSwitch>(voucher, "tgsLinkInvoice").IsOn = true;
+            Assert.Equal(orderId, Convert.ToInt32(Ui.Get<SearchLookUpEdit>(voucher, "slInvoice").EditValue));
+            Ui.Get<SpinEdit>(voucher, "spnMoneyForeign").Value = 20;
+            await Ui.Call(voucher, "btnSaveNew_Click");
+            await Ui.Until(() => Scalar("SELECT RV_ID FROM Sanad_Kabd WHERE Name_From = @p0", name) != null);
+
+            Assert.Equal(orderId, Convert.ToInt32(Scalar("SELECT Order_ID FROM Sanad_Kabd WHERE Name_From = @p0", name)));
+            Assert.Equal(50m, Convert.ToDecimal(Scalar("SELECT Remaining_Money FROM Customers_Money WHERE SaleOrder_ID = @p0", orderId)));
+            Assert.Equal(50m, CLS.CLS_Customers.FromDataTable(CLS.CLS_Customers.GetAllCustomers()).Single(c => c.ID == custId).TotalBalance);
+            await Ui.Call(main, "barButtonItem87_Misc_ItemClick", null, null);
+            Assert.Contains(DevExpress.XtraReports.UI.XtraReport.LastCreated.GetRenderedLines(), l => l.Contains(name) && l.Contains("50.00"));
+        });
+
+        [Fact]
         public void A_voucher_without_an_amount_and_deleting_a_customer_with_invoices_are_refused() => Ui.Run(async () =>
         {
             frmMain main = await StartTests.LoginAsAdmin();
@@ -318,6 +341,18 @@ namespace DrataLio.Tests
             await Move("btnOpen_frmTransfirMoneySafe_ItemClick", 200, 1);
             Assert.Equal(250m, SafeBalance(bankId));
             Assert.Equal(safeBefore + 200, SafeBalance(1));
+
+            string balances = null;
+            var closer = new System.Windows.Forms.Timer { Interval = 20 };
+            closer.Tick += (s, e) =>
+            {
+                var f = System.Windows.Forms.Application.OpenForms.OfType<Forms.SafeAndBank.frmSafeBalance>().FirstOrDefault(x => x.Visible);
+                if (f != null) { balances = Ui.Get<LabelControl>(f, "lblTotal").Text; f.Close(); }
+            };
+            closer.Start();
+            await Ui.Call(main, "btnOpen_frmShowBalance_ItemClick", null, null);
+            closer.Dispose();
+            Assert.Contains(Convert.ToDecimal(Scalar("SELECT SUM(Safe_Money) FROM Safe_Balance")).ToString("N2"), balances);
 
             var report = await Open<Forms.SafeAndBank.frmSafeTransactions>(main, "btnOpen_frmSafeTransactions_ItemClick");
             Ui.Get<DateEdit>(report, "dt_FROM").DateTime = DateTime.Today;

@@ -338,5 +338,83 @@ namespace DrataLio.Tests
             }
             Assert.True(Count("SELECT COUNT(*) FROM Employees") > 0);
         });
+
+        [Fact]
+        public void Older_expense_totals_screen_sums_the_expenses_of_the_period_by_type() => Ui.Run(async () =>
+        {
+            await StartTests.LoginAsAdmin();
+            string type = Unique("صيانة ");
+            var db = new Database();
+            db.ExecuteData("INSERT INTO ExpenseTypes (ExpenseTypeName) VALUES (@n)", new Dictionary<string, object> { { "@n", type } }, false);
+            int typeId = Count("SELECT ExpenseTypeID FROM ExpenseTypes WHERE ExpenseTypeName = @n", "@n", type);
+            foreach (decimal amount in new[] { 12.5m, 7.5m })
+                db.ExecuteData("INSERT INTO Expenses (ExpenseID, ExpenseTypeID, Amount, ExpenseDate, PaymentType, AccountID) SELECT ISNULL(MAX(ExpenseID), 0) + 1, @t, @a, '2002-05-06', 1, 1 FROM Expenses",
+                    new Dictionary<string, object> { { "@t", typeId }, { "@a", amount } }, false);
+
+            var form = new frmTotalDeserve();
+            form.Show();
+            Ui.Get<DateTimePicker>(form, "dtpFrom").Value = new DateTime(2002, 5, 6);
+            Ui.Get<DateTimePicker>(form, "dtpTo").Value = new DateTime(2002, 5, 6);
+            Ui.Get<RadioButton>(form, "rbtnAllDeserved").Checked = true;
+            await Ui.Call(form, "btnSearch_Click");
+            Assert.Equal(20m, decimal.Parse(Ui.Get<LabelControl>(form, "lblTotal").Text, System.Globalization.CultureInfo.InvariantCulture));
+            Assert.Equal(type, Ui.Get<DataGridView>(form, "dgvSearch").Rows[0].Cells[1].Value);
+        });
+
+        [Fact]
+        public void Dues_screen_takes_back_an_employees_open_advance_into_the_safe() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            string name = Unique("موظف ");
+            var db = new Database();
+            db.ExecuteData("INSERT INTO Employees (Employee_Name, Basic_Salary) VALUES (@n, 500)", new Dictionary<string, object> { { "@n", name } }, false);
+            int emp = Count("SELECT Employee_ID FROM Employees WHERE Employee_Name = @n", "@n", name);
+            db.ExecuteData("INSERT INTO Employee_Advances (Employee_ID, Amount, Safe_ID, Is_Settled) VALUES (@e, 70, 1, 0)", new Dictionary<string, object> { { "@e", emp } }, false);
+            decimal before = Convert.ToDecimal(Scalar("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1"));
+
+            await Ui.Call(main, "btnOpen_frmEmployeePayMosta7aqat_ItemClick", null, null);
+            var form = Open<frmEmployeePayMosta7aqat>(main);
+            Ui.Get<ComboBox>(form, "cbxEmployee").SelectedValue = emp;
+            await Ui.Call(form, "cbxEmployee_SelectionChangeCommitted");
+            Assert.Equal(70m, decimal.Parse(Ui.Get<TextBox>(form, "txtSolfa").Text, System.Globalization.CultureInfo.InvariantCulture));
+            await Ui.Call(form, "btnSolfa_Click");
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM Employee_Advances WHERE Employee_ID = @e AND Is_Settled = 1", "@e", emp));
+            Assert.Equal(before + 70m, Convert.ToDecimal(Scalar("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1")));
+        });
+
+        [Fact]
+        public void Older_permissions_screen_saves_only_the_ticked_boxes() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            int id = Count("SELECT ISNULL(MAX(User_ID), 100) + 1 FROM Users");
+            string name = Unique("مستخدم");
+            new Database().ExecuteData("INSERT INTO Users (User_ID, User_Named, [Password], [Type], Safe_ID, Profit, User_Barcode, Discount) VALUES (@id, @n, N'x', N'كاشير', 1, 0, NULL, 0)",
+                new Dictionary<string, object> { { "@id", id }, { "@n", name } }, false);
+            var form = new frmUsersPermitions { MdiParent = main };
+            form.Show();
+            Ui.Get<ComboBox>(form, "cbxUsers").SelectedValue = id;
+            await Ui.Call(form, "cbxUsers_SelectionChangeCommitted");
+            await Task.Delay(300);
+            Ui.Get<CheckBox>(form, "checkSale").Checked = true;
+            await Ui.Call(form, "btnPermitions_Click");
+            await Ui.Until(() => Count("SELECT COUNT(*) FROM UserPermissions WHERE UserID = @id", "@id", id) == 1);
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM UserPermissions WHERE UserID = @id AND TableName = 'Sales' AND PermissionName = 'Sale' AND HasPermission = 1", "@id", id));
+        });
+
+        [Fact]
+        public void Login_sync_restores_missing_catalogue_rows_granted_to_the_main_admin_and_adds_them_ungranted_for_others() => Ui.Run(async () =>
+        {
+            int id = Count("SELECT ISNULL(MAX(User_ID), 100) + 1 FROM Users");
+            var db = new Database();
+            db.ExecuteData("INSERT INTO Users (User_ID, User_Named, [Password], [Type], Safe_ID, Profit, User_Barcode, Discount) VALUES (@id, @n, N'x', N'كاشير', 1, 0, NULL, 0)",
+                new Dictionary<string, object> { { "@id", id }, { "@n", Unique("جديد") } }, false);
+            db.ExecuteData("DELETE FROM UserPermissions WHERE UserID = 101 AND TableName = 'Settings' AND PermissionName = 'Currency'", null, false);
+
+            frmMain main = await StartTests.LoginAsAdmin();
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM UserPermissions WHERE UserID = 101 AND TableName = 'Settings' AND PermissionName = 'Currency' AND HasPermission = 1"));
+            Assert.Equal(CLS.clsPermissionRegistry.MasterCatalog.Select(c => c.TableName + "." + c.PermissionName).Distinct().Count(), Count("SELECT COUNT(*) FROM UserPermissions WHERE UserID = @id", "@id", id));
+            Assert.Equal(0, Count("SELECT COUNT(*) FROM UserPermissions WHERE UserID = @id AND TableName = 'Settings' AND PermissionName = 'AdminTools' AND HasPermission = 1", "@id", id));
+            Assert.True(clsFillData.HasPermission("Settings", "Currency"));
+        });
     }
 }

@@ -42,12 +42,14 @@ namespace DrataLio.Tests
         private static string Uniq(string p) => p + Guid.NewGuid().ToString("N").Substring(0, 8);
 
         /// <summary>Answers the payment dialog once it opens: optional paid amount, then confirm.</summary>
-        private static void ConfirmPaymentWhenShown(decimal? paid = null)
+        private static void ConfirmPaymentWhenShown(decimal? paid = null) => ConfirmPaymentWhenShown<frmInvoicePayment>(paid);
+
+        private static void ConfirmPaymentWhenShown<TPay>(decimal? paid = null) where TPay : Form
         {
             var timer = new Timer { Interval = 100 };
             timer.Tick += (s, e) =>
             {
-                var pay = Application.OpenForms.OfType<frmInvoicePayment>().FirstOrDefault(f => f.Visible);
+                var pay = Application.OpenForms.OfType<TPay>().FirstOrDefault(f => f.Visible);
                 if (pay == null) return;
                 timer.Stop();
                 if (paid.HasValue) Ui.Get<DevExpress.XtraEditors.SpinEdit>(pay, "spinPaid").Value = paid.Value;
@@ -311,7 +313,8 @@ namespace DrataLio.Tests
             await Ui.Call(offer, "AddProductByBarcodeAsync", a);
             await Ui.Call(offer, "AddProductByBarcodeAsync", a);
             await Ui.Call(offer, "AddProductByBarcodeAsync", b);
-            Assert.False(await offer.SaveOfferAsync());             // no customer yet
+            Ui.Get<DevExpress.XtraEditors.BaseEdit>(offer, "slkCustomer").EditValue = null;
+            Assert.False(await offer.SaveOfferAsync());             // no customer
             Ui.Get<DevExpress.XtraEditors.BaseEdit>(offer, "slkCustomer").EditValue = cust;
             Assert.True(await offer.SaveOfferAsync());
             int offerId = offer.CurrentOfferId;
@@ -332,6 +335,60 @@ namespace DrataLio.Tests
             var st = Q("SELECT Status, ConvertedSaleInvoiceId FROM SaleOffers WHERE OfferId = @p0", offerId).Rows[0];
             Assert.Equal("Converted", st["Status"]);
             Assert.Equal(id, Convert.ToInt32(st["ConvertedSaleInvoiceId"]));
+        });
+
+        [Fact]
+        public void Profit_report_and_sale_graph_show_a_new_sale() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            string a = Uniq("RA"), b = Uniq("RB");
+            AddProduct(a, 10, 4, 6); AddProduct(b, 10, 10, 15);
+            var inv = await OpenSaleInvoice(main);
+            int id = await FillInvoice(inv, a, a, b);
+            ConfirmPaymentWhenShown();
+            await Ui.Call(inv, "SaveAndPayAsync");
+
+            await Ui.Call(main, "btnOpen_frmProfitsReport_ItemClick", null, null);
+            var prof = main.MdiChildren.OfType<Forms.frmProfitsReport>().Single();
+            var gv = Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(prof, "gvProfits");
+            Func<int> row = () => Enumerable.Range(0, gv.DataRowCount).Where(i => Convert.ToInt32(gv.GetRowCellValue(i, "OrderID")) == id && gv.GetRowCellValue(i, "OrderType").ToString() == "فاتورة مبيعات").DefaultIfEmpty(-1).First();
+            await Ui.Until(() => row() >= 0);   // the screen loads today's report itself
+            int r = row();
+            Assert.Equal(27m, Convert.ToDecimal(gv.GetRowCellValue(r, "TotalDiscounted")));
+            Assert.Equal(9m, Convert.ToDecimal(gv.GetRowCellValue(r, "Profit")));      // 27 - (2 x 4 + 10)
+
+            var menu = main.MdiChildren.OfType<frmMainMenu>().First();
+            await Ui.Call(menu, "materialCard1_Click");
+            var graph = main.MdiChildren.OfType<frmSaleGraph>().Single();
+            // the chart's rows for today (drawing them needs WPF brushes, which Mono lacks)
+            var fetch = typeof(frmSaleGraph).GetMethod("FetchSalesDataAsync", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            string today = DateTime.Now.ToString("yyyy/MM/dd");
+            var daily = Enum.Parse(fetch.GetParameters()[0].ParameterType, "Daily");
+            var rows = await (Task<DataTable>)fetch.Invoke(graph, new object[] { daily, today, today, null });
+            Assert.Equal(today, rows.Rows[0]["IntervalLabel"]);
+            Assert.True(Convert.ToDecimal(rows.Rows[0]["Total"]) >= 27m);
+        });
+
+        [Fact]
+        public void Older_sale_invoice_saves_through_its_pay_dialog() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            string a = Uniq("VA"), b = Uniq("VB");
+            int pa = AddProduct(a, 10, 4, 6), pb = AddProduct(b, 10, 10, 15);
+            decimal safe0 = Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1");
+            var menu = main.MdiChildren.OfType<frmMainMenu>().First();
+            await Ui.Call(menu, "tileItem9_ItemClick", null, null);
+            var inv = main.MdiChildren.OfType<frmINV_Sale>().Single();
+            int id = int.Parse(Ui.Get<Control>(inv, "TextID").Text);
+            await Ui.Call(inv, "AddProd2Grid", pa);
+            await Ui.Call(inv, "AddProd2Grid", pa);
+            await Ui.Call(inv, "AddProd2Grid", pb);
+            ConfirmPaymentWhenShown<frm_Pay>();
+            await Ui.Call(inv, "btnPay_Click");
+
+            Assert.Equal(27m, Dec("SELECT SUM(Total) FROM Sale_Details WHERE Order_ID = @p0", id));
+            Assert.Equal(8m, Dec("SELECT Qty FROM Product_Qty WHERE Prod_ID = @p0 AND Store_ID = 1", pa));
+            Assert.Equal(safe0 + 27m, Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1"));
         });
 }
 }

@@ -196,7 +196,7 @@ namespace DrataLio.Tests
         });
 
         [Fact]
-        public void Groups_screen_saves_a_main_group_with_its_default_sub_group() => Ui.Run(async () =>
+        public void Groups_screen_saves_a_main_group_with_its_default_sub_group_and_a_sub_group() => Ui.Run(async () =>
         {
             frmMain main = await Login();
             var form = await Open<Forms.Groups.frmItemGroupsManagement>(main, "barbtnProductGroups_ItemClick");
@@ -205,6 +205,12 @@ namespace DrataLio.Tests
             await Ui.Call(form, "btnMainSave_Click");
             int groupId = Convert.ToInt32(Scalar("SELECT Group_ID FROM Items_Group WHERE Group_Name = @p0", name));
             Assert.Equal(name, Scalar("SELECT Group_Name FROM Items_SupGroup WHERE MainGroupID = @p0", groupId));
+
+            string sub = Unique("فرعية ");
+            Ui.Get<LookUpEdit>(form, "lueParentGroup").EditValue = groupId;
+            Ui.Get<TextEdit>(form, "txtSubName").Text = sub;
+            await Ui.Call(form, "btnSubSave_Click");
+            Assert.Equal(groupId, Convert.ToInt32(Scalar("SELECT MainGroupID FROM Items_SupGroup WHERE Group_Name = @p0", sub)));
         });
 
         [Fact]
@@ -497,7 +503,7 @@ namespace DrataLio.Tests
         public void Stock_intelligence_and_low_stock_prints_list_a_product_below_its_minimum() => Ui.Run(async () =>
         {
             frmMain main = await Login();
-            int prodId = MakeProduct(2m, 3m, 2m);
+            int prodId = MakeProduct(2m, 3m, 2m), plenty = MakeProduct(1m, 2m, 60m), none = MakeProduct(1m, 2m, 0);
             Q("UPDATE Products SET MiniQty = 5 WHERE Prod_ID = @p0; SELECT 1", prodId);
             string name = (string)Scalar("SELECT Prod_Name FROM Products WHERE Prod_ID = @p0", prodId);
 
@@ -509,6 +515,16 @@ namespace DrataLio.Tests
             Assert.Equal(16m, Convert.ToDecimal(row["EstimatedReorderCost"]));   // (5 × 2 − 2) × 2
             form.PrintActiveTabReport();
             Assert.Contains(DevExpress.XtraReports.UI.XtraReport.LastCreated.GetRenderedLines(), l => l.Contains(name));
+            // the other tabs print their own lists: stock at zero, and overstock (50 and more)
+            var tabs = Ui.Get<DevExpress.XtraTab.XtraTabControl>(form, "tabStockHub");
+            tabs.SelectedTabPage = Ui.Get<DevExpress.XtraTab.XtraTabPage>(form, "pageZeroStock");
+            form.PrintActiveTabReport();
+            Assert.IsType<Forms.Products.RPT_StockZeroNegative>(DevExpress.XtraReports.UI.XtraReport.LastCreated);
+            Assert.Contains(DevExpress.XtraReports.UI.XtraReport.LastCreated.GetRenderedLines(), l => l.Contains((string)Scalar("SELECT Prod_Name FROM Products WHERE Prod_ID = @p0", none)));
+            tabs.SelectedTabPage = Ui.Get<DevExpress.XtraTab.XtraTabPage>(form, "pageOverStock");
+            form.PrintActiveTabReport();
+            Assert.IsType<Forms.Products.RPT_StockOverstockStagnant>(DevExpress.XtraReports.UI.XtraReport.LastCreated);
+            Assert.Contains(DevExpress.XtraReports.UI.XtraReport.LastCreated.GetRenderedLines(), l => l.Contains((string)Scalar("SELECT Prod_Name FROM Products WHERE Prod_ID = @p0", plenty)));
 
             await Ui.Call(main, "barbtn_LowStockG0_ItemClick", null, null);
             Assert.Contains(DevExpress.XtraReports.UI.XtraReport.LastCreated.GetRenderedLines(), l => l.Contains(name));

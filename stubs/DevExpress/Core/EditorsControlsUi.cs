@@ -323,8 +323,10 @@ namespace DevExpress.XtraEditors
         public void EndInit() { }
     }
 
-    public class SplitGroupPanel : Panel
+    public class SplitGroupPanel : Panel, ISupportInitialize
     {
+        public void BeginInit() { }
+        public void EndInit() { }
         public bool ShowCaption { get; set; }
         public AppearanceObject Appearance { get; } = new AppearanceObject();
     }

@@ -189,7 +189,7 @@ sealed partial class Gen
         }
         if (s.FromClause == null) where = Top(s.TopRowFilter, s.Target, where);
         if (where != "") sb.Append(" WHERE ").Append(where);
-        sb.Append(Returning(Out(s.OutputClause, s.OutputIntoClause), null));
+        sb.Append(Returning(Out(s.OutputClause, s.OutputIntoClause), tr != null ? "__u" : null));
         return sb.ToString();
     }
 
