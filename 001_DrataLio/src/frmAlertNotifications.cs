@@ -10,8 +10,8 @@ namespace DrataLio
 {
     /// <summary>
     /// Toast notice: shown at the bottom corner of the screen above earlier toasts, closes itself
-    /// after a few seconds or on click. With DRATALIO_NONINTERACTIVE=1 (tests, scripts), or off the
-    /// UI thread, nothing is shown and the notice is only logged.
+    /// after a few seconds or on click. Off the UI thread nothing is shown and the notice is only
+    /// logged.
     /// </summary>
     public partial class frmAlertNotifications : XtraForm
     {
@@ -33,15 +33,12 @@ namespace DrataLio
             InitializeComponent();
         }
 
-        public static bool IsNonInteractive =>
-            Environment.GetEnvironmentVariable("DRATALIO_NONINTERACTIVE") == "1";
-
         protected override bool ShowWithoutActivation => true;
 
         public void showAlert(string msg, string header, enmType type)
         {
             Logger.Info($"Alert [{type}] {header}: {msg}");
-            if (IsNonInteractive || Thread.CurrentThread.GetApartmentState() != ApartmentState.STA)
+            if (Thread.CurrentThread.GetApartmentState() != ApartmentState.STA)
             {
                 Dispose();
                 return;

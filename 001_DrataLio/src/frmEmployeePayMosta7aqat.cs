@@ -27,8 +27,8 @@ namespace DrataLio
             getTotal();
             buttonValidate();
 
-            dtpFrom.Text = DateTime.Now.ToString("yyyy/MM/dd");
-            dtpTo.Text = DateTime.Now.ToString("yyyy/MM/dd");
+            dtpFrom.Value = DateTime.Now;
+            dtpTo.Value = DateTime.Now;
             txtNotes.Clear();
         }
 

@@ -65,23 +65,6 @@ namespace DrataLio.Tests
             return orderId;
         }
 
-        /// <summary>
-        /// Answers Yes to the message box that action opens. The shared closer answers a Yes/No box No;
-        /// the wait first lets its overdue tick pass, then a faster timer clicks Yes.
-        /// </summary>
-        private static async Task AnswerYes(Func<Task> action)
-        {
-            await Task.Delay(350);
-            var t = new System.Windows.Forms.Timer { Interval = 10 };
-            t.Tick += (s, e) =>
-            {
-                foreach (var f in System.Windows.Forms.Application.OpenForms.Cast<System.Windows.Forms.Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
-                    f.Controls.OfType<System.Windows.Forms.Button>().FirstOrDefault(b => b.Text.Replace("&", "") == "Yes")?.PerformClick();
-            };
-            t.Start();
-            try { await action(); } finally { t.Stop(); t.Dispose(); }
-        }
-
         private static async Task<T> Open<T>(frmMain main, string handler) where T : System.Windows.Forms.Form
         {
             await Ui.Call(main, handler, null, null);
@@ -112,7 +95,7 @@ namespace DrataLio.Tests
             Assert.Equal("03999999", Scalar("SELECT Cust_Phone FROM Customers WHERE Cust_ID = @p0", id));
 
             await Ui.Call(form, "btnLast_Click");
-            await AnswerYes(() => Ui.Call(form, "btnDelete_Click"));
+            await Ui.Call(form, "btnDelete_Click");
             Assert.Null(Scalar("SELECT Cust_ID FROM Customers WHERE Cust_ID = @p0", id));
         });
 
@@ -192,7 +175,7 @@ namespace DrataLio.Tests
             var form = await Open<Forms.Customers.frmCustomers>(main, "btnOpen_frmCustomers_ItemClick");
             await Ui.Call(form, "btnLast_Click");
             Assert.Equal(custId.ToString(), Ui.Get<TextEdit>(form, "txtID").Text);
-            await AnswerYes(() => Ui.Call(form, "btnDelete_Click"));
+            await Ui.Call(form, "btnDelete_Click");
             Assert.NotNull(Scalar("SELECT Cust_ID FROM Customers WHERE Cust_ID = @p0", custId));
         });
 
@@ -220,7 +203,7 @@ namespace DrataLio.Tests
 
             var del = new Forms.Vouchers.frmReceiptVoucher(Forms.Vouchers.frmReceiptVoucher.enmMode.Edit, rv);
             del.Show();
-            await AnswerYes(() => Ui.Call(del, "btnDelete_Click"));
+            await Ui.Call(del, "btnDelete_Click");
             await Ui.Until(() => Scalar("SELECT RV_ID FROM Sanad_Kabd WHERE RV_ID = @p0", rv) == null);
             Assert.Equal(safeBefore, SafeBalance(1));
         });
@@ -303,7 +286,7 @@ namespace DrataLio.Tests
             Assert.Equal(name + " م", Scalar("SELECT Sup_Name FROM Suppliers WHERE Sup_ID = @p0", id));
 
             await Ui.Call(form, "btnLast_Click");
-            await AnswerYes(() => Ui.Call(form, "btnDelete_Click"));
+            await Ui.Call(form, "btnDelete_Click");
             Assert.Null(Scalar("SELECT Sup_ID FROM Suppliers WHERE Sup_ID = @p0", id));
         });
 

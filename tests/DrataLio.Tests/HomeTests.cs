@@ -143,12 +143,11 @@ namespace DrataLio.Tests
         {
             frmMain main = await StartTests.LoginAsAdmin();
             frmMainMenu menu = await StartPage(main);
-            // tileItem5 (frmPermissionMangment) is left out while the DevExpress stand-in's SplitGroupPanel lacks ISupportInitialize.
             var opens = new (string handler, Type screen)[]
             {
                 ("tileItem9_ItemClick", typeof(frmInvoiceSale)), ("tileItem7_ItemClick", typeof(Forms.Customers.frmCustomers)),
                 ("tileItem8_ItemClick", typeof(frmProductsModern)), ("tileItem13_ItemClick", typeof(Forms.Returns.frmReturnManagments)),
-                ("tileItem14_ItemClick", typeof(frmInvoicePurchase)),
+                ("tileItem14_ItemClick", typeof(frmInvoicePurchase)), ("tileItem5_ItemClick", typeof(Forms.Users.frmPermissionMangment)),
                 ("tileItem15_ItemClick", typeof(frmProfitsReport)), ("tileItem10_ItemClick", typeof(Forms.Suppliers.frmSuppliers)),
                 ("tileItem12_ItemClick", typeof(Forms.Products.frmProductStockIntelligence)), ("materialCard1_Click", typeof(frmSaleGraph)),
                 ("materialCard2_Click", typeof(Forms.Expenses.frmExpenseReports)),

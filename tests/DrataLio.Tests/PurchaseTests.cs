@@ -87,21 +87,6 @@ namespace DrataLio.Tests
             return r.ReturnOrderId;
         }
 
-        /// <summary>Presses Yes on the next message box (the test loop's own closer would answer No).</summary>
-        private static void AnswerYes()
-        {
-            var t = new Timer { Interval = 20 };
-            t.Tick += (s, e) =>
-            {
-                var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.GetType().Name.Contains("MessageBox"));
-                var yes = box?.Controls.OfType<Button>().FirstOrDefault(b => b.DialogResult == DialogResult.Yes || b.Text.Replace("&", "") == "Yes");
-                if (yes == null) return;
-                t.Stop();
-                yes.PerformClick();
-            };
-            t.Start();
-        }
-
         /// <summary>Answers the next frmInvoicePayment as the cashier does: types the paid amount and confirms.</summary>
         private static void PayWhenAsked(decimal? paid)
         {
@@ -315,8 +300,6 @@ namespace DrataLio.Tests
             await Ui.Call(form, "PerformPrint");
             Assert.NotSame(before, DevExpress.XtraReports.UI.XtraReport.LastCreated);
             Assert.Contains(DevExpress.XtraReports.UI.XtraReport.LastCreated.GetRenderedLines(), l => l.Contains(ret.ToString()));
-
-            AnswerYes();
             await Ui.Call(form, "PerformDel");
             Assert.Null(Scalar("SELECT 1 FROM Returns WHERE RetOrder_ID = @p0", ret));
             Assert.Equal(stock, Dec("SELECT SUM(Qty) FROM Product_Qty WHERE Prod_ID = @p0 AND Store_ID = 1", prod));

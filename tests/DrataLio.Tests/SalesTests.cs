@@ -357,8 +357,8 @@ namespace DrataLio.Tests
             Assert.Equal(27m, Convert.ToDecimal(gv.GetRowCellValue(r, "TotalDiscounted")));
             Assert.Equal(9m, Convert.ToDecimal(gv.GetRowCellValue(r, "Profit")));      // 27 - (2 x 4 + 10)
 
-            var menu = main.MdiChildren.OfType<frmMainMenu>().First();
-            await Ui.Call(menu, "materialCard1_Click");
+            await Ui.Until(() => main.MdiChildren.OfType<frmMainMenu>().Any());
+            await Ui.Call(main.MdiChildren.OfType<frmMainMenu>().First(), "materialCard1_Click");
             var graph = main.MdiChildren.OfType<frmSaleGraph>().Single();
             // the chart's rows for today (drawing them needs WPF brushes, which Mono lacks)
             var fetch = typeof(frmSaleGraph).GetMethod("FetchSalesDataAsync", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
@@ -376,8 +376,8 @@ namespace DrataLio.Tests
             string a = Uniq("VA"), b = Uniq("VB");
             int pa = AddProduct(a, 10, 4, 6), pb = AddProduct(b, 10, 10, 15);
             decimal safe0 = Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1");
-            var menu = main.MdiChildren.OfType<frmMainMenu>().First();
-            await Ui.Call(menu, "tileItem9_ItemClick", null, null);
+            await Ui.Until(() => main.MdiChildren.OfType<frmMainMenu>().Any());
+            await Ui.Call(main.MdiChildren.OfType<frmMainMenu>().First(), "tileItem9_ItemClick", null, null);
             var inv = main.MdiChildren.OfType<frmINV_Sale>().Single();
             int id = int.Parse(Ui.Get<Control>(inv, "TextID").Text);
             await Ui.Call(inv, "AddProd2Grid", pa);

@@ -39,36 +39,6 @@ namespace DrataLio.Tests
             return Application.OpenForms.OfType<frmMain>().Last(f => f.Visible && !before.Contains(f));
         }
 
-        /// <summary>
-        /// Answers the code's Yes/No message boxes with their default button (Yes) until disposed.
-        /// Ui's closer (a 300 ms timer that closes boxes, which gives No/Cancel) is paused meanwhile,
-        /// found in Mono's timer list of this thread.
-        /// </summary>
-        private static IDisposable AnswerYes()
-        {
-            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
-            Type x11 = typeof(Form).Assembly.GetType("System.Windows.Forms.XplatUIX11");
-            object queue = x11.GetMethod("ThreadQueue", flags).Invoke(x11.GetField("Instance", flags).GetValue(null), new object[] { System.Threading.Thread.CurrentThread });
-            var timers = (System.Collections.ArrayList)queue.GetType().GetField("timer_list", flags).GetValue(queue);
-            var closers = timers.Cast<Timer>().Where(t => t.Interval == 300 && t.Enabled).ToList();
-            closers.ForEach(c => c.Enabled = false);
-            var answer = new Timer { Interval = 20 };
-            answer.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox") && f.Visible).ToList())
-                    f.DialogResult = DialogResult.Yes;
-            };
-            answer.Start();
-            return new Undo(() => { answer.Dispose(); closers.ForEach(c => c.Enabled = true); });
-        }
-
-        private sealed class Undo : IDisposable
-        {
-            private readonly Action undo;
-            public Undo(Action undo) { this.undo = undo; }
-            public void Dispose() => undo();
-        }
-
         /// <summary>A one-sheet .xlsx (first row headers) written with the xlsx XML parts.</summary>
         private static string MakeXlsx(params object[][] rows)
         {
@@ -187,7 +157,6 @@ namespace DrataLio.Tests
             Assert.Equal(7m, Convert.ToDecimal(Scalar("SELECT SaleGomla_Price FROM Products WHERE Prod_ID = @p0", prodId)));
 
             // delete
-            using (AnswerYes())
             {
                 await Ui.Call(form, "btnDelete_Click");
                 await Ui.Until(() => Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Products WHERE Prod_ID = @p0", prodId)) == 0);
@@ -277,7 +246,7 @@ namespace DrataLio.Tests
                 Ui.Get<SpinEdit>(form, "txtQty").Value = qty;
                 await Ui.Call(form, "AddCurrentInputItem");
             }
-            using (AnswerYes()) await Ui.Call(form, "SaveOpeningBalanceAsync", false);
+            await Ui.Call(form, "SaveOpeningBalanceAsync", false);
 
             Assert.Equal(27m, StoreQty(prodId, 1));
             Assert.Equal(27m, TotalQty(prodId));
@@ -428,7 +397,7 @@ namespace DrataLio.Tests
             Ui.Get<ComboBoxEdit>(form, "cmbRounding").EditValue = "بدون تقريب";
             Ui.Get<SpinEdit>(form, "spnAdjustmentValue").Value = 10m;
             await Ui.Call(form, "CalculatePreview");
-            using (AnswerYes()) await Ui.Call(form, "ExecuteBulkUpdateAsync");
+            await Ui.Call(form, "ExecuteBulkUpdateAsync");
 
             Assert.Equal(4.4m, Convert.ToDecimal(Scalar("SELECT Sale_Price FROM Products WHERE Prod_ID = @p0", prodId)));
             Assert.Equal(2m, Convert.ToDecimal(Scalar("SELECT Buy_Price FROM Products WHERE Prod_ID = @p0", prodId)));
@@ -438,7 +407,7 @@ namespace DrataLio.Tests
             var history = Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gvHistory");
             int batchId = Convert.ToInt32(Scalar("SELECT BatchID FROM BulkPriceUpdateLogDetail WHERE Prod_ID = @p0", prodId));
             history.FocusedRowHandle = Enumerable.Range(0, history.RowCount).First(i => ((CLS.BulkPriceBatchLogDto)history.GetRow(i)).BatchID == batchId);
-            using (AnswerYes()) await Ui.Call(form, "RevertSelectedBatchAsync");
+            await Ui.Call(form, "RevertSelectedBatchAsync");
             Assert.Equal(4m, Convert.ToDecimal(Scalar("SELECT Sale_Price FROM Products WHERE Prod_ID = @p0", prodId)));
             Assert.Equal(48m, Convert.ToDecimal(Scalar("SELECT UnitSale_Price FROM Product_Unit WHERE Prod_ID = @p0 AND QtyInMain = 12", prodId)));
             Assert.True(Convert.ToBoolean(Scalar("SELECT IsReverted FROM BulkPriceUpdateLog WHERE BatchID = @p0", batchId)));
@@ -489,7 +458,7 @@ namespace DrataLio.Tests
             using (PickFile(file)) await Ui.Call(form, "BrowseAndValidateExcelAsync");
             DataTable preview = Ui.Get<DataTable>(form, "dtImportData");
             Assert.Equal(new[] { true, false }, preview.Rows.Cast<DataRow>().Select(r => (bool)r["IsValid"]));
-            using (AnswerYes()) await Ui.Call(form, "ExecuteImportAsync");
+            await Ui.Call(form, "ExecuteImportAsync");
 
             int prodId = Convert.ToInt32(Scalar("SELECT Prod_ID FROM Products WHERE Prod_Barcode = @p0", barcode));
             Assert.Equal(good, Scalar("SELECT Prod_Name FROM Products WHERE Prod_ID = @p0", prodId));
@@ -592,7 +561,6 @@ namespace DrataLio.Tests
             await Ui.Until(() => Ui.Get<TextEdit>(form, "txtProdName").Text == "");   // the card is reset for the next product
             await Task.Delay(300);
             await form.LoadProductByIdAsync(prodId);
-            using (AnswerYes())
             {
                 await Ui.Call(form, "btnDelete_Click");
                 await Ui.Until(() => Scalar("SELECT Prod_ID FROM Products WHERE Prod_ID = @p0", prodId) == null);
@@ -712,7 +680,7 @@ namespace DrataLio.Tests
             await Ui.Call(history, "OpenSelectedSession");
             var reopened = main.MdiChildren.OfType<Forms.Stock.frmOpeningBalance>().Single(f => !f.IsDisposed);
             await Ui.Until(() => Ui.Get<DataTable>(reopened, "dtOpeningItems").Rows.Count == 1);
-            using (AnswerYes()) await Ui.Call(reopened, "SaveOpeningBalanceAsync", false);
+            await Ui.Call(reopened, "SaveOpeningBalanceAsync", false);
             Assert.Equal("POSTED", Scalar("SELECT Status FROM OpeningBalance_Header WHERE Opening_ID = @p0", openingId));
             Assert.Equal(4m, StoreQty(prodId, 1));
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM OpeningBalance_Header WHERE Opening_ID IN (SELECT Opening_ID FROM OpeningBalance_Detail WHERE Prod_ID = @p0)", prodId)));

@@ -11,7 +11,7 @@ namespace DrataLio.Tests
 {
     /// <summary>
     /// Drives the program's forms as the user would: a UI thread with a message loop, the
-    /// handlers that the designer wires called by name, and message boxes answered by default.
+    /// handlers that the designer wires called by name, and message boxes answered with their first choice.
     /// </summary>
     public static class Ui
     {
@@ -54,7 +54,7 @@ namespace DrataLio.Tests
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
                     closed.Set();
                 });
-                closed.Wait();
+                closed.Wait(30000);
             }
             if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
         }
@@ -62,15 +62,21 @@ namespace DrataLio.Tests
         private static void Loop()
         {
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
-            var closer = new System.Windows.Forms.Timer { Interval = 300 };
-            closer.Tick += (s, e) => CloseMessageBoxes();
-            closer.Start();
+            // The timer also ticks inside a modal dialog's loop, so work and answers get through it.
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += (s, e) => { Drain(); AnswerMessageBoxes(); };
+            timer.Start();
             while (true)
             {
-                while (work.TryTake(out Action a)) a();
+                Drain();
                 Application.DoEvents();
                 Thread.Sleep(5);
             }
+        }
+
+        private static void Drain()
+        {
+            while (work.TryTake(out Action a)) a();
         }
 
         /// <summary>Lets the message loop run until cond holds (or fails after timeoutMs).</summary>
@@ -108,11 +114,18 @@ namespace DrataLio.Tests
             if (result is Task task) await task;
         }
 
-        /// <summary>Answers a message box that the code opened (the default button), so no test waits for a user.</summary>
-        private static void CloseMessageBoxes()
+        /// <summary>Answers a message box or the program's confirmation that the code opened with its first choice (Yes or OK), so no test waits for a user.</summary>
+        private static void AnswerMessageBoxes()
         {
+            foreach (var confirm in Application.OpenForms.OfType<Forms.frmConfirmDialog>().Where(f => f.Modal).ToList())
+                confirm.DialogResult = DialogResult.Yes;
             foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name.Contains("MessageBox")).ToList())
-                f.Close();
+            {
+                var buttons = f.Controls.OfType<Button>().ToList();
+                Button choice = buttons.FirstOrDefault(b => b.DialogResult == DialogResult.Yes || b.Text.Replace("&", "") == "Yes")
+                                ?? buttons.FirstOrDefault(b => b.DialogResult == DialogResult.OK || b.Text.Replace("&", "") == "OK");
+                if (choice != null) choice.PerformClick(); else f.Close();
+            }
         }
     }
 }

@@ -17,8 +17,7 @@ namespace DrataLio.Forms
 
     /// <summary>
     /// Yes/no confirmation with a coloured header, the message, an optional detail line and two
-    /// buttons (Enter = yes, Esc = no). With DRATALIO_NONINTERACTIVE=1 it answers Yes without
-    /// showing, so scripted runs and tests go through the confirmed path.
+    /// buttons (Enter = yes, Esc = no).
     /// </summary>
     public partial class frmConfirmDialog : XtraForm
     {
@@ -30,12 +29,6 @@ namespace DrataLio.Forms
         public static DialogResult ShowConfirmation(IWin32Window owner, string title, string message,
             string yesText, string noText, ConfirmDialogType type = ConfirmDialogType.Question, string detail = null)
         {
-            if (frmAlertNotifications.IsNonInteractive)
-            {
-                Logger.Info($"Confirm [{type}] {title}: {message} -> Yes (non-interactive)");
-                return DialogResult.Yes;
-            }
-
             try
             {
                 using (var dlg = new frmConfirmDialog())
