@@ -416,5 +416,29 @@ namespace DrataLio.Tests
             Assert.Equal(0, Count("SELECT COUNT(*) FROM UserPermissions WHERE UserID = @id AND TableName = 'Settings' AND PermissionName = 'AdminTools' AND HasPermission = 1", "@id", id));
             Assert.True(clsFillData.HasPermission("Settings", "Currency"));
         });
+
+        [Fact]
+        public void Duplicate_products_are_merged_into_the_chosen_one_with_their_stock() => Ui.Run(async () =>
+        {
+            await StartTests.LoginAsAdmin();
+            string name = Unique("صنف مكرر ");
+            int first = Count("SELECT ISNULL(MAX(Prod_ID), 0) + 1 FROM Products");
+            var db = new Database();
+            foreach (var (id, qty) in new[] { (first, 3m), (first + 1, 2m) })
+            {
+                var p = new Dictionary<string, object> { { "@id", id }, { "@n", name }, { "@q", qty } };
+                db.ExecuteData("INSERT INTO Products (Prod_ID, Prod_Name, Prod_Qty) VALUES (@id, @n, @q)", p, false);
+                db.ExecuteData("INSERT INTO Product_Qty (Prod_ID, Store_ID, Store_Name, Qty) VALUES (@id, 1, N'المخزن الرئيسي', @q)", p, false);
+            }
+
+            var form = new Forms.AdminTools.frmCheckProdDuplicates();
+            form.Show();
+            var grid = Ui.Get<DevExpress.XtraGrid.GridControl>(form, "gcProducts");
+            await Ui.Until(() => grid.DataSource is List<CLS.CLS_CheckProdDuplicates> l && l.Any(r => r.Prod_ID == first));
+            var target = ((List<CLS.CLS_CheckProdDuplicates>)grid.DataSource).Single(r => r.Prod_ID == first);
+            await Ui.Call(form, "MergeDuplicateGroupAsync", target);
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM Products WHERE Prod_Name = @n", "@n", name));
+            Assert.Equal(5m, Convert.ToDecimal(Scalar("SELECT SUM(Qty) FROM Product_Qty WHERE Prod_ID = @id", "@id", first)));
+        });
     }
 }

@@ -57,10 +57,11 @@ namespace DrataLio.Tests
                                          VALUES (@id, @p, 1, N'قطعة', 1, @t, @t, @t, @t, 1, @d)", p, false);
         }
 
+        /// <summary>An expense dated yesterday (inside the test's period, behind today's expenses in the expenses screen).</summary>
         static void Spend(decimal amount)
         {
             int id = Convert.ToInt32(Scalar("SELECT ISNULL(MAX(ExpenseID), 0) + 1 FROM Expenses"));
-            new Database().ExecuteData("INSERT INTO Expenses (ExpenseID, ExpenseTypeID, Amount, ExpenseDate, AccountID) VALUES (@id, 1, @a, GETDATE(), 1)",
+            new Database().ExecuteData("INSERT INTO Expenses (ExpenseID, ExpenseTypeID, Amount, OriginalAmount, ExpenseDate, AccountID) VALUES (@id, 1, @a, @a, DATEADD(day, -1, CAST(GETDATE() AS date)), 1)",
                 new Dictionary<string, object> { { "@id", id }, { "@a", amount } }, false);
         }
 

@@ -51,6 +51,8 @@ namespace DrataLio.Tests
             {
                 work.Add(() =>
                 {
+                    // The main window leaves without its exit prompts (backup offer), as after a logout.
+                    foreach (frmMain main in Application.OpenForms.OfType<frmMain>().ToList()) main.DiscardAfterLogout();
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
                     closed.Set();
                 });

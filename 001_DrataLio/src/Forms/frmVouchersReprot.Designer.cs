@@ -443,9 +443,10 @@ namespace DrataLio.Forms
             // 
             // imageCollection1
             // 
-            this.imageCollection1.AddImage(global::DrataLio.Properties.Resources.Edit, "edittask_32x32.png");
-            this.imageCollection1.AddImage(global::DrataLio.Properties.Resources.Preview, "preview_32x32.png");
-            this.imageCollection1.AddImage(global::DrataLio.Properties.Resources.Print_32, "printarea_32x32.png");
+            this.imageCollection1.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("imageCollection1.ImageStream")));
+            this.imageCollection1.Images.SetKeyName(0, "edittask_32x32.png");
+            this.imageCollection1.Images.SetKeyName(1, "preview_32x32.png");
+            this.imageCollection1.Images.SetKeyName(2, "printarea_32x32.png");
             // 
             // frmVouchersReprot
             // 

@@ -217,7 +217,8 @@ namespace DevExpress.Utils
         {
                 readonly Dictionary<int, string> names = new Dictionary<int, string>();
                 public void Add(Image image, string name) { Add(image); names[Count - 1] = name; }
-                public void SetKeyName(int index, string name) => names[index] = name;
+                /// <summary>Names an image of the designer's image stream; that art is missing here, so a blank one stands in.</summary>
+                public void SetKeyName(int index, string name) { while (Count <= index) Add(new Bitmap(16, 16)); names[index] = name; }
                 public int IndexOfKey(string name) { foreach (var kv in names) if (kv.Value == name) return kv.Key; return -1; }
                 public Image this[string name] { get { int i = IndexOfKey(name); return i >= 0 && i < Count ? this[i] : null; } }
         }

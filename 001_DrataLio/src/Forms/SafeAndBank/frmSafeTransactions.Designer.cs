@@ -843,8 +843,9 @@ namespace DrataLio.Forms.SafeAndBank
             // 
             // imageCollection1
             // 
-            this.imageCollection1.AddImage(global::DrataLio.Properties.Resources.DownArrow, "DownArrow.png");
-            this.imageCollection1.AddImage(global::DrataLio.Properties.Resources.UpArrow, "UpArrow.png");
+            this.imageCollection1.ImageStream = ((DevExpress.Utils.ImageCollectionStreamer)(resources.GetObject("imageCollection1.ImageStream")));
+            this.imageCollection1.Images.SetKeyName(0, "DownArrow.png");
+            this.imageCollection1.Images.SetKeyName(1, "UpArrow.png");
             // 
             // frmSafeTransactions
             // 
