@@ -440,5 +440,22 @@ namespace DrataLio.Tests
             Assert.Equal(1, Count("SELECT COUNT(*) FROM Products WHERE Prod_Name = @n", "@n", name));
             Assert.Equal(5m, Convert.ToDecimal(Scalar("SELECT SUM(Qty) FROM Product_Qty WHERE Prod_ID = @id", "@id", first)));
         });
+
+        [Fact]
+        public void Expense_report_totals_the_expenses_of_the_chosen_days() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            foreach (decimal amount in new[] { 15m, 25m })
+                new Database().ExecuteData("INSERT INTO Expenses (ExpenseID, ExpenseTypeID, Amount, ExpenseDate, PaymentType, AccountID) SELECT ISNULL(MAX(ExpenseID), 0) + 1, 1, @a, '2003-07-08', 1, 1 FROM Expenses",
+                    new Dictionary<string, object> { { "@a", amount } }, false);
+            await Ui.Call(main, "btnExpenseReport_ItemClick", null, null);
+            var form = Open<Forms.Expenses.frmExpenseReports>(main);
+            await Task.Delay(500);
+            Ui.Get<DateEdit>(form, "dateFrom").DateTime = new DateTime(2003, 7, 8);
+            Ui.Get<DateEdit>(form, "dateTo").DateTime = new DateTime(2003, 7, 8);
+            await Ui.Call(form, "btnSearch_Click");
+            await Ui.Until(() => Ui.Get<LabelControl>(form, "lblVouchersCountValue").Text == "2");
+            Assert.Contains((40m).ToString("N2"), Ui.Get<LabelControl>(form, "lblTotalBaseValue").Text);
+        });
     }
 }

@@ -376,8 +376,7 @@ namespace DrataLio.Tests
             string a = Uniq("VA"), b = Uniq("VB");
             int pa = AddProduct(a, 10, 4, 6), pb = AddProduct(b, 10, 10, 15);
             decimal safe0 = Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1");
-            await Ui.Until(() => main.MdiChildren.OfType<frmMainMenu>().Any());
-            await Ui.Call(main.MdiChildren.OfType<frmMainMenu>().First(), "tileItem9_ItemClick", null, null);
+            clsFillData.OpenMdiForm<frmINV_Sale>(main, "", "");      // the start page of a user with SalePage only (frmMain.UserMainPage)
             var inv = main.MdiChildren.OfType<frmINV_Sale>().Single();
             int id = int.Parse(Ui.Get<Control>(inv, "TextID").Text);
             await Ui.Call(inv, "AddProd2Grid", pa);

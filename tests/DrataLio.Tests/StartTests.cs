@@ -11,7 +11,7 @@ namespace DrataLio.Tests
     {
         internal static async System.Threading.Tasks.Task<frmMain> LoginAsAdmin()
         {
-            foreach (frmMain old in Application.OpenForms.OfType<frmMain>().ToList()) old.DiscardAfterLogout();
+            Ui.DiscardMainWindows();
             var login = new frmLogin();
             login.Show();
             await login.LoginWithPasswordAsync("admin", "admin");

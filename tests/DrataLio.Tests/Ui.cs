@@ -17,6 +17,7 @@ namespace DrataLio.Tests
     {
         private static readonly System.Collections.Concurrent.BlockingCollection<Action> work = new System.Collections.Concurrent.BlockingCollection<Action>();
         private static Thread uiThread;
+        private static volatile bool unloading;
 
         /// <summary>
         /// Runs body on the one UI thread of the test run (Mono's WinForms keeps its windows to
@@ -29,6 +30,7 @@ namespace DrataLio.Tests
             {
                 if (uiThread == null)
                 {
+                    AppDomain.CurrentDomain.DomainUnload += (s, e) => unloading = true;
                     uiThread = new Thread(Loop) { IsBackground = true };
                     uiThread.SetApartmentState(ApartmentState.STA);
                     uiThread.Start();
@@ -51,14 +53,26 @@ namespace DrataLio.Tests
             {
                 work.Add(() =>
                 {
-                    // The main window leaves without its exit prompts (backup offer), as after a logout.
-                    foreach (frmMain main in Application.OpenForms.OfType<frmMain>().ToList()) main.DiscardAfterLogout();
+                    DiscardMainWindows();
                     foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
                     closed.Set();
                 });
                 closed.Wait(30000);
             }
             if (error != null) ExceptionDispatchInfo.Capture(error).Throw();
+        }
+
+        /// <summary>
+        /// Main windows leave without their exit prompts (the backup offer), as after a logout; closing
+        /// one ends the program (Application.Exit), which closes the others, so all lose the prompt first.
+        /// </summary>
+        public static void DiscardMainWindows()
+        {
+            var mains = Application.OpenForms.OfType<frmMain>().ToList();
+            MethodInfo prompt = typeof(frmMain).GetMethod("Main_FormClosing", BindingFlags.Instance | BindingFlags.NonPublic);
+            foreach (frmMain main in mains)
+                main.FormClosing -= (FormClosingEventHandler)Delegate.CreateDelegate(typeof(FormClosingEventHandler), main, prompt);
+            foreach (frmMain main in mains) if (!main.IsDisposed) main.DiscardAfterLogout();
         }
 
         private static void Loop()
@@ -68,7 +82,7 @@ namespace DrataLio.Tests
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) => { Drain(); AnswerMessageBoxes(); };
             timer.Start();
-            while (true)
+            while (!unloading)
             {
                 Drain();
                 Application.DoEvents();
