@@ -59,7 +59,8 @@ namespace DrataLio.Tests
             Assert.Equal(25m, Convert.ToDecimal(Scalar("SELECT Amount FROM Expenses WHERE Notes = @n", "@n", notes)));
             Assert.Equal(before - 25m, Convert.ToDecimal(Scalar("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1")));
 
-            await Ui.Until(() => Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(exp, "GV_Expenses").RowCount > 0);
+            var gv = Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(exp, "GV_Expenses");
+            await Ui.Until(() => Enumerable.Range(0, gv.RowCount).Any(i => Equals(gv.GetRowCellValue(i, "Notes"), notes)));
             await Ui.Call(exp, "btnPrint_Click");
             var lines = DevExpress.XtraReports.UI.XtraReport.LastCreated.GetRenderedLines();
             Assert.Contains(lines, l => l.Contains(name));
@@ -454,8 +455,8 @@ namespace DrataLio.Tests
             Ui.Get<DateEdit>(form, "dateFrom").DateTime = new DateTime(2003, 7, 8);
             Ui.Get<DateEdit>(form, "dateTo").DateTime = new DateTime(2003, 7, 8);
             await Ui.Call(form, "btnSearch_Click");
-            await Ui.Until(() => Ui.Get<LabelControl>(form, "lblVouchersCountValue").Text == "2");
-            Assert.Contains((40m).ToString("N2"), Ui.Get<LabelControl>(form, "lblTotalBaseValue").Text);
+            await Ui.Until(() => Ui.Get<LabelControl>(form, "lblTotalBaseValue").Text.Contains((40m).ToString("N2")));
+            Assert.Equal("2", Ui.Get<LabelControl>(form, "lblVouchersCountValue").Text);
         });
     }
 }
