@@ -260,6 +260,15 @@ namespace DrataLio.Tests
             await Ui.Call(pay, "btnPay_Click");
             await Task.Delay(500);
             Assert.Equal(1, Count("SELECT COUNT(*) FROM Employee_Payroll WHERE Employee_ID = @e", "@e", emp));
+
+            // the employee statement lists the advance and the salary paid
+            await Ui.Call(main, "btnOpen_frmEmployeeSalaryDeductionReport_ItemClick", null, null);
+            var rep = Open<Forms.Employee.frmEmployeeReports>(main);
+            var statement = Ui.Get<DevExpress.XtraGrid.GridControl>(rep, "gcStatement");
+            await Ui.Until(() => statement.DataSource is System.Data.DataTable);
+            var rows = ((System.Data.DataTable)statement.DataSource).Select("Employee_Name = '" + name + "'");
+            Assert.Contains(rows, r => (string)r["Trans_Type"] == "سلفة" && Convert.ToDecimal(r["Debit"]) == 100m);
+            Assert.Contains(rows, r => (string)r["Trans_Type"] == "صرف راتب" && Convert.ToDecimal(r["Debit"]) == 930m);
         });
 
         [Fact]
