@@ -74,7 +74,7 @@ namespace DrataLio.CLS
         }
 
         /// <summary>This machine's code: SHA-256 of the machine name and terminal code, 16 hex digits.</summary>
-        private static string MachineCode()
+        internal static string MachineCode()
         {
             using (var sha = SHA256.Create())
             {

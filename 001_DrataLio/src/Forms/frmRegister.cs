@@ -1,7 +1,5 @@
 using System;
 using System.IO;
-using System.Security.Cryptography;
-using System.Text;
 using System.Windows.Forms;
 using DrataLio.CLS;
 
@@ -25,28 +23,13 @@ namespace DrataLio.Forms
         {
             try
             {
-                txtMachineCode.Text = MachineCode();
+                txtMachineCode.Text = AppProtection.MachineCode();
                 ShowState();
             }
             catch (Exception ex)
             {
                 Logger.LogException("frmRegister", "frmRegister_Load", ex);
                 alert.goAlert(ex.Message, "خطأ", frmAlertNotifications.enmType.error);
-            }
-        }
-
-        /// <summary>
-        /// The code the vendor signs: SHA-256 of "machine name|terminal code", first 8 bytes in
-        /// upper-case hex, the same value AppProtection compares a licence against.
-        /// </summary>
-        internal static string MachineCode()
-        {
-            using (SHA256 sha = SHA256.Create())
-            {
-                byte[] h = sha.ComputeHash(Encoding.UTF8.GetBytes(MachineIdentifier.MachineName + "|" + MachineIdentifier.TerminalCode));
-                var sb = new StringBuilder();
-                for (int i = 0; i < 8; i++) sb.Append(h[i].ToString("X2"));
-                return sb.ToString();
             }
         }
 
