@@ -70,7 +70,7 @@ namespace DrataLio
         #region Sales, purchases and returns
 
         private void btnOpen_frmPOS_ItemClick(object sender, ItemClickEventArgs e)
-            => clsFillData.OpenMdiFormOnce<Forms.Invoices.frmPos>(this, "Sales", "PointOfSale");
+            => clsFillData.OpenMdiFormOnce<Forms.frmPOS>(this, "Sales", "PointOfSale");
 
         private void btn_INV_SALE_ItemClick(object sender, ItemClickEventArgs e)
             => clsFillData.OpenMdiForm<Forms.frmInvoiceSale>(this, "Sales", "Sale");
@@ -288,7 +288,7 @@ namespace DrataLio
             => clsFillData.OpenMdiFormOnce<Forms.Vouchers.frmVouchersReport>(this, "Vouchers", "VoucherReports");
 
         private void btnOpen_frmVouchersReprot_2_ItemClick(object sender, ItemClickEventArgs e)
-            => clsFillData.OpenMdiFormOnce<Forms.Vouchers.frmVouchersReport>(this, "Vouchers", "VoucherReports");
+            => clsFillData.OpenMdiFormOnce<Forms.frmVouchersReprot>(this, "Vouchers", "VoucherReports");
 
         private void btnOpen_frmTaxesReport_ItemClick(object sender, ItemClickEventArgs e)
             => clsFillData.OpenMdiFormOnce<Forms.Others.frmTaxesReport>(this, "Expenses", "TaxReports");

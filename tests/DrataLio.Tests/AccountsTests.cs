@@ -6,6 +6,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using DevExpress.XtraEditors;
 using DrataLio.Forms;
+using ExcelDataReader;
 using Xunit;
 
 namespace DrataLio.Tests
@@ -13,7 +14,8 @@ namespace DrataLio.Tests
     /// <summary>Customers, suppliers, their statements, vouchers, safes and banks.</summary>
     public class AccountsTests
     {
-        private static readonly Database db = new Database();
+        /// <summary>Made on use, so inside Ui.Run after TestDb has pointed the settings at the stand-in (also when this class runs alone).</summary>
+        private static Database db => new Database();
 
         private static object Scalar(string sql, params object[] args)
         {
@@ -70,6 +72,16 @@ namespace DrataLio.Tests
             await Ui.Call(main, handler, null, null);
             return main.MdiChildren.OfType<T>().Last();
         }
+
+        /// <summary>The first sheet of an .xlsx the program wrote, its first row as the column names.</summary>
+        private static DataTable ReadSheet(string file)
+        {
+            using (var stream = System.IO.File.OpenRead(file))
+            using (var reader = ExcelDataReader.ExcelReaderFactory.CreateReader(stream))
+                return reader.AsDataSet(new ExcelDataReader.ExcelDataSetConfiguration { ConfigureDataTable = _ => new ExcelDataReader.ExcelDataTableConfiguration { UseHeaderRow = true } }).Tables[0];
+        }
+
+        private static string TempXlsx(string prefix) => System.IO.Path.Combine(System.IO.Path.GetTempPath(), prefix + "_" + Guid.NewGuid().ToString("N").Substring(0, 8) + ".xlsx");
 
         // ------------------------------------------------------------------ customers
 
@@ -400,9 +412,9 @@ namespace DrataLio.Tests
         });
 
         [Fact]
-        public void Older_register_lists_this_months_receipts_with_their_total() => Ui.Run(async () =>
+        public void Older_register_opened_from_the_ribbon_lists_receipts_then_payments_of_the_month_with_totals_and_prints_them() => Ui.Run(async () =>
         {
-            await StartTests.LoginAsAdmin();
+            frmMain main = await StartTests.LoginAsAdmin();
             string name = Unique("زبون قديم");
             AddCustomer(name);
             db.GetData("dbo.sp_ReceiptVoucher_Save", new Dictionary<string, object>
@@ -410,13 +422,37 @@ namespace DrataLio.Tests
                 { "@Mode", "ADD" }, { "@CustName", name }, { "@User", "admin" }, { "@Date", DateTime.Today.ToString("yyyy/MM/dd") },
                 { "@MoneyBase", 7.77m }, { "@CurrID", 1 }, { "@CurrFactor", 1m }, { "@SafeID", 1 }
             }, true);
+            string supplier = Unique("مورد قديم");
+            var payment = await Open<Forms.Vouchers.frmPaymentVoucher>(main, "btnOpen_frmPaymentVoucherEdit_ItemClick");
+            Ui.Get<SearchLookUpEdit>(payment, "slSupplier").EditValue = supplier;
+            Ui.Get<SpinEdit>(payment, "spnMoneyForeign").Value = 3.33m;
+            await Ui.Call(payment, "btnSaveNew_Click");
+            await Ui.Until(() => Scalar("SELECT PV_ID FROM Sanad_Sarf WHERE Name_To = @p0", supplier) != null);
 
-            var form = new frmVouchersReprot();
-            form.Show();
-            var rows = (List<CLS.CLS_VouchersReport>)Ui.Get<System.Windows.Forms.BindingSource>(form, "cLSVouchersReportBS").DataSource;
+            var form = await Open<frmVouchersReprot>(main, "btnOpen_frmVouchersReprot_2_ItemClick");
+            var bs = Ui.Get<System.Windows.Forms.BindingSource>(form, "cLSVouchersReportBS");
+            var rows = (List<CLS.CLS_VouchersReport>)bs.DataSource;
             Assert.Equal(7.77m, rows.Single(r => r.CusOrSupName == name).Amount);
             Assert.Equal(rows.Sum(r => r.Amount).ToString("N2"), Ui.Get<LabelControl>(form, "lblTotal").Text);
-            await Task.CompletedTask;
+
+            Ui.Get<ToggleSwitch>(form, "tglVoucherType").IsOn = true;
+            rows = (List<CLS.CLS_VouchersReport>)bs.DataSource;
+            Assert.Equal(3.33m, rows.Single(r => r.CusOrSupName == supplier).Amount);
+            Assert.DoesNotContain(rows, r => r.CusOrSupName == name);
+            Assert.Equal(rows.Sum(r => r.Amount).ToString("N2"), Ui.Get<LabelControl>(form, "lblTotal").Text);
+
+            var from = Ui.Get<System.Windows.Forms.DateTimePicker>(form, "dtpFrom");
+            DateTime monthStart = from.Value;
+            from.Value = Ui.Get<System.Windows.Forms.DateTimePicker>(form, "dtpTo").Value.AddDays(1);
+            await Ui.Call(form, "btnReq_Click");
+            Assert.Same(rows, bs.DataSource);
+            from.Value = monthStart;
+
+            await Ui.Call(form, "PrintReportDetailsClick");
+            var printed = DevExpress.XtraReports.UI.XtraReport.LastCreated.GetRenderedLines();
+            Assert.Contains(printed, l => l.Contains(supplier) && l.Contains("3.33"));
+            Assert.DoesNotContain(printed, l => l.Contains(name));
+            Assert.Contains(printed, l => l.Contains(Ui.Get<LabelControl>(form, "lblTotal").Text));
         });
 
         [Fact]
@@ -464,6 +500,60 @@ namespace DrataLio.Tests
             Assert.Contains(DevExpress.XtraReports.UI.XtraReport.LastCreated.GetRenderedLines(), l => l.Contains(name) && l.Contains("12.34"));
             await Ui.Call(main, "btnOpen_frmTotallyInPeriod_ItemClick", null, null);
             Assert.Contains(DevExpress.XtraReports.UI.XtraReport.LastCreated.GetRenderedLines(), l => l.Contains("سند قبض"));
+        });
+
+        // ------------------------------------------------------------------ Excel exports
+
+        [Fact]
+        public void Customer_statement_is_exported_to_excel_through_the_save_dialog() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            string name = Unique("زبون تصدير");
+            int custId = AddCustomer(name);
+            CreditSale(custId, name, 100);
+            db.GetData("dbo.sp_ReceiptVoucher_Save", new Dictionary<string, object>
+            {
+                { "@Mode", "ADD" }, { "@CustName", name }, { "@User", "admin" }, { "@Date", DateTime.Today.ToString("yyyy/MM/dd") },
+                { "@MoneyBase", 40m }, { "@CurrID", 1 }, { "@CurrFactor", 1m }, { "@SafeID", 1 }
+            }, true);
+
+            var statement = await Open<Forms.Customers.frmCustomerTrans>(main, "btnOpen_frmCustomerTrans_ItemClick");
+            string file = TempXlsx("statement");
+            await Ui.Call(statement, "btnExportExcel_Click");
+            Assert.False(System.IO.File.Exists(file));
+
+            statement.SlCustomer.EditValue = name;
+            await Ui.Until(() => Ui.Get<LabelControl>(statement, "lblNetBalance").Text == "60.00");
+            Ui.AnswerFileDialog(file);
+            await Ui.Call(statement, "btnExportExcel_Click");
+            DataTable sheet = ReadSheet(file);
+            Assert.Equal(2, sheet.Rows.Count);
+            Assert.Equal(new[] { 100m, 60m }, sheet.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["الرصيد التراكمي"])));
+            Assert.Equal(40m, Convert.ToDecimal(sheet.Rows[1]["دائن"]));
+        });
+
+        [Fact]
+        public void Vat_return_lines_are_exported_to_excel_through_the_save_dialog() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            string party = Unique("مكلف تصدير");
+            foreach (var (type, tax) in new[] { ("فاتورة مبيعات", 15m), ("فاتورة مشتريات", 6m) })
+                db.ExecuteData("INSERT INTO Taxes_Report (Bill_ID, Bill_Type, [Date], Tax_Type, Sup_Name, Cust_Name, Total_Bill, Total_Discount, Total_Tax, Total_ByTax) VALUES (7, @t, @d, N'خاضع للضريبة', @p, @p, @b, 0, @x, @bt)",
+                    new Dictionary<string, object> { { "@t", type }, { "@d", DateTime.Today.ToString("yyyy/MM/dd") }, { "@p", party }, { "@b", tax * 10 }, { "@x", tax }, { "@bt", tax * 11 } }, false);
+
+            var form = await Open<Forms.Others.frmTaxesReport>(main, "btnOpen_frmTaxesReport_ItemClick");
+            await Ui.Until(() => Ui.Get<SimpleButton>(form, "btnSearch").Enabled);
+            Ui.Get<TextEdit>(form, "txtSearch").Text = party;
+            await Ui.Call(form, "btnSearch_Click");
+            await Ui.Until(() => Ui.Get<LabelControl>(form, "lblNetTaxValue").Text.Contains((9m).ToString("N2")));
+
+            string file = TempXlsx("vat");
+            Ui.AnswerFileDialog(file);
+            await Ui.Call(form, "btnExportExcel_Click");
+            DataTable sheet = ReadSheet(file);
+            Assert.Equal(2, sheet.Rows.Count);
+            Assert.All(sheet.Rows.Cast<DataRow>(), r => Assert.Equal(party, r["اسم الزبون / المورد"]));
+            Assert.Equal(new[] { 6m, 15m }, sheet.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["قيمة الضريبة"])).OrderBy(x => x));
         });
     }
 }

@@ -27,6 +27,17 @@ namespace DrataLio.Tests
 
         private static T Open<T>(frmMain main) where T : Form => main.MdiChildren.OfType<T>().Single();
 
+        /// <summary>Opens a control panel screen; the panel shows it as a dialog.</summary>
+        private static async Task<T> OpenFromPanel<T>(frmMain main, string handler) where T : Form
+        {
+            await Ui.Call(main, "btnOpen_frmAdminToolsDashboard_ItemClick", null, null);
+            var panel = Open<Forms.Dashboard.frmDashboard>(main);
+            var open = typeof(Forms.Dashboard.frmDashboard).GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+            panel.BeginInvoke(new Action(() => open.Invoke(panel, new object[] { null, EventArgs.Empty })));
+            await Ui.Until(() => Application.OpenForms.OfType<T>().Any(f => f.Visible));
+            return Application.OpenForms.OfType<T>().Single(f => f.Visible);
+        }
+
         [Fact]
         public void Expense_type_is_added_once_and_an_expense_is_paid_from_the_safe_and_printed() => Ui.Run(async () =>
         {
@@ -466,6 +477,118 @@ namespace DrataLio.Tests
             await Ui.Call(form, "btnSearch_Click");
             await Ui.Until(() => Ui.Get<LabelControl>(form, "lblTotalBaseValue").Text.Contains((40m).ToString("N2")));
             Assert.Equal("2", Ui.Get<LabelControl>(form, "lblVouchersCountValue").Text);
+        });
+
+        [Fact]
+        public void Drawer_settings_are_read_back_at_the_next_opening_and_keep_the_printers_and_a_drawer_test_without_printer_fails_softly() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            var oldCfg = CLS.TerminalConfigManager.Load();
+            string oldPrinter = Properties.Settings.Default.printerName8CM;
+            try
+            {
+                var cfg = CLS.TerminalConfigManager.Load();
+                cfg.ReceiptPrinter = "طابعة الإيصالات";
+                CLS.TerminalConfigManager.Save(cfg);
+                Properties.Settings.Default.printerName8CM = "لا توجد طابعة";
+
+                var form = await OpenFromPanel<Forms.AdminTools.frmPrinterAdvanced>(main, "btnPrinterAdvanced_Click");
+                Ui.Get<CheckEdit>(form, "chkEnableAdvancedDrawer").Checked = true;
+                Ui.Get<ComboBoxEdit>(form, "cbxPrinterBrand").SelectedIndex = 3;
+                Ui.Get<ComboBoxEdit>(form, "cbxCustomDrawerCode").Text = "Posiflex: 27,112,0,8,3";
+                await Ui.Call(form, "BtnTestDrawer_Click");
+                var console = Ui.Get<DevExpress.XtraRichEdit.RichEditControl>(form, "recConsolLog");
+                await Ui.Until(() => console.Text.Contains("Failed to send command"));
+                Assert.Equal("طابعة الإيصالات", CLS.TerminalConfigManager.Load().ReceiptPrinter);
+
+                await Ui.Call(form, "BtnSave_Click");
+                await Ui.Until(() => form.IsDisposed || !form.Visible);
+                var saved = CLS.TerminalConfigManager.Load();
+                Assert.True(saved.AdvancedDrawerEnabled);
+                Assert.Equal(CLS.PrinterBrandType.Custom, saved.PrinterBrand);
+                Assert.Equal("27,112,0,8,3", saved.CustomDrawerCode);
+                Assert.Equal("طابعة الإيصالات", saved.ReceiptPrinter);
+
+                var again = await OpenFromPanel<Forms.AdminTools.frmPrinterAdvanced>(main, "btnPrinterAdvanced_Click");
+                Assert.NotSame(form, again);
+                Assert.True(Ui.Get<CheckEdit>(again, "chkEnableAdvancedDrawer").Checked);
+                Assert.Equal(3, Ui.Get<ComboBoxEdit>(again, "cbxPrinterBrand").SelectedIndex);
+                Assert.Equal("27,112,0,8,3", Ui.Get<ComboBoxEdit>(again, "cbxCustomDrawerCode").Text);
+                again.Close();
+            }
+            finally
+            {
+                Properties.Settings.Default.printerName8CM = oldPrinter;
+                CLS.TerminalConfigManager.Save(oldCfg);
+            }
+        });
+
+        [Fact]
+        public void Employee_reports_list_the_chosen_employees_open_advances_goods_lines_and_salaries() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            string name = Unique("موظف ");
+            var db = new Database();
+            db.ExecuteData("INSERT INTO Employees (Employee_Name, Basic_Salary) VALUES (@n, 800)", new Dictionary<string, object> { { "@n", name } }, false);
+            int emp = Count("SELECT Employee_ID FROM Employees WHERE Employee_Name = @n", "@n", name);
+            // dated as the employee screens date them (the day, no time)
+            db.ExecuteData(@"INSERT INTO Employee_Advances (Employee_ID, Advance_Date, Amount, Safe_ID, Is_Settled) VALUES (@e, @d, 120, 1, 0);
+                INSERT INTO Employee_Advances (Employee_ID, Advance_Date, Amount, Safe_ID, Is_Settled, Settled_Date) VALUES (@e, @d, 80, 1, 1, @d);
+                INSERT INTO Employee_Purchases (Employee_ID, Purchase_Date, Store_ID) VALUES (@e, @d, 1);
+                INSERT INTO Employee_Purchase_Details (Purchase_ID, Product_ID, Unit_Name, Quantity, Unit_Price, Total_Price)
+                    SELECT MAX(Purchase_ID), 1, N'قطعة', 2, 15, 30 FROM Employee_Purchases WHERE Employee_ID = @e;
+                INSERT INTO Employee_Purchase_Details (Purchase_ID, Product_ID, Unit_Name, Quantity, Unit_Price, Total_Price)
+                    SELECT MAX(Purchase_ID), 1, N'قطعة', 1, 25, 25 FROM Employee_Purchases WHERE Employee_ID = @e;
+                INSERT INTO Employee_Payroll (Employee_ID, Payroll_Month, Payroll_Year, Payment_Date, Basic_Salary, Additions, Deductions, Deducted_Advances, Deducted_Purchases, Net_Salary, Safe_ID, Created_By)
+                    VALUES (@e, 3, 2026, @d, 800, 0, 0, 80, 55, 665, 1, N'admin');",
+                new Dictionary<string, object> { { "@e", emp }, { "@d", DateTime.Today } }, false);
+            string item = emp + " - " + name;
+
+            await Ui.Call(main, "btnOpen_frmEmployeeSalaryDeductionReport_ItemClick", null, null);
+            var rep = Open<Forms.Employee.frmEmployeeReports>(main);
+            await Ui.Until(() => Ui.Get<DevExpress.XtraGrid.GridControl>(rep, "gcStatement").DataSource != null);
+            var tabs = Ui.Get<DevExpress.XtraTab.XtraTabControl>(rep, "xtraTabControl1");
+
+            // advances still open, to today
+            tabs.SelectedTabPage = Ui.Get<DevExpress.XtraTab.XtraTabPage>(rep, "tabAdvances");
+            await Ui.Until(() => Ui.Get<DevExpress.XtraGrid.GridControl>(rep, "gcAdvances").DataSource != null);
+            var advEmployee = Ui.Get<ComboBoxEdit>(rep, "cmbAdvEmployee");
+            advEmployee.SelectedIndex = advEmployee.Properties.Items.IndexOf(item);
+            Ui.Get<ComboBoxEdit>(rep, "cmbAdvStatus").SelectedIndex = 1;
+            Ui.Get<DateEdit>(rep, "dtpAdvTo").DateTime = DateTime.Today;
+            await Ui.Call(rep, "btnSearchAdv_Click");
+            await Ui.Until(() => Ui.Get<SimpleButton>(rep, "btnSearchAdv").Enabled);
+            var adv = (DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(rep, "gcAdvances").DataSource;
+            Assert.Single(adv.Rows.Cast<DataRow>());
+            Assert.Equal(120m, Convert.ToDecimal(adv.Rows[0]["Money"]));
+            Assert.Equal(name, adv.Rows[0]["Emp_Name"]);
+
+            // goods taken: one row per line
+            tabs.SelectedTabPage = Ui.Get<DevExpress.XtraTab.XtraTabPage>(rep, "tabPurchases");
+            await Ui.Until(() => Ui.Get<DevExpress.XtraGrid.GridControl>(rep, "gcPurchases").DataSource != null);
+            var purEmployee = Ui.Get<ComboBoxEdit>(rep, "cmbPurEmployee");
+            purEmployee.SelectedIndex = purEmployee.Properties.Items.IndexOf(item);
+            Ui.Get<DateEdit>(rep, "dtpPurTo").DateTime = DateTime.Today;
+            await Ui.Call(rep, "btnSearchPur_Click");
+            await Ui.Until(() => Ui.Get<SimpleButton>(rep, "btnSearchPur").Enabled);
+            var pur = ((DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(rep, "gcPurchases").DataSource).Rows.Cast<DataRow>().ToList();
+            Assert.Equal(2, pur.Count);
+            Assert.Equal(55m, pur.Sum(r => Convert.ToDecimal(r["Borrow_Value"])));
+
+            // salaries paid
+            tabs.SelectedTabPage = Ui.Get<DevExpress.XtraTab.XtraTabPage>(rep, "tabPayroll");
+            await Ui.Until(() => Ui.Get<DevExpress.XtraGrid.GridControl>(rep, "gcPayroll").DataSource != null);
+            var payEmployee = Ui.Get<ComboBoxEdit>(rep, "cmbPayEmployee");
+            payEmployee.SelectedIndex = payEmployee.Properties.Items.IndexOf(item);
+            Ui.Get<DateEdit>(rep, "dtpPayTo").DateTime = DateTime.Today;
+            await Ui.Call(rep, "btnSearchPay_Click");
+            await Ui.Until(() => Ui.Get<SimpleButton>(rep, "btnSearchPay").Enabled);
+            var pay = (DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(rep, "gcPayroll").DataSource;
+            Assert.Single(pay.Rows.Cast<DataRow>());
+            Assert.Equal("3/2026", pay.Rows[0]["Payroll_Period"]);
+            Assert.Equal(665m, Convert.ToDecimal(pay.Rows[0]["Net_Salary"]));
+            Assert.Equal(80m, Convert.ToDecimal(pay.Rows[0]["Solfa"]));
+            Assert.Equal(55m, Convert.ToDecimal(pay.Rows[0]["Borrow"]));
         });
     }
 }

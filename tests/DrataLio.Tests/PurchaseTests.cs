@@ -11,7 +11,7 @@ namespace DrataLio.Tests
 {
     public class PurchaseTests
     {
-        private static readonly Database db = new Database();
+        private static Database db => new Database();
 
         private static object Scalar(string sql, params object[] args)
         {

@@ -251,8 +251,12 @@ namespace DrataLio.Tests
             string a = Uniq("TA"), b = Uniq("TB");
             int pa = AddProduct(a, 10, 4, 6), pb = AddProduct(b, 10, 10, 15);
             int cust = AddCustomer(Uniq("زبون"));
-            await Ui.Call(main, "btnOpen_frmPOS_ItemClick", null, null);
-            var pos = main.MdiChildren.OfType<Forms.Invoices.frmPos>().Single();
+            await Ui.Call(main, "btnOpen_frmAdminToolsDashboard_ItemClick", null, null);
+            var dash = main.MdiChildren.OfType<Forms.Dashboard.frmDashboard>().Single();
+            Func<Task> openPos = async () => { await Task.Yield(); await Ui.Call(dash, "btnOpenPOS_Click"); };
+            Task open = openPos();                                   // ShowDialog: returns when the POS closes
+            await Ui.Until(() => Application.OpenForms.OfType<Forms.Invoices.frmPos>().Any(f => f.Visible));
+            var pos = Application.OpenForms.OfType<Forms.Invoices.frmPos>().Single();
             var tiles = Ui.Get<DevExpress.XtraGrid.Views.Tile.TileView>(pos, "tileViewCatalog");
             await Ui.Until(() => !Ui.Get<bool>(pos, "_isLoading") && tiles.RowCount > 0);
             var cart = Ui.Get<System.Collections.IList>(pos, "_cartItems");
@@ -295,6 +299,171 @@ namespace DrataLio.Tests
             Assert.Equal(9m, Dec("SELECT Prod_Qty FROM Products WHERE Prod_ID = @p0", pb));
             Assert.Equal(22m, Dec("SELECT Remaining_Money FROM Customers_Money WHERE SaleOrder_ID = @p0 AND Cust_ID = @p1", id, cust));
             Assert.Equal(0, cart.Count);
+            pos.Close();
+            await open;
+        });
+
+        /// <summary>Runs act on the next visible dialog of type T (once), from a timer that also ticks inside modal loops.</summary>
+        private static void When<T>(Func<T, Task> act) where T : Form
+        {
+            var timer = new Timer { Interval = 100 };
+            timer.Tick += async (s, e) =>
+            {
+                var f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
+                if (f == null) return;
+                timer.Stop();
+                await act(f);
+            };
+            timer.Start();
+        }
+
+        private static DevExpress.XtraGrid.Views.Tile.TileViewItemClickEventArgs Tile(DevExpress.XtraGrid.Views.Tile.TileView view, string field, int value)
+        {
+            int row = Enumerable.Range(0, view.RowCount).First(r => Convert.ToInt32(view.GetRowCellValue(r, field)) == value);
+            var item = (DevExpress.XtraGrid.Views.Tile.TileViewItem)Activator.CreateInstance(typeof(DevExpress.XtraGrid.Views.Tile.TileViewItem),
+                System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic, null, new object[] { row }, null);
+            return new DevExpress.XtraGrid.Views.Tile.TileViewItemClickEventArgs(item);
+        }
+
+        private static void FocusRow(DevExpress.XtraGrid.Views.Grid.GridView view, string field, int value)
+            => view.FocusedRowHandle = Enumerable.Range(0, view.RowCount).First(r => Convert.ToInt32(view.GetRowCellValue(r, field)) == value);
+
+        [Fact]
+        public void Older_touch_pos_rings_up_holds_recalls_discounts_and_pays_with_change_and_vat() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            string a = Uniq("QA"), b = Uniq("QB"), name = Uniq("زبون");
+            int pa = AddProduct(a, 10, 4, 6), pb = AddProduct(b, 10, 10, 15), cust = AddCustomer(name);
+            int grp = (int)Dec("SELECT ISNULL(MAX(Group_ID), 0) + 1 FROM Items_Group");
+            Q("INSERT INTO Items_Group (Group_ID, Group_Name) VALUES (@p0, @p1)", grp, Uniq("مجموعة"));
+            Q("UPDATE Products SET MainGroup_ID = @p0 WHERE Prod_ID = @p1", grp, pb);
+            decimal safe0 = Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1");
+            Properties.Settings.Default.isSaveBillByUser = true;
+            try
+            {
+                await Ui.Call(main, "btnOpen_frmPOS_ItemClick", null, null);
+                var pos = main.MdiChildren.OfType<frmPOS>().Single();
+                var lines = Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(pos, "GRD_INV");
+                for (int i = 0; i < 2; i++)
+                {
+                    Ui.Get<DevExpress.XtraEditors.TextEdit>(pos, "txtBarcode").Text = a;
+                    await Ui.Call(pos, "txtBarcode_KeyPress", null, new KeyPressEventArgs('\r'));
+                }
+                await Ui.Call(pos, "ViewGRP_ItemClick", null, Tile(Ui.Get<DevExpress.XtraGrid.Views.Tile.TileView>(pos, "ViewGRP"), "Group_ID", grp));
+                await Ui.Call(pos, "GRD_Items_ItemClick", null, Tile(Ui.Get<DevExpress.XtraGrid.Views.Tile.TileView>(pos, "GRD_Items"), "Prod_ID", pb));
+                Assert.Equal(2, lines.DataRowCount);
+                Ui.Get<DevExpress.XtraEditors.CheckEdit>(pos, "chkVat").Checked = true;           // 10 %
+
+                await Ui.Call(pos, "btnHoldOrder_Click");
+                Assert.Equal(0, lines.DataRowCount);
+                int hold = (int)Dec("SELECT MAX(Hold_ID) FROM Sales_OnHold");
+                Assert.Equal(27m, Dec("SELECT SUM(Total) FROM Sales_OnHold WHERE Hold_ID = @p0", hold));
+                When<frmOnHoldSales>(async h =>
+                {
+                    FocusRow(Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(h, "OnHold"), "Hold_ID", hold);
+                    await Ui.Call(h, "GetHoldID_ButtonClick", null, null);
+                });
+                await Ui.Call(pos, "btnOpenOnHold_Click");
+                Assert.Equal(2, lines.DataRowCount);
+                Assert.Equal(0, Q("SELECT 1 FROM Sales_OnHold WHERE Hold_ID = @p0", hold).Rows.Count);
+                Assert.Equal(29.7m, Properties.Settings.Default.matlop);                           // 27 + 10 % VAT, once
+
+                When<frmSelectCustomer>(async c =>
+                {
+                    FocusRow(Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(c, "gridViewCustomers"), "Cust_ID", cust);
+                    await Ui.Call(c, "btnSelect_Click");
+                });
+                await Ui.Call(pos, "btnAddCus_Click");
+                When<frmDiscountAllItems>(async d =>
+                {
+                    Ui.Get<DevExpress.XtraEditors.SpinEdit>(d, "spnDiscount").Value = 10m;     // 10 % of 27
+                    await Ui.Call(d, "btnOK_Click");
+                });
+                await Ui.Call(pos, "btnDiscount_Click");
+
+                string change = null;
+                When<frmPayBillCust>(async p =>
+                {
+                    Ui.Get<DevExpress.XtraEditors.SpinEdit>(p, "spinPaid").Value = 30m;
+                    change = Ui.Get<DevExpress.XtraEditors.LabelControl>(p, "lblChangeP").Text;
+                    await Ui.Call(p, "DoConfirm");
+                });
+                bool refusedStays = false;
+                When<frmSaveBillByUser>(async u =>
+                {
+                    Ui.Get<DevExpress.XtraEditors.TextEdit>(u, "txtUserName").Text = "admin";
+                    Ui.Get<DevExpress.XtraEditors.TextEdit>(u, "txtPassword").Text = "wrong";
+                    await Ui.Call(u, "btnSave_Click");                           // refused: the dialog stays
+                    refusedStays = u.Visible;
+                    Ui.Get<DevExpress.XtraEditors.TextEdit>(u, "txtPassword").Text = "admin";
+                    await Ui.Call(u, "btnSave_Click");
+                });
+                int id = int.Parse(Ui.Get<DevExpress.XtraEditors.TextEdit>(pos, "txtID").Text);
+                await Ui.Call(pos, "btnPay_Click");
+
+                Assert.StartsWith("+3.27", change);                              // 30 - (24.30 + 2.43)
+                Assert.True(refusedStays);
+                Assert.Equal(name, Q("SELECT Cust_Name FROM Sale WHERE SaleOrder_ID = @p0", id).Rows[0][0]);
+                Assert.Equal("1.20/10.80 1.50/13.50", string.Join(" ", Q("SELECT Discount, Total FROM Sale_Details WHERE Order_ID = @p0 ORDER BY LineNum", id).Rows.Cast<DataRow>().Select(r => string.Join("/", r.ItemArray))));
+                Assert.Equal(8m, Dec("SELECT Qty FROM Product_Qty WHERE Prod_ID = @p0 AND Store_ID = 1", pa));
+                Assert.Equal(9m, Dec("SELECT Prod_Qty FROM Products WHERE Prod_ID = @p0", pb));
+                Assert.Equal(26.73m, Dec("SELECT Paid_Money FROM Customers_Paid WHERE Order_ID = @p0 AND Cust_ID = @p1", id, cust));
+                Assert.Equal(2.43m, Dec("SELECT Total_Tax FROM Taxes_Report WHERE Bill_ID = @p0 AND Bill_Type = N'فاتورة مبيعات'", id));
+                Assert.Equal(0, Q("SELECT 1 FROM Customers_Money WHERE SaleOrder_ID = @p0", id).Rows.Count);
+                Assert.Equal(safe0 + 26.73m, Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1"));
+                Assert.Equal(0, lines.DataRowCount);
+            }
+            finally { Properties.Settings.Default.isSaveBillByUser = false; Properties.Settings.Default.Save(); }
+        });
+
+        [Fact]
+        public void Older_touch_pos_credit_sale_in_the_second_currency_books_the_debt_in_system_currency() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            string a = Uniq("QC");
+            int pa = AddProduct(a, 10, 4, 6), cust = AddCustomer(Uniq("زبون"));
+            decimal safe0 = Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1");
+            try
+            {
+                await Ui.Call(main, "btnOpen_frmPOS_ItemClick", null, null);
+                var pos = main.MdiChildren.OfType<frmPOS>().Single();
+                Ui.Get<ComboBox>(pos, "cbxCurrency").SelectedValue = 2;                      // 89500 a dollar
+                await Ui.Call(pos, "cbxCurrency_SelectionChangeCommitted");
+                for (int i = 0; i < 2; i++)
+                {
+                    Ui.Get<DevExpress.XtraEditors.TextEdit>(pos, "txtBarcode").Text = a;
+                    await Ui.Call(pos, "txtBarcode_KeyPress", null, new KeyPressEventArgs('\r'));
+                }
+                When<frmSelectCustomer>(async c =>
+                {
+                    FocusRow(Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(c, "gridViewCustomers"), "Cust_ID", cust);
+                    await Ui.Call(c, "btnSelect_Click");
+                });
+                Ui.Get<DevExpress.XtraEditors.ToggleSwitch>(pos, "tglSaleType").IsOn = true;   // credit: asks for the customer
+                Properties.Settings.Default.madfo3 = 30m;                                      // as the last paid bill left it
+                decimal startPaid = -1;
+                When<frmPayBillCust>(async p =>
+                {
+                    startPaid = Ui.Get<DevExpress.XtraEditors.SpinEdit>(p, "spinPaid").Value;
+                    Ui.Get<DevExpress.XtraEditors.SpinEdit>(p, "spinPaid").Value = 89500m;   // one dollar of 12
+                    await Ui.Call(p, "DoConfirm");
+                });
+                int id = int.Parse(Ui.Get<DevExpress.XtraEditors.TextEdit>(pos, "txtID").Text);
+                await Ui.Call(pos, "btnPay_Click");
+
+                Assert.Equal(0m, startPaid);                                                   // a new bill starts unpaid
+                Assert.Equal(537000m, Dec("SELECT Sale_Price FROM Sale_Details WHERE Order_ID = @p0 AND Curr_ID = 2", id));
+                Assert.Equal(1m, Dec("SELECT Paid_Money FROM Customers_Paid WHERE Order_ID = @p0 AND Cust_ID = @p1", id, cust));
+                Assert.Equal(11m, Dec("SELECT Remaining_Money FROM Customers_Money WHERE SaleOrder_ID = @p0 AND Cust_ID = @p1", id, cust));
+                Assert.Equal(safe0 + 1m, Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1"));
+                Assert.Equal(8m, Dec("SELECT Prod_Qty FROM Products WHERE Prod_ID = @p0", pa));
+            }
+            finally
+            {
+                Properties.Settings.Default.DefualtSaleCurrency = 1;
+                Properties.Settings.Default.CurrentCurrency = 1;
+                Properties.Settings.Default.Save();
+            }
         });
 
         [Fact]

@@ -14,7 +14,7 @@ namespace DrataLio.Tests
     /// <summary>Products, groups, units and the stock jobs (issue 27).</summary>
     public class StockTests
     {
-        private static readonly Database Db = new Database();
+        private static Database Db => new Database();
 
         private static DataTable Q(string sql, params object[] values)
         {

@@ -130,6 +130,25 @@ namespace DrataLio.Tests
             if (result is Task task) await task;
         }
 
+        /// <summary>
+        /// Answers the next file dialog the code opens as a user would: Mono's FileDialog shows an internal
+        /// form (CommonDialog.DialogForm) in a modal loop; path is typed into its file name box and its
+        /// Save/Open button pressed, so ShowDialog returns OK with that FileName.
+        /// </summary>
+        public static void AnswerFileDialog(string path)
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (s, e) =>
+            {
+                Form dialog = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && f.GetType().DeclaringType == typeof(CommonDialog));
+                if (dialog == null || !(Get<CommonDialog>(dialog, "owner") is FileDialog owner)) return;
+                timer.Dispose();
+                Get<ComboBox>(owner, "fileNameComboBox").Text = path;
+                Get<Button>(owner, "openSaveButton").PerformClick();
+            };
+            timer.Start();
+        }
+
         /// <summary>Answers a message box or the program's confirmation that the code opened with its first choice (Yes or OK), so no test waits for a user.</summary>
         private static void AnswerMessageBoxes()
         {

@@ -35,13 +35,15 @@ namespace DrataLio.Forms
         // again inside the same transaction, so either both steps land or neither does.
         bool isNew = !this.IsEditMode;
 
+        // The paid amount must be in the user's safe; checkEnoughMoneyInSafe alerts when it is not.
+        if (!checkEnoughMoneyInSafe())
+          return;
+
         // gather metadata
         PurchaseInvoiceMetadata meta = GetPurchaseInvoiceMetadata();
-        decimal factor = meta.Factor;
-        // The stored amount is divided by the invoice factor before the insert. For example,
-        // madfo3 600 with a factor of 1.5 gives 400. A factor of zero throws here, before any
-        // connection is opened.
-        decimal money = Properties.Settings.Default.madfo3 / factor;
+        // The paid amount goes in the invoice currency; sp_InsertPurchaseOrder divides it by the
+        // invoice factor for the safe and the supplier ledger.
+        decimal money = Properties.Settings.Default.madfo3;
         decimal baqy = Properties.Settings.Default.baqy;
         // The amount handed to the delete follows the selected currency: the first total label for
         // "$", otherwise the second. Either label must hold parseable decimal text, or the catch

@@ -161,11 +161,11 @@ namespace DrataLio.Forms
                 // The tuple position here must match the currency factor field in
                 // GetInvoiceMetadata's result.
                 decimal currFactor = invoiceInfo.Item10;
-                // The paid amount is held in the screen currency and converted back by dividing by
-                // the factor. For example, 1500 paid at factor 1500 is 1. A factor of zero throws
-                // here, before any connection opens, and the outer catch reports it.
+                // The paid and due amounts are held in the screen currency and converted back by
+                // dividing by the factor. For example, 1500 paid at factor 1500 is 1. A factor of zero
+                // throws here, before any connection opens, and the outer catch reports it.
                 decimal paid = Properties.Settings.Default.madfo3 / currFactor;
-                decimal due = Properties.Settings.Default.baqy;
+                decimal due = Properties.Settings.Default.baqy / currFactor;
 
                 // Grab the exact 2nd-currency amount shown in UI (don't use 1st total + currFactor)
                 decimal visibleTotal2nd = cbxCurrency.Text == "$"

@@ -53,10 +53,8 @@ namespace DrataLio.Forms
                     decimal total = decimal.TryParse(GRD_INV.GetRowCellValue(i, "Total")?.ToString(), out var tot) ? tot : 0;
                     int lineNum = int.TryParse(GRD_INV.GetRowCellValue(i, "Num")?.ToString(), out var num) ? num : 0;
 
-                    // The hold stores the unit price with VAT already added, rounded to 2
-                    // decimals. With price 1500 and VAT 10, Sale_Price is 1650.00. Tax_Value is
-                    // stored beside it as a percentage.
-                    decimal priceWithTax = Math.Round(basePrice + (basePrice * (taxValue / 100)), 2);
+                    // The hold stores the unit price without VAT, as the grid holds it; Tax_Value
+                    // is stored beside it as a percentage, and the recall adds the VAT again.
 
                     string query = @"
                             INSERT INTO Sales_OnHold (
@@ -74,7 +72,7 @@ namespace DrataLio.Forms
                         ["@Cust_Name"] = customerName,
                         ["@Unit_Name"] = unitName,
                         ["@Qty"] = quantity,
-                        ["@Sale_Price"] = priceWithTax,
+                        ["@Sale_Price"] = basePrice,
                         ["@Tax_Value"] = taxValue,
                         ["@User_Name"] = userName,
                         ["@Discount"] = discount,

@@ -392,15 +392,16 @@ namespace DrataLio.Forms
 
             // Step 2: Calculate tax & due
             decimal taxValue = 0;
-            // Tax is taken only when VAT is checked. An unparsable value leaves it at 0.
-            if (chkVat.Checked && spVat.EditValue != null)
+            // Tax is taken only when VAT is checked: the rate applied to the lines' total, as the
+            // bill total shows it. An unparsable rate leaves it at 0.
+            if (chkVat.Checked && spVat.EditValue != null && decimal.TryParse(spVat.EditValue.ToString(), out decimal vatPercent))
             {
-                decimal.TryParse(spVat.EditValue.ToString(), out taxValue);
+                taxValue = Math.Round(finalTotalBeforeTax * vatPercent / 100, 2);
             }
 
-            // Due is matlop minus madfo3 with no currency-factor division, unlike the paid amount
-            // passed in. For example, 500 - 300 gives 200.
-            decimal dueAmount = Properties.Settings.Default.matlop - Properties.Settings.Default.madfo3;
+            // Due is matlop minus madfo3, divided by the currency factor like the paid amount
+            // passed in, so both reach the procedure in the system currency.
+            decimal dueAmount = (Properties.Settings.Default.matlop - Properties.Settings.Default.madfo3) / Convert.ToDecimal(CurrFac.Text);
 
             // Step 3: Build TVP
             DataTable tvpDetails = BuildPOSDetailsTableTVP(GRD_INV);
@@ -585,8 +586,10 @@ namespace DrataLio.Forms
             }
 
             // The setting is stored as the inverse of the sale-type toggle and saved before the
-            // payment dialog opens.
+            // payment dialog opens; a new bill has nothing paid yet (the credit dialog starts from
+            // madfo3).
             Properties.Settings.Default.isCashCust = !tglSaleType.IsOn;
+            Properties.Settings.Default.madfo3 = 0;
             Properties.Settings.Default.Save();
 
             // Totals are recomputed before the payment dialog is shown.

@@ -59,7 +59,7 @@ namespace DrataLio.Forms
                     // to three decimals. For example, 2.5 × 4 − 1 gives 9.000.
                     decimal total = Math.Round(price * enteredQty - discount, 3);
 
-                    GRD_INV.SetFocusedRowCellValue("Col_Tot", total);
+                    GRD_INV.SetFocusedRowCellValue("Total", total);
                     SoundHelper.BEEP(SoundHelper.BeepType.Increase);
                 }
                 else
@@ -102,10 +102,10 @@ namespace DrataLio.Forms
                 GRD_INV.SetFocusedRowCellValue("Unit_Name", selectedUnit);
 
                 var prodObj = GRD_INV.GetFocusedRowCellValue("ProdID");
-                var qtyObj = GRD_INV.GetFocusedRowCellValue("Col_Prod_QTY");
+                var qtyObj = GRD_INV.GetFocusedRowCellValue("Qty");
                 if (prodObj == null || !int.TryParse(prodObj.ToString(), out int prodId))
                     throw new Exception("Invalid ProdID");
-                // Col_Prod_QTY must parse as an int. A fractional or empty quantity throws and
+                // Qty must parse as an int. A fractional or empty quantity throws and
                 // sends control to the catch block.
                 if (qtyObj == null || !int.TryParse(qtyObj.ToString(), out int prev_qty))
                     throw new Exception("Invalid quantity");
@@ -116,7 +116,7 @@ namespace DrataLio.Forms
                 decimal total = Math.Round(price * prev_qty, 3);
 
                 GRD_INV.SetFocusedRowCellValue("Price", price);
-                GRD_INV.SetFocusedRowCellValue("Col_Tot", total);
+                GRD_INV.SetFocusedRowCellValue("Total", total);
                 SoundHelper.BEEP(SoundHelper.BeepType.Increase);
             }
             catch (Exception ex)

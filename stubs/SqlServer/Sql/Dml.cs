@@ -87,11 +87,12 @@ sealed partial class Gen
         return sb.ToString();
     }
 
-    /// <summary>UPDATE/DELETE TOP (n): the rows chosen by ctid.</summary>
-    string Top(TopRowFilter? top, TableReference target, string where)
+    /// <summary>UPDATE/DELETE TOP (n), or always (a DELETE through a CTE): the rows chosen by ctid.</summary>
+    string Top(TopRowFilter? top, TableReference target, string where, bool always = false)
     {
-        if (top == null || top.Percent) return where;
-        return $"ctid IN (SELECT ctid FROM {Target(target, out _)}{(where != "" ? " WHERE " + where : "")} LIMIT {Expr(top.Expression)})";
+        string limit = top is { Percent: false } ? " LIMIT " + Expr(top.Expression) : "";
+        if (limit == "" && !always) return where;
+        return $"ctid IN (SELECT ctid FROM {Target(target, out _)}{(where != "" ? " WHERE " + where : "")}{limit})";
     }
 
     /// <summary>The exposed name of the UPDATE/DELETE target inside FROM, when the statement has FROM:
@@ -172,7 +173,11 @@ sealed partial class Gen
 
     public string Delete(DeleteSpecification s, WithCtesAndXmlNamespaces? with)
     {
-        var sb = new StringBuilder(Ctes(with)).Append("DELETE FROM ");
+        // DELETE through a CTE over one table deletes that table's rows: the CTE returns their ctid too.
+        var cte = with?.CommonTableExpressions.FirstOrDefault(c => s.FromClause == null && s.Target is NamedTableReference { SchemaObject.SchemaIdentifier: null } nt &&
+            c.ExpressionName.Value.Equals(nt.SchemaObject.BaseIdentifier.Value, StringComparison.OrdinalIgnoreCase) &&
+            c.QueryExpression is QuerySpecification { FromClause.TableReferences: [NamedTableReference] });
+        var sb = new StringBuilder(Ctes(with, cte)).Append("DELETE FROM ");
         string where = s.WhereClause?.SearchCondition != null ? Bool(s.WhereClause.SearchCondition) : "";
         var tr = s.FromClause != null ? FindTarget(s.FromClause.TableReferences, s.Target) : null;
         if (tr != null)
@@ -184,10 +189,10 @@ sealed partial class Gen
         }
         else
         {
-            sb.Append(Target(s.Target, out var tn)); TargetTable = tn;
+            sb.Append(Target(cte != null ? ((QuerySpecification)cte.QueryExpression).FromClause.TableReferences[0] : s.Target, out var tn)); TargetTable = tn;
             if (s.FromClause != null) sb.Append(" USING ").Append(From(s.FromClause.TableReferences));
         }
-        if (s.FromClause == null) where = Top(s.TopRowFilter, s.Target, where);
+        if (s.FromClause == null) where = Top(s.TopRowFilter, s.Target, where, cte != null);
         if (where != "") sb.Append(" WHERE ").Append(where);
         sb.Append(Returning(Out(s.OutputClause, s.OutputIntoClause), tr != null ? "__u" : null));
         return sb.ToString();

@@ -608,12 +608,18 @@ sealed partial class Gen
     }
 
     // ---------------- queries ----------------
-    public string Ctes(WithCtesAndXmlNamespaces? w)
+    /// <summary>The WITH list; ctid is a CTE over one table that a DELETE goes through, which also returns that table's ctid first.</summary>
+    public string Ctes(WithCtesAndXmlNamespaces? w, CommonTableExpression? ctid = null)
     {
         if (w == null || w.CommonTableExpressions.Count == 0) return "";
         var parts = w.CommonTableExpressions.Select(c =>
-            Q(c.ExpressionName.Value) + (c.Columns.Count > 0 ? "(" + string.Join(", ", c.Columns.Select(x => Q(x.Value))) + ")" : "") +
-            " AS (" + Query(c.QueryExpression, false) + ")");
+        {
+            string q = Query(c.QueryExpression, false);
+            if (c == ctid && ((QuerySpecification)c.QueryExpression).FromClause.TableReferences[0] is NamedTableReference t)
+                q = $"SELECT {Q(t.Alias?.Value ?? t.SchemaObject.BaseIdentifier.Value)}.ctid, " + q.Substring("SELECT ".Length);
+            return Q(c.ExpressionName.Value) + (c.Columns.Count > 0 ? "(" + (c == ctid ? "ctid, " : "") + string.Join(", ", c.Columns.Select(x => Q(x.Value))) + ")" : "") +
+                   " AS (" + q + ")";
+        });
         return "WITH RECURSIVE " + string.Join(", ", parts) + " ";
     }
 

@@ -218,14 +218,14 @@ namespace DrataLio.Forms.AdminTools
         }
 
         /// <summary>
-        /// A new settings object is built, so fields this form does not edit are saved with their
-        /// default values.
+        /// The saved settings are read first, so fields this form does not edit (printers, scale
+        /// barcode) keep their values.
         /// </summary>
         private void BtnSave_Click(object sender, EventArgs e)
         {
             try
             {
-                var settings = new TerminalSettings();
+                var settings = TerminalConfigManager.Load();
                 if (chkEnableAdvancedDrawer != null)
                     settings.AdvancedDrawerEnabled = chkEnableAdvancedDrawer.Checked;
                 
