@@ -538,7 +538,7 @@ namespace DrataLio.Tests
             frmMain main = await StartTests.LoginAsAdmin();
             string party = Unique("مكلف تصدير");
             foreach (var (type, tax) in new[] { ("فاتورة مبيعات", 15m), ("فاتورة مشتريات", 6m) })
-                db.ExecuteData("INSERT INTO Taxes_Report (Bill_ID, Bill_Type, [Date], Tax_Type, Sup_Name, Cust_Name, Total_Bill, Total_Discount, Total_Tax, Total_ByTax) VALUES (7, @t, @d, N'خاضع للضريبة', @p, @p, @b, 0, @x, @bt)",
+                db.ExecuteData("INSERT INTO Taxes_Report (Bill_ID, Bill_Type, [Date], Tax_Type, Sup_Name, Cust_Name, Total_Bill, Total_Discount, Total_Tax, Total_ByTax) VALUES (0, @t, @d, N'خاضع للضريبة', @p, @p, @b, 0, @x, @bt)",
                     new Dictionary<string, object> { { "@t", type }, { "@d", DateTime.Today.ToString("yyyy/MM/dd") }, { "@p", party }, { "@b", tax * 10 }, { "@x", tax }, { "@bt", tax * 11 } }, false);
 
             var form = await Open<Forms.Others.frmTaxesReport>(main, "btnOpen_frmTaxesReport_ItemClick");

@@ -289,7 +289,7 @@ namespace DrataLio.Tests
             string party = Unique("مكلف ");
             var rows = new[] { ("فاتورة مبيعات", 1000m), ("مرتجع مبيعات", 100m), ("فاتورة مشتريات", 400m), ("مرتجع مشتريات", 50m) };
             foreach (var (type, tax) in rows)
-                new Database().ExecuteData("INSERT INTO Taxes_Report (Bill_ID, Bill_Type, [Date], Tax_Type, Sup_Name, Cust_Name, Total_Bill, Total_Discount, Total_Tax, Total_ByTax) VALUES (1, @t, '2001/03/04', N'ضريبة', @p, @p, @b, 0, @x, @bt)",
+                new Database().ExecuteData("INSERT INTO Taxes_Report (Bill_ID, Bill_Type, [Date], Tax_Type, Sup_Name, Cust_Name, Total_Bill, Total_Discount, Total_Tax, Total_ByTax) VALUES (0, @t, '2001/03/04', N'ضريبة', @p, @p, @b, 0, @x, @bt)",
                     new Dictionary<string, object> { { "@t", type }, { "@p", party }, { "@b", tax * 10 }, { "@x", tax }, { "@bt", tax * 11 } }, false);
 
             await Ui.Call(main, "btnOpen_frmTaxesReport_ItemClick", null, null);
@@ -589,6 +589,26 @@ namespace DrataLio.Tests
             Assert.Equal(665m, Convert.ToDecimal(pay.Rows[0]["Net_Salary"]));
             Assert.Equal(80m, Convert.ToDecimal(pay.Rows[0]["Solfa"]));
             Assert.Equal(55m, Convert.ToDecimal(pay.Rows[0]["Borrow"]));
+        });
+
+        [Fact]
+        public void Update_checker_from_the_ribbon_fails_soft_without_a_network() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            // the ribbon item shows the checker modally, so it is started after a yield and awaited at the end
+            Task dialog = ((Func<Task>)(async () => { await Task.Yield(); await Ui.Call(main, "barButtonItem144_Misc_ItemClick", null, null); }))();
+            await Ui.Until(() => Application.OpenForms.OfType<Forms.AdminTools.frmUpdateChecker>().Any(f => f.Visible));
+            var form = Application.OpenForms.OfType<Forms.AdminTools.frmUpdateChecker>().Single(f => f.Visible);
+            var status = Ui.Get<LabelControl>(form, "lblUpdateStatusValue");
+            var check = Ui.Get<SimpleButton>(form, "btnCheckNow");
+            // the check on opening cannot reach the update address, and neither can "check now"
+            await Ui.Until(() => status.Text == "⚠️ تعذر الفحص" && check.Enabled, 60000);
+            await Ui.Call(form, "btnCheckNow_Click");
+            await Ui.Until(() => status.Text == "⚠️ تعذر الفحص" && check.Enabled, 60000);
+            Assert.False(Ui.Get<SimpleButton>(form, "btnDirectDownload").Enabled);
+            await Ui.Call(form, "btnClose_Click");
+            await dialog;
+            Assert.True(form.IsDisposed);
         });
     }
 }

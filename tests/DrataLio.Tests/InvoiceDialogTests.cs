@@ -6,41 +6,13 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using DrataLio.Forms;
 using Xunit;
+using static DrataLio.Tests.TestDb;
 
 namespace DrataLio.Tests
 {
     /// <summary>The dialogs of the invoice screens: last invoices, discount on all items, save by user, purchase payment.</summary>
     public class InvoiceDialogTests
     {
-        private static Database Db => new Database();
-
-        private static DataTable Q(string sql, params object[] args)
-        {
-            var p = new Dictionary<string, object>();
-            for (int i = 0; i < args.Length; i++) p["@p" + i] = args[i];
-            return Db.GetData(sql, p, false);
-        }
-
-        private static decimal Dec(string sql, params object[] args)
-        {
-            var t = Q(sql, args);
-            return t.Rows.Count == 0 || t.Rows[0][0] == DBNull.Value ? 0m : Convert.ToDecimal(t.Rows[0][0]);
-        }
-
-        private static string Uniq(string p) => p + Guid.NewGuid().ToString("N").Substring(0, 8);
-
-        /// <summary>A product as the product card's sp_AddProduct saves it (unit قطعة, store 1); its barcode is its name.</summary>
-        private static int AddProduct(string name, decimal qty, decimal buy, decimal sale)
-        {
-            var t = Db.GetData("sp_AddProduct", new Dictionary<string, object>
-            {
-                { "@ProdID", 0 }, { "@ProdName", name }, { "@Barcode", name }, { "@Qty", qty },
-                { "@BuyPrice", buy }, { "@SalePrice", sale }, { "@SalePriceByTax", sale },
-                { "@MainUnitID", 1 }, { "@MainUnitName", "قطعة" }, { "@StoreID", 1 }
-            }, true);
-            return Convert.ToInt32(t.Rows[0]["Prod_ID"]);
-        }
-
         private static int AddSupplier()
         {
             int id = (int)Dec("SELECT ISNULL(MAX(Sup_ID), 0) + 1 FROM Suppliers");
@@ -50,23 +22,8 @@ namespace DrataLio.Tests
 
         private static void TopUpSafe(decimal amount) => Q("UPDATE Safe_Balance SET Safe_Money = Safe_Money + @p0 WHERE Safe_ID = 1", amount);
 
-        /// <summary>Runs act on the next visible dialog of type T (once), from a timer that also ticks inside modal loops.</summary>
-        private static void When<T>(Func<T, Task> act, Func<T, bool> which = null) where T : Form
-        {
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += async (s, e) =>
-            {
-                var f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible && (which == null || which(x)));
-                if (f == null) return;
-                timer.Stop();
-                await Task.Delay(200);     // its Load has run
-                await act(f);
-            };
-            timer.Start();
-        }
-
         /// <summary>Confirms the next payment dialog (frmPayBill and its kin, or frmInvoicePayment), optionally with the paid amount typed in.</summary>
-        private static void PayWhenAsked(decimal? paid = null) => When<Form>(async pay =>
+        private static void PayWhenAsked(decimal? paid = null) => Ui.When<Form>(async pay =>
         {
             if (paid.HasValue) Ui.Get<DevExpress.XtraEditors.SpinEdit>(pay, "spinPaid").Value = paid.Value;
             await Ui.Call(pay, "DoConfirm");
@@ -122,7 +79,7 @@ namespace DrataLio.Tests
 
             // sale: print it again, then open it for editing
             var before = DevExpress.XtraReports.UI.XtraReport.LastCreated;
-            When<Forms.Invoices.frmLast5Sale>(async dlg =>
+            Ui.When<Forms.Invoices.frmLast5Sale>(async dlg =>
             {
                 FocusOrder(dlg, saleId);
                 await Ui.Call(dlg, "btnPrint_Click");
@@ -136,7 +93,7 @@ namespace DrataLio.Tests
 
             // purchase: the same window on table Buy
             before = DevExpress.XtraReports.UI.XtraReport.LastCreated;
-            When<frmLast5Pur>(async dlg =>
+            Ui.When<frmLast5Pur>(async dlg =>
             {
                 FocusOrder(dlg, purId);
                 await Ui.Call(dlg, "btnPrint_Click");
@@ -167,7 +124,7 @@ namespace DrataLio.Tests
                 await Ui.Call(inv, "AddProd2Grid", pb);      // 2 x 6 + 15 = 27
 
                 string shown = null;
-                When<frmDiscountAllItems>(async dlg =>
+                Ui.When<frmDiscountAllItems>(async dlg =>
                 {
                     shown = Ui.Get<Control>(dlg, "lblTotal").Text;
                     Ui.Get<DevExpress.XtraEditors.RadioGroup>(dlg, "rdoType").SelectedIndex = 1;      // an amount
@@ -178,7 +135,7 @@ namespace DrataLio.Tests
                 Assert.Equal("27.00", shown);
                 Assert.Equal(10m, Properties.Settings.Default.DiscountPercent);
 
-                When<frm_Pay>(async pay => await Ui.Call(pay, "DoConfirm"));
+                Ui.When<frm_Pay>(async pay => await Ui.Call(pay, "DoConfirm"));
                 await Ui.Call(inv, "btnPay_Click");
 
                 Assert.Equal("1.20/10.80 1.50/13.50", string.Join(" ", Q("SELECT Discount, Total FROM Sale_Details WHERE Order_ID = @p0 ORDER BY LineNum", id)
@@ -212,7 +169,7 @@ namespace DrataLio.Tests
                 await OpenOldPurchase(form, sup, code);
                 bool stayed = false;
                 PayWhenAsked();
-                When<frmSaveBillByUser>(async dlg =>
+                Ui.When<frmSaveBillByUser>(async dlg =>
                 {
                     Ui.Get<Control>(dlg, "txtUserName").Text = user;
                     Ui.Get<Control>(dlg, "txtPassword").Text = "wrong";
@@ -226,7 +183,7 @@ namespace DrataLio.Tests
                 Assert.Equal(0m, Dec("SELECT SUM(Qty) FROM Product_Qty WHERE Prod_ID = @p0", prod));
 
                 PayWhenAsked();
-                When<frmSaveBillByUser>(async dlg =>
+                Ui.When<frmSaveBillByUser>(async dlg =>
                 {
                     Ui.Get<Control>(dlg, "txtUserName").Text = user;
                     Ui.Get<Control>(dlg, "txtPassword").Text = "s3cret";

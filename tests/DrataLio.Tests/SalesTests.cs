@@ -6,41 +6,12 @@ using System.Threading.Tasks;
 using System.Windows.Forms;
 using DrataLio.Forms;
 using Xunit;
+using static DrataLio.Tests.TestDb;
 
 namespace DrataLio.Tests
 {
     public class SalesTests
     {
-        private static Database Db => new Database();
-
-        private static DataTable Q(string sql, params object[] args)
-        {
-            var p = new Dictionary<string, object>();
-            for (int i = 0; i < args.Length; i++) p["@p" + i] = args[i];
-            return Db.GetData(sql, p, false);
-        }
-
-        private static decimal Dec(string sql, params object[] args)
-        {
-            var t = Q(sql, args);
-            return t.Rows.Count == 0 || t.Rows[0][0] == DBNull.Value ? 0m : Convert.ToDecimal(t.Rows[0][0]);
-        }
-
-        /// <summary>A product as the product card's sp_AddProduct saves it (unit قطعة, store 1).</summary>
-        private static int AddProduct(string name, decimal qty, decimal buy, decimal sale, decimal gomla = 0)
-        {
-            var t = Db.GetData("sp_AddProduct", new Dictionary<string, object>
-            {
-                { "@ProdID", 0 }, { "@ProdName", name }, { "@Barcode", name }, { "@Qty", qty },
-                { "@BuyPrice", buy }, { "@GomlaPrice", gomla }, { "@SalePrice", sale }, { "@SalePriceByTax", sale },
-                { "@MainUnitID", 1 }, { "@MainUnitName", "قطعة" }, { "@StoreID", 1 }
-            }, true);
-            Assert.Equal(1, Convert.ToInt32(t.Rows[0]["Success"]));
-            return Convert.ToInt32(t.Rows[0]["Prod_ID"]);
-        }
-
-        private static string Uniq(string p) => p + Guid.NewGuid().ToString("N").Substring(0, 8);
-
         /// <summary>Answers the payment dialog once it opens: optional paid amount, then confirm.</summary>
         private static void ConfirmPaymentWhenShown(decimal? paid = null) => ConfirmPaymentWhenShown<frmInvoicePayment>(paid);
 
@@ -250,7 +221,7 @@ namespace DrataLio.Tests
             frmMain main = await StartTests.LoginAsAdmin();
             string a = Uniq("TA"), b = Uniq("TB");
             int pa = AddProduct(a, 10, 4, 6), pb = AddProduct(b, 10, 10, 15);
-            int cust = AddCustomer(Uniq("زبون"));
+            string name = Uniq("زبون");
             await Ui.Call(main, "btnOpen_frmAdminToolsDashboard_ItemClick", null, null);
             var dash = main.MdiChildren.OfType<Forms.Dashboard.frmDashboard>().Single();
             Func<Task> openPos = async () => { await Task.Yield(); await Ui.Call(dash, "btnOpenPOS_Click"); };
@@ -285,12 +256,24 @@ namespace DrataLio.Tests
             await Ui.Call(pos, "RecallOrder");
             Assert.Equal(2, cart.Count);
 
-            // on credit the general cash customer is refused, a named customer is not
+            // on credit the general cash customer is refused, a customer added by the quick-customer dialog is not
             Ui.Get<DevExpress.XtraEditors.ToggleSwitch>(pos, "tglIsCredit").IsOn = true;
             int next = (int)Dec("SELECT ISNULL(MAX(SaleOrder_ID), 0) + 1 FROM Sale");
             await Ui.Call(pos, "ProcessPaymentAndCheckoutAsync");
             Assert.Equal(0, Q("SELECT 1 FROM Sale WHERE SaleOrder_ID = @p0", next).Rows.Count);
-            Ui.Get<DevExpress.XtraEditors.BaseEdit>(pos, "cbxCustomer").EditValue = cust;
+            bool emptyRefused = false;
+            Ui.When<Forms.Invoices.frmPosQuickCustomer>(async q =>
+            {
+                await Ui.Call(q, "btnSave_Click");                   // no name: refused, the dialog stays
+                emptyRefused = q.Visible;
+                Ui.Get<DevExpress.XtraEditors.TextEdit>(q, "txtName").Text = name;
+                Ui.Get<DevExpress.XtraEditors.TextEdit>(q, "txtPhone").Text = "0791234567";
+                await Ui.Call(q, "btnSave_Click");
+            });
+            await Ui.Call(pos, "btnQuickCustomer_Click");
+            Assert.True(emptyRefused);
+            int cust = (int)Dec("SELECT Cust_ID FROM Customers WHERE Cust_Name = @p0 AND Cust_Phone = @p1", name, "0791234567");
+            Assert.Equal(cust, Convert.ToInt32(Ui.Get<DevExpress.XtraEditors.BaseEdit>(pos, "cbxCustomer").EditValue));
             ConfirmPaymentWhenShown(5m);
             await Ui.Call(pos, "ProcessPaymentAndCheckoutAsync");
 
@@ -302,20 +285,6 @@ namespace DrataLio.Tests
             pos.Close();
             await open;
         });
-
-        /// <summary>Runs act on the next visible dialog of type T (once), from a timer that also ticks inside modal loops.</summary>
-        private static void When<T>(Func<T, Task> act) where T : Form
-        {
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += async (s, e) =>
-            {
-                var f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible);
-                if (f == null) return;
-                timer.Stop();
-                await act(f);
-            };
-            timer.Start();
-        }
 
         private static DevExpress.XtraGrid.Views.Tile.TileViewItemClickEventArgs Tile(DevExpress.XtraGrid.Views.Tile.TileView view, string field, int value)
         {
@@ -358,7 +327,7 @@ namespace DrataLio.Tests
                 Assert.Equal(0, lines.DataRowCount);
                 int hold = (int)Dec("SELECT MAX(Hold_ID) FROM Sales_OnHold");
                 Assert.Equal(27m, Dec("SELECT SUM(Total) FROM Sales_OnHold WHERE Hold_ID = @p0", hold));
-                When<frmOnHoldSales>(async h =>
+                Ui.When<frmOnHoldSales>(async h =>
                 {
                     FocusRow(Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(h, "OnHold"), "Hold_ID", hold);
                     await Ui.Call(h, "GetHoldID_ButtonClick", null, null);
@@ -368,13 +337,13 @@ namespace DrataLio.Tests
                 Assert.Equal(0, Q("SELECT 1 FROM Sales_OnHold WHERE Hold_ID = @p0", hold).Rows.Count);
                 Assert.Equal(29.7m, Properties.Settings.Default.matlop);                           // 27 + 10 % VAT, once
 
-                When<frmSelectCustomer>(async c =>
+                Ui.When<frmSelectCustomer>(async c =>
                 {
                     FocusRow(Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(c, "gridViewCustomers"), "Cust_ID", cust);
                     await Ui.Call(c, "btnSelect_Click");
                 });
                 await Ui.Call(pos, "btnAddCus_Click");
-                When<frmDiscountAllItems>(async d =>
+                Ui.When<frmDiscountAllItems>(async d =>
                 {
                     Ui.Get<DevExpress.XtraEditors.SpinEdit>(d, "spnDiscount").Value = 10m;     // 10 % of 27
                     await Ui.Call(d, "btnOK_Click");
@@ -382,14 +351,14 @@ namespace DrataLio.Tests
                 await Ui.Call(pos, "btnDiscount_Click");
 
                 string change = null;
-                When<frmPayBillCust>(async p =>
+                Ui.When<frmPayBillCust>(async p =>
                 {
                     Ui.Get<DevExpress.XtraEditors.SpinEdit>(p, "spinPaid").Value = 30m;
                     change = Ui.Get<DevExpress.XtraEditors.LabelControl>(p, "lblChangeP").Text;
                     await Ui.Call(p, "DoConfirm");
                 });
                 bool refusedStays = false;
-                When<frmSaveBillByUser>(async u =>
+                Ui.When<frmSaveBillByUser>(async u =>
                 {
                     Ui.Get<DevExpress.XtraEditors.TextEdit>(u, "txtUserName").Text = "admin";
                     Ui.Get<DevExpress.XtraEditors.TextEdit>(u, "txtPassword").Text = "wrong";
@@ -434,7 +403,7 @@ namespace DrataLio.Tests
                     Ui.Get<DevExpress.XtraEditors.TextEdit>(pos, "txtBarcode").Text = a;
                     await Ui.Call(pos, "txtBarcode_KeyPress", null, new KeyPressEventArgs('\r'));
                 }
-                When<frmSelectCustomer>(async c =>
+                Ui.When<frmSelectCustomer>(async c =>
                 {
                     FocusRow(Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(c, "gridViewCustomers"), "Cust_ID", cust);
                     await Ui.Call(c, "btnSelect_Click");
@@ -442,7 +411,7 @@ namespace DrataLio.Tests
                 Ui.Get<DevExpress.XtraEditors.ToggleSwitch>(pos, "tglSaleType").IsOn = true;   // credit: asks for the customer
                 Properties.Settings.Default.madfo3 = 30m;                                      // as the last paid bill left it
                 decimal startPaid = -1;
-                When<frmPayBillCust>(async p =>
+                Ui.When<frmPayBillCust>(async p =>
                 {
                     startPaid = Ui.Get<DevExpress.XtraEditors.SpinEdit>(p, "spinPaid").Value;
                     Ui.Get<DevExpress.XtraEditors.SpinEdit>(p, "spinPaid").Value = 89500m;   // one dollar of 12
@@ -543,7 +512,7 @@ namespace DrataLio.Tests
         {
             frmMain main = await StartTests.LoginAsAdmin();
             string a = Uniq("VA"), b = Uniq("VB");
-            int pa = AddProduct(a, 10, 4, 6), pb = AddProduct(b, 10, 10, 15);
+            int pa = AddProduct(a, 10, 4, 6), pb = AddProduct(b, 10, 10, 15), cust = AddCustomer(Uniq("زبون"));
             decimal safe0 = Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1");
             clsFillData.OpenMdiForm<frmINV_Sale>(main, "", "");      // the start page of a user with SalePage only (frmMain.UserMainPage)
             var inv = main.MdiChildren.OfType<frmINV_Sale>().Single();
@@ -557,6 +526,17 @@ namespace DrataLio.Tests
             Assert.Equal(27m, Dec("SELECT SUM(Total) FROM Sale_Details WHERE Order_ID = @p0", id));
             Assert.Equal(8m, Dec("SELECT Qty FROM Product_Qty WHERE Prod_ID = @p0 AND Store_ID = 1", pa));
             Assert.Equal(safe0 + 27m, Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1"));
+
+            // a credit sale in the second currency: paid and due are booked in dollars
+            inv.cbxCurrency.SelectedValue = 2;                                                // 89500 a dollar
+            id = int.Parse(Ui.Get<Control>(inv, "TextID").Text);
+            await Ui.Call(inv, "AddProd2Grid", pa);                                           // 537000
+            inv.cbxCustomer.SelectedValue = cust;
+            inv.tglSaleType.IsOn = true;
+            ConfirmPaymentWhenShown<frm_Pay>(89500m);                                          // one dollar of 6
+            await Ui.Call(inv, "btnPay_Click");
+            Assert.Equal(1m, Dec("SELECT Paid_Money FROM Customers_Paid WHERE Order_ID = @p0 AND Cust_ID = @p1", id, cust));
+            Assert.Equal(5m, Dec("SELECT Remaining_Money FROM Customers_Money WHERE SaleOrder_ID = @p0 AND Cust_ID = @p1", id, cust));
         });
 }
 }

@@ -95,6 +95,21 @@ namespace DrataLio.Tests
             while (work.TryTake(out Action a)) a();
         }
 
+        /// <summary>Runs act on the next visible dialog of type T (once), from a timer that also ticks inside modal loops.</summary>
+        public static void When<T>(Func<T, Task> act, Func<T, bool> which = null) where T : Form
+        {
+            var timer = new System.Windows.Forms.Timer { Interval = 100 };
+            timer.Tick += async (s, e) =>
+            {
+                var f = Application.OpenForms.OfType<T>().FirstOrDefault(x => x.Visible && (which == null || which(x)));
+                if (f == null) return;
+                timer.Stop();
+                await Task.Delay(200);     // its Load has run
+                await act(f);
+            };
+            timer.Start();
+        }
+
         /// <summary>Lets the message loop run until cond holds (or fails after timeoutMs).</summary>
         public static async Task Until(Func<bool> cond, int timeoutMs = 30000)
         {
