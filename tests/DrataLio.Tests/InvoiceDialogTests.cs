@@ -218,6 +218,9 @@ namespace DrataLio.Tests
             PayWhenAsked(9000000m);                                                    // 100.56 dollars, more than the safe holds: refused
             await Ui.Call(form, "btnPay_Click");
             Assert.Equal(0, Q("SELECT 1 FROM Buy WHERE Sup_ID = @p0", sup).Rows.Count);
+            Ui.When<frm_Pay>(pay => { pay.Close(); return Task.CompletedTask; });   // closed without confirming: not saved
+            await Ui.Call(form, "btnPay_Click");
+            Assert.Equal(0, Q("SELECT 1 FROM Buy WHERE Sup_ID = @p0", sup).Rows.Count);
 
             PayWhenAsked(537000m);                                                     // 6 dollars
             await Ui.Call(form, "btnPay_Click");

@@ -22,14 +22,14 @@ namespace DrataLio.Forms
         /// <summary>
         /// As frmINV_Sale does after frm_Pay: the paid amount is the invoice total for a cash
         /// invoice (the cash handed over beyond it is change), the entered amount for a credit one.
+        /// A window closed without confirming saves nothing, as cancelling does.
         /// </summary>
         protected override void OnFormClosed(FormClosedEventArgs e)
         {
             if (Confirmed)
-            {
                 Properties.Settings.Default.madfo3 = PaidAmount;
-                Properties.Settings.Default.Save();
-            }
+            Properties.Settings.Default.isPressEnter = Confirmed;
+            Properties.Settings.Default.Save();
             base.OnFormClosed(e);
         }
 
