@@ -40,7 +40,9 @@ namespace DrataLio.Tests
         }
 
         /// <summary>A one-sheet .xlsx (first row headers) written with the xlsx XML parts.</summary>
-        private static string MakeXlsx(params object[][] rows)
+        private static string MakeXlsx(params object[][] rows) => MakeXlsx("Sheet1", rows);
+
+        private static string MakeXlsx(string sheetName, params object[][] rows)
         {
             var strings = new List<string>();
             var sheet = new System.Text.StringBuilder("<worksheet xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\"><sheetData>");
@@ -64,7 +66,7 @@ namespace DrataLio.Tests
             {
                 ["[Content_Types].xml"] = "<Types xmlns=\"http://schemas.openxmlformats.org/package/2006/content-types\"><Default Extension=\"rels\" ContentType=\"application/vnd.openxmlformats-package.relationships+xml\"/><Default Extension=\"xml\" ContentType=\"application/xml\"/><Override PartName=\"/xl/workbook.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.sheet.main+xml\"/><Override PartName=\"/xl/worksheets/sheet1.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.worksheet+xml\"/><Override PartName=\"/xl/sharedStrings.xml\" ContentType=\"application/vnd.openxmlformats-officedocument.spreadsheetml.sharedStrings+xml\"/></Types>",
                 ["_rels/.rels"] = "<Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships/officeDocument\" Target=\"xl/workbook.xml\"/></Relationships>",
-                ["xl/workbook.xml"] = "<workbook xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\" xmlns:r=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships\"><sheets><sheet name=\"Sheet1\" sheetId=\"1\" r:id=\"rId1\"/></sheets></workbook>",
+                ["xl/workbook.xml"] = "<workbook xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\" xmlns:r=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships\"><sheets><sheet name=\"" + sheetName + "\" sheetId=\"1\" r:id=\"rId1\"/></sheets></workbook>",
                 ["xl/_rels/workbook.xml.rels"] = "<Relationships xmlns=\"http://schemas.openxmlformats.org/package/2006/relationships\"><Relationship Id=\"rId1\" Type=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships/worksheet\" Target=\"worksheets/sheet1.xml\"/><Relationship Id=\"rId2\" Type=\"http://schemas.openxmlformats.org/officeDocument/2006/relationships/sharedStrings\" Target=\"sharedStrings.xml\"/></Relationships>",
                 ["xl/worksheets/sheet1.xml"] = sheet.ToString(),
                 ["xl/sharedStrings.xml"] = "<sst xmlns=\"http://schemas.openxmlformats.org/spreadsheetml/2006/main\">" + string.Concat(strings.Select(x => "<si><t>" + x + "</t></si>")) + "</sst>"
@@ -466,6 +468,58 @@ namespace DrataLio.Tests
             Assert.Equal(8m, StoreQty(prodId, 1));
             Assert.Equal(8m, Convert.ToDecimal(Scalar("SELECT Diff_Qty FROM Products_Qty_History WHERE Prod_ID = @p0 AND Doc_Type = N'BULK_IMPORT'", prodId)));
             Assert.Null(Scalar("SELECT Prod_ID FROM Products WHERE Prod_Name = @p0", bad));
+        });
+
+        [Fact]
+        public void Admin_excel_import_replaces_the_catalogue_with_the_products_sheet() => Ui.Run(async () =>
+        {
+            frmMain main = await Login();
+            var backup = new frmBackupRestore();
+            backup.Show();
+            string bak = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "dratalio-excel-import.bak");
+            if (System.IO.File.Exists(bak)) System.IO.File.Delete(bak);
+            Ui.Get<TextEdit>(backup, "txtBackupPath").Text = bak;
+            Assert.True(await backup.BackupAsync());
+            try
+            {
+                string file = MakeXlsx("Products",
+                    new object[] { "PRODID", "PRODNAME", "BARCODE", "COST", "PRICE", "PTAX", "GOMLAPRICE", "QTY", "UNITID", "UNITNAME", "PREF", "GROUPID" },
+                    new object[] { 1, "صنف أ", "IMP1", 2.5, 10, 14, 9, 5, 1, "قطعة", "R1", 1 },
+                    new object[] { 2, "صنف ب", "IMP2", 3, 20, 0, 18, 7, 1, "قطعة", "R2", 1 });
+                // nothing in the program opens this screen; it is shown as an MDI child as its neighbours are
+                var form = new Forms.AdminTools.frmImportFromExcell { MdiParent = main };
+                form.Show();
+                await Ui.Call(form, "btnClear_Click");    // the save refuses a catalogue that holds products
+                await Ui.Until(() => Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Products")) == 0);
+                Ui.AnswerFileDialog(file);
+                await Ui.Call(form, "btnImportFromExcell_Click");
+                Assert.Equal(file, Ui.Get<TextBox>(form, "txtFilename").Text);
+                var sheet = Ui.Get<ComboBox>(form, "cboSheet");
+                sheet.DroppedDown = false;
+                sheet.SelectedItem = "Products";
+                Assert.Equal(2, Ui.Get<DataGridView>(form, "dgvData").Rows.Cast<DataGridViewRow>().Count(r => !r.IsNewRow));
+                await Ui.Call(form, "btnSaveData_Click");
+                await Ui.Until(() => Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Products_FirstTirm_Details")) == 2);
+
+                DataTable p = Q("SELECT * FROM Products ORDER BY Prod_ID");
+                Assert.Equal(2, p.Rows.Count);
+                Assert.Equal(new object[] { "صنف أ", "IMP1", 5m, 2.5m, 9m, 10m, 14m, 11.4m, "خاضع للضريبة", 5m, 1, 1, "قطعة", 1, 1, "R1" },
+                    new[] { "Prod_Name", "Prod_Barcode", "Prod_Qty", "Buy_Price", "SaleGomla_Price", "Sale_Price", "Tax_Value", "Sale_PriceByTax", "Is_Tax", "MiniQty", "MainGroup_ID", "SubGroup_ID", "Sale_UnitName", "Sale_UnitID", "Buy_UnitID", "Prod_Ref" }
+                        .Select(c => p.Rows[0][c]).ToArray());   // decimals compare by value
+                Assert.Equal("غير خاضع للضريبة", p.Rows[1]["Is_Tax"]);
+                Assert.Equal(20m, Convert.ToDecimal(p.Rows[1]["Sale_PriceByTax"]));
+                Assert.Equal("قطعة", Scalar("SELECT Unit_Name FROM Units_Type WHERE Unit_ID = 1"));
+                Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Units_Type")));
+                Assert.Equal(20m, Convert.ToDecimal(Scalar("SELECT UnitSale_Price FROM Product_Unit WHERE Prod_ID = 2 AND Unit_Name = N'قطعة' AND QtyInMain = 1")));
+                Assert.Equal(7m, StoreQty(2, 1));
+                Assert.Equal(11.4m, Convert.ToDecimal(Scalar("SELECT Sale_PriceByTax FROM Product_Qty WHERE Prod_ID = 1 AND Store_ID = 1")));
+                Assert.Equal(197m, Convert.ToDecimal(Scalar("SELECT MAX(BillTotal) FROM Products_FirstTirm_Details")));
+            }
+            finally
+            {
+                Ui.Get<TextEdit>(backup, "txtRestorePath").Text = bak;
+                Assert.True(await backup.RestoreAsync());
+            }
         });
 
         [Fact]
