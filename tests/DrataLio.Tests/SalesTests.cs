@@ -302,7 +302,8 @@ namespace DrataLio.Tests
         {
             frmMain main = await StartTests.LoginAsAdmin();
             string a = Uniq("QA"), b = Uniq("QB"), name = Uniq("زبون");
-            int pa = AddProduct(a, 10, 4, 6), pb = AddProduct(b, 10, 10, 15), cust = AddCustomer(name);
+            int pa = AddProduct(a, 20, 4, 6), pb = AddProduct(b, 10, 10, 15), cust = AddCustomer(name);
+            Q("INSERT INTO Product_Unit (Prod_ID, Unit_ID, Unit_Name, QtyInMain, UnitSale_Price, TotalSale_Price) VALUES (@p0, NULL, N'علبة', 6, 30, 30)", pa);
             int grp = (int)Dec("SELECT ISNULL(MAX(Group_ID), 0) + 1 FROM Items_Group");
             Q("INSERT INTO Items_Group (Group_ID, Group_Name) VALUES (@p0, @p1)", grp, Uniq("مجموعة"));
             Q("UPDATE Products SET MainGroup_ID = @p0 WHERE Prod_ID = @p1", grp, pb);
@@ -336,6 +337,15 @@ namespace DrataLio.Tests
                 Assert.Equal(2, lines.DataRowCount);
                 Assert.Equal(0, Q("SELECT 1 FROM Sales_OnHold WHERE Hold_ID = @p0", hold).Rows.Count);
                 Assert.Equal(29.7m, Properties.Settings.Default.matlop);                           // 27 + 10 % VAT, once
+                FocusRow(lines, "ProdID", pa);                                                     // the recalled QA line (2.000): 2 pieces become 2 boxes of 6
+                lines.FocusedColumn = Ui.Get<DevExpress.XtraGrid.Columns.GridColumn>(pos, "Col_Prod_Unit");
+                lines.ShowEditor();                                                                // loads the product's units
+                ((DevExpress.XtraEditors.ComboBoxEdit)lines.ActiveEditor).SelectedItem = "علبة";  // cbxUNT_SelectedValueChanged
+                lines.CloseEditor();
+                Assert.Equal("علبة", lines.GetFocusedRowCellValue("Unit_Name"));
+                Assert.Equal(30m, Convert.ToDecimal(lines.GetFocusedRowCellValue("Price")));
+                Assert.Equal(60m, Convert.ToDecimal(lines.GetFocusedRowCellValue("Total")));
+                Assert.Equal(82.5m, Properties.Settings.Default.matlop);                           // (60 + 15) + 10 % VAT
 
                 Ui.When<frmSelectCustomer>(async c =>
                 {
@@ -345,7 +355,7 @@ namespace DrataLio.Tests
                 await Ui.Call(pos, "btnAddCus_Click");
                 Ui.When<frmDiscountAllItems>(async d =>
                 {
-                    Ui.Get<DevExpress.XtraEditors.SpinEdit>(d, "spnDiscount").Value = 10m;     // 10 % of 27
+                    Ui.Get<DevExpress.XtraEditors.SpinEdit>(d, "spnDiscount").Value = 10m;     // 10 % of 75
                     await Ui.Call(d, "btnOK_Click");
                 });
                 await Ui.Call(pos, "btnDiscount_Click");
@@ -353,7 +363,7 @@ namespace DrataLio.Tests
                 string change = null;
                 Ui.When<frmPayBillCust>(async p =>
                 {
-                    Ui.Get<DevExpress.XtraEditors.SpinEdit>(p, "spinPaid").Value = 30m;
+                    Ui.Get<DevExpress.XtraEditors.SpinEdit>(p, "spinPaid").Value = 80m;
                     change = Ui.Get<DevExpress.XtraEditors.LabelControl>(p, "lblChangeP").Text;
                     await Ui.Call(p, "DoConfirm");
                 });
@@ -370,16 +380,16 @@ namespace DrataLio.Tests
                 int id = int.Parse(Ui.Get<DevExpress.XtraEditors.TextEdit>(pos, "txtID").Text);
                 await Ui.Call(pos, "btnPay_Click");
 
-                Assert.StartsWith("+3.27", change);                              // 30 - (24.30 + 2.43)
+                Assert.StartsWith("+5.75", change);                              // 80 - (67.50 + 6.75)
                 Assert.True(refusedStays);
                 Assert.Equal(name, Q("SELECT Cust_Name FROM Sale WHERE SaleOrder_ID = @p0", id).Rows[0][0]);
-                Assert.Equal("1.20/10.80 1.50/13.50", string.Join(" ", Q("SELECT Discount, Total FROM Sale_Details WHERE Order_ID = @p0 ORDER BY LineNum", id).Rows.Cast<DataRow>().Select(r => string.Join("/", r.ItemArray))));
-                Assert.Equal(8m, Dec("SELECT Qty FROM Product_Qty WHERE Prod_ID = @p0 AND Store_ID = 1", pa));
+                Assert.Equal("علبة/6.00/54.00 قطعة/1.50/13.50", string.Join(" ", Q("SELECT Unit_Name, Discount, Total FROM Sale_Details WHERE Order_ID = @p0 ORDER BY LineNum", id).Rows.Cast<DataRow>().Select(r => string.Join("/", r.ItemArray))));
+                Assert.Equal(8m, Dec("SELECT Qty FROM Product_Qty WHERE Prod_ID = @p0 AND Store_ID = 1", pa));   // 20 - 2 × 6
                 Assert.Equal(9m, Dec("SELECT Prod_Qty FROM Products WHERE Prod_ID = @p0", pb));
-                Assert.Equal(26.73m, Dec("SELECT Paid_Money FROM Customers_Paid WHERE Order_ID = @p0 AND Cust_ID = @p1", id, cust));
-                Assert.Equal(2.43m, Dec("SELECT Total_Tax FROM Taxes_Report WHERE Bill_ID = @p0 AND Bill_Type = N'فاتورة مبيعات'", id));
+                Assert.Equal(74.25m, Dec("SELECT Paid_Money FROM Customers_Paid WHERE Order_ID = @p0 AND Cust_ID = @p1", id, cust));
+                Assert.Equal(6.75m, Dec("SELECT Total_Tax FROM Taxes_Report WHERE Bill_ID = @p0 AND Bill_Type = N'فاتورة مبيعات'", id));
                 Assert.Equal(0, Q("SELECT 1 FROM Customers_Money WHERE SaleOrder_ID = @p0", id).Rows.Count);
-                Assert.Equal(safe0 + 26.73m, Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1"));
+                Assert.Equal(safe0 + 74.25m, Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1"));
                 Assert.Equal(0, lines.DataRowCount);
             }
             finally { Properties.Settings.Default.isSaveBillByUser = false; Properties.Settings.Default.Save(); }

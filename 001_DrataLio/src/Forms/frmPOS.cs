@@ -105,9 +105,9 @@ namespace DrataLio.Forms
                 var qtyObj = GRD_INV.GetFocusedRowCellValue("Qty");
                 if (prodObj == null || !int.TryParse(prodObj.ToString(), out int prodId))
                     throw new Exception("Invalid ProdID");
-                // Qty must parse as an int. A fractional or empty quantity throws and
-                // sends control to the catch block.
-                if (qtyObj == null || !int.TryParse(qtyObj.ToString(), out int prev_qty))
+                // An empty quantity throws and sends control to the catch block; a recalled line
+                // holds its quantity as a decimal (2.000).
+                if (qtyObj == null || !decimal.TryParse(qtyObj.ToString(), out decimal prev_qty))
                     throw new Exception("Invalid quantity");
 
                 decimal price = clsFillData.GetPriceByUnit(prodId, selectedUnit, 1);
