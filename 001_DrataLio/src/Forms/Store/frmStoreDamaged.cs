@@ -73,41 +73,9 @@ namespace DrataLio.Forms.Store
         }
 
         /// <summary>Shows the selected product's quantity in the store (smallest unit).</summary>
-        private async Task ShowAvailableAsync()
-        {
-            try
-            {
-                lblAvailable.Text = "المتاح: -";
-                if (slkProduct.EditValue == null || cbxStore.EditValue == null) return;
-                DataTable dt = await _db.GetDataAsync(
-                    "SELECT ISNULL(SUM(Qty), 0) AS Qty FROM dbo.Product_Qty WHERE Prod_ID = @ProdID AND Store_ID = @StoreID",
-                    new Dictionary<string, object> { { "@ProdID", slkProduct.EditValue }, { "@StoreID", cbxStore.EditValue } }, false);
-                lblAvailable.Text = "المتاح: " + Convert.ToDecimal(dt.Rows[0]["Qty"]).ToString("N2");
-            }
-            catch (Exception ex)
-            {
-                Logger.LogException("frmStoreDamaged", "ShowAvailableAsync", ex);
-            }
-        }
+        private Task ShowAvailableAsync() => frmStoreTransfer.ShowAvailableAsync(_db, lblAvailable, slkProduct, cbxStore, "frmStoreDamaged");
 
-        private void btnAddLine_Click(object sender, EventArgs e)
-        {
-            if (slkProduct.EditValue == null || !int.TryParse(slkProduct.EditValue.ToString(), out int prodId))
-            {
-                _alert.goAlert("يرجى اختيار الصنف.", "تنبيه", frmAlertNotifications.enmType.warning);
-                return;
-            }
-            decimal qty = txtQty.Value;
-            if (qty <= 0)
-            {
-                _alert.goAlert("يرجى إدخال كمية أكبر من صفر.", "تنبيه", frmAlertNotifications.enmType.warning);
-                return;
-            }
-            _lines.Rows.Add(prodId, slkProduct.Text, cbxUnit.EditValue?.ToString() ?? "", frmStoreTransfer.UnitFactor(cbxUnit), qty);
-            slkProduct.EditValue = null;
-            txtQty.Value = 1;
-            slkProduct.Focus();
-        }
+        private void btnAddLine_Click(object sender, EventArgs e) => frmStoreTransfer.AddLine(_lines, slkProduct, cbxUnit, txtQty, _alert);
 
         private void btnRemoveLine_Click(object sender, EventArgs e)
         {

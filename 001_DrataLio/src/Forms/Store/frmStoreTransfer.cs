@@ -121,37 +121,43 @@ namespace DrataLio.Forms.Store
         }
 
         /// <summary>Shows the selected product's quantity in the source store (smallest unit).</summary>
-        private async Task ShowAvailableAsync()
+        private Task ShowAvailableAsync() => ShowAvailableAsync(_db, lblAvailable, slkProduct, cbxFrom, "frmStoreTransfer");
+
+        /// <summary>The product's quantity in the store (smallest unit) on the label; "-" until both are chosen.</summary>
+        internal static async Task ShowAvailableAsync(Database db, LabelControl lblAvailable, SearchLookUpEdit slkProduct, LookUpEdit cbxStore, string form)
         {
             try
             {
                 lblAvailable.Text = "المتاح: -";
-                if (slkProduct.EditValue == null || cbxFrom.EditValue == null) return;
-                DataTable dt = await _db.GetDataAsync(
+                if (slkProduct.EditValue == null || cbxStore.EditValue == null) return;
+                DataTable dt = await db.GetDataAsync(
                     "SELECT ISNULL(SUM(Qty), 0) AS Qty FROM dbo.Product_Qty WHERE Prod_ID = @ProdID AND Store_ID = @StoreID",
-                    new Dictionary<string, object> { { "@ProdID", slkProduct.EditValue }, { "@StoreID", cbxFrom.EditValue } }, false);
+                    new Dictionary<string, object> { { "@ProdID", slkProduct.EditValue }, { "@StoreID", cbxStore.EditValue } }, false);
                 lblAvailable.Text = "المتاح: " + Convert.ToDecimal(dt.Rows[0]["Qty"]).ToString("N2");
             }
             catch (Exception ex)
             {
-                Logger.LogException("frmStoreTransfer", "ShowAvailableAsync", ex);
+                Logger.LogException(form, "ShowAvailableAsync", ex);
             }
         }
 
-        private void btnAddLine_Click(object sender, EventArgs e)
+        private void btnAddLine_Click(object sender, EventArgs e) => AddLine(_lines, slkProduct, cbxUnit, txtQty, _alert);
+
+        /// <summary>Adds the chosen product, unit and quantity as a line, then clears the product for the next one.</summary>
+        internal static void AddLine(DataTable lines, SearchLookUpEdit slkProduct, LookUpEdit cbxUnit, SpinEdit txtQty, Alert alert)
         {
             if (slkProduct.EditValue == null || !int.TryParse(slkProduct.EditValue.ToString(), out int prodId))
             {
-                _alert.goAlert("يرجى اختيار الصنف.", "تنبيه", frmAlertNotifications.enmType.warning);
+                alert.goAlert("يرجى اختيار الصنف.", "تنبيه", frmAlertNotifications.enmType.warning);
                 return;
             }
             decimal qty = txtQty.Value;
             if (qty <= 0)
             {
-                _alert.goAlert("يرجى إدخال كمية أكبر من صفر.", "تنبيه", frmAlertNotifications.enmType.warning);
+                alert.goAlert("يرجى إدخال كمية أكبر من صفر.", "تنبيه", frmAlertNotifications.enmType.warning);
                 return;
             }
-            _lines.Rows.Add(prodId, slkProduct.Text, cbxUnit.EditValue?.ToString() ?? "", UnitFactor(cbxUnit), qty);
+            lines.Rows.Add(prodId, slkProduct.Text, cbxUnit.EditValue?.ToString() ?? "", UnitFactor(cbxUnit), qty);
             slkProduct.EditValue = null;
             txtQty.Value = 1;
             slkProduct.Focus();
