@@ -61,9 +61,9 @@ namespace DrataLio
         private void barButtonItem144_Misc_ItemClick(object sender, ItemClickEventArgs e)
             => ShowDialogWithPermission(() => new Forms.AdminTools.frmUpdateChecker(), "", "");
 
-        /// <summary>Nothing in the program sends messages; the item shows the support line.</summary>
+        /// <summary>Nothing in the program sends messages; the item shows the status bar's support line.</summary>
         private void barButtonItem119_Misc_ItemClick(object sender, ItemClickEventArgs e)
-            => alert.goAlert("للتواصل مع الدعم الفني عبر واتساب: 0000000000+ / 0000000001+", "الدعم الفني", frmAlertNotifications.enmType.info);
+            => alert.goAlert(barStaticItem5.Caption.Trim(' ', '|'), "الدعم الفني", frmAlertNotifications.enmType.info);
 
         #endregion
 
