@@ -22,13 +22,6 @@ namespace DrataLio.Tests
 
         private static void TopUpSafe(decimal amount) => Q("UPDATE Safe_Balance SET Safe_Money = Safe_Money + @p0 WHERE Safe_ID = 1", amount);
 
-        /// <summary>Confirms the next payment dialog (frmPayBill and its kin, or frmInvoicePayment), optionally with the paid amount typed in.</summary>
-        private static void PayWhenAsked(decimal? paid = null) => Ui.When<Form>(async pay =>
-        {
-            if (paid.HasValue) Ui.Get<DevExpress.XtraEditors.SpinEdit>(pay, "spinPaid").Value = paid.Value;
-            await Ui.Call(pay, "DoConfirm");
-        }, f => f is frm_Pay || f is frmInvoicePayment);
-
         /// <summary>Picks the supplier on the older purchase screen (nothing in the program opens it; tests show it as an MDI child) and scans the barcodes.</summary>
         private static async Task OpenOldPurchase(frmINV_Purchase form, int sup, params string[] barcodes)
         {
@@ -63,7 +56,7 @@ namespace DrataLio.Tests
             await Ui.Call(sale, "ProcessBarcodeAsync", a);
             await Ui.Call(sale, "ProcessBarcodeAsync", b);
             int saleId = int.Parse(Ui.Get<DevExpress.XtraEditors.TextEdit>(sale, "txtInvoiceId").Text);
-            PayWhenAsked();
+            Ui.PayWhenAsked();
             await Ui.Call(sale, "SaveAndPayAsync");
             Assert.Equal(2, Q("SELECT 1 FROM Sale_Details WHERE Order_ID = @p0", saleId).Rows.Count);
 
@@ -72,7 +65,7 @@ namespace DrataLio.Tests
             Ui.Get<DevExpress.XtraEditors.SearchLookUpEdit>(pur, "cbxSupplier").EditValue = sup;
             await Ui.Call(pur, "ProcessBarcodeAsync", a);
             await Ui.Call(pur, "ProcessBarcodeAsync", b);
-            PayWhenAsked();
+            Ui.PayWhenAsked();
             await Ui.Call(pur, "SaveAndPayAsync");
             int purId = (int)Dec("SELECT MAX(BuyOrder_ID) FROM Buy WHERE Sup_ID = @p0", sup);
             Assert.Equal(2, Q("SELECT 1 FROM Buy_Details WHERE BuyOrder_ID = @p0", purId).Rows.Count);
@@ -168,7 +161,7 @@ namespace DrataLio.Tests
                 form.Show();
                 await OpenOldPurchase(form, sup, code);
                 bool stayed = false;
-                PayWhenAsked();
+                Ui.PayWhenAsked();
                 Ui.When<frmSaveBillByUser>(async dlg =>
                 {
                     Ui.Get<Control>(dlg, "txtUserName").Text = user;
@@ -182,7 +175,7 @@ namespace DrataLio.Tests
                 Assert.Equal(0, Q("SELECT 1 FROM Buy WHERE Sup_ID = @p0", sup).Rows.Count);
                 Assert.Equal(0m, Dec("SELECT SUM(Qty) FROM Product_Qty WHERE Prod_ID = @p0", prod));
 
-                PayWhenAsked();
+                Ui.PayWhenAsked();
                 Ui.When<frmSaveBillByUser>(async dlg =>
                 {
                     Ui.Get<Control>(dlg, "txtUserName").Text = user;
@@ -215,14 +208,14 @@ namespace DrataLio.Tests
             await OpenOldPurchase(form, sup, a, a, b);                                 // (2 x 5 + 10) x 89500, on credit (not CASH)
             Assert.Equal(1790000m, Properties.Settings.Default.matlop);
 
-            PayWhenAsked(9000000m);                                                    // 100.56 dollars, more than the safe holds: refused
+            Ui.PayWhenAsked(9000000m);                                                    // 100.56 dollars, more than the safe holds: refused
             await Ui.Call(form, "btnPay_Click");
             Assert.Equal(0, Q("SELECT 1 FROM Buy WHERE Sup_ID = @p0", sup).Rows.Count);
             Ui.When<frm_Pay>(pay => { pay.Close(); return Task.CompletedTask; });   // closed without confirming: not saved
             await Ui.Call(form, "btnPay_Click");
             Assert.Equal(0, Q("SELECT 1 FROM Buy WHERE Sup_ID = @p0", sup).Rows.Count);
 
-            PayWhenAsked(537000m);                                                     // 6 dollars
+            Ui.PayWhenAsked(537000m);                                                     // 6 dollars
             await Ui.Call(form, "btnPay_Click");
             int inv = (int)Dec("SELECT MAX(BuyOrder_ID) FROM Buy WHERE Sup_ID = @p0", sup);
             Assert.Equal(1790000m, Dec("SELECT SUM(Total) FROM Buy_Details WHERE BuyOrder_ID = @p0", inv));

@@ -87,21 +87,6 @@ namespace DrataLio.Tests
             return r.ReturnOrderId;
         }
 
-        /// <summary>Answers the next frmInvoicePayment as the cashier does: types the paid amount and confirms.</summary>
-        private static void PayWhenAsked(decimal? paid)
-        {
-            var t = new Timer { Interval = 100 };
-            t.Tick += async (s, e) =>
-            {
-                Form pay = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && (f is frmInvoicePayment || f is frm_Pay));
-                if (pay == null) return;
-                t.Stop();
-                if (paid.HasValue) Ui.Get<DevExpress.XtraEditors.SpinEdit>(pay, "spinPaid").Value = paid.Value;
-                await Ui.Call(pay, "DoConfirm");
-            };
-            t.Start();
-        }
-
         [Fact]
         public void Purchase_invoice_saves_stock_safe_and_supplier_credit_then_delete_undoes_them() => Ui.Run(async () =>
         {
@@ -121,7 +106,7 @@ namespace DrataLio.Tests
             Assert.Single(items);
             items[0].Cost = 6m;
             await Ui.Call(form, "RecalculateAllRows");
-            PayWhenAsked(4m);
+            Ui.PayWhenAsked(4m);
             await Ui.Call(form, "SaveAndPayAsync");
 
             int inv = Convert.ToInt32(Scalar("SELECT MAX(BuyOrder_ID) FROM Buy WHERE Sup_ID = @p0", sup));
@@ -192,7 +177,7 @@ namespace DrataLio.Tests
             var inv = main.MdiChildren.OfType<frmInvoicePurchase>().Last();
             Ui.Get<DevExpress.XtraEditors.SearchLookUpEdit>(inv, "cbxSupplier").EditValue = sup;
             for (int i = 0; i < 5; i++) await Ui.Call(inv, "ProcessBarcodeAsync", Scalar("SELECT Prod_Barcode FROM Products WHERE Prod_ID = @p0", prod).ToString());
-            PayWhenAsked(null);
+            Ui.PayWhenAsked();
             await Ui.Call(inv, "SaveAndPayAsync");
             int buy = Convert.ToInt32(Scalar("SELECT MAX(BuyOrder_ID) FROM Buy WHERE Sup_ID = @p0", sup));
             decimal safeBefore = Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1");
@@ -244,7 +229,7 @@ namespace DrataLio.Tests
             var inv = main.MdiChildren.OfType<frmInvoicePurchase>().Single(f => f.ConvertedSupplierOrderId == orderId);
             var items = Ui.Get<System.ComponentModel.BindingList<CLS.CLS_PURINV>>(inv, "_itemList");
             Assert.Equal(4m, items.Single().Qty);
-            PayWhenAsked(null);
+            Ui.PayWhenAsked();
             await Ui.Call(inv, "SaveAndPayAsync");
             int buy = Convert.ToInt32(Scalar("SELECT MAX(BuyOrder_ID) FROM Buy WHERE Sup_ID = @p0", sup));
             Assert.Equal(4m, Dec("SELECT SUM(Qty) FROM Product_Qty WHERE Prod_ID = @p0 AND Store_ID = 1", prod));
@@ -320,7 +305,7 @@ namespace DrataLio.Tests
             await Ui.Call(form, "txtBarcode_KeyPress", null, new KeyPressEventArgs('\r'));
             var grid = Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "DGV_INV");
             Assert.Equal(1, grid.DataRowCount);
-            PayWhenAsked(null);
+            Ui.PayWhenAsked();
             await Ui.Call(form, "btnPay_Click");
 
             Assert.Equal(1m, Dec("SELECT SUM(Ret_Qty) FROM Returns_Details WHERE Prod_ID = @p0 AND Cust_Name = N'CASH'", prod));
@@ -348,7 +333,7 @@ namespace DrataLio.Tests
             Ui.Get<DevExpress.XtraEditors.SpinEdit>(form, "spnGlobalDiscountValue").Value = 10m;
             await Ui.Call(form, "btnApplyGlobalDiscount_Click");
             Assert.Equal(19.80m, items[0].Total);
-            PayWhenAsked(null);
+            Ui.PayWhenAsked();
             await Ui.Call(form, "SaveAndPayAsync");
 
             int inv = Convert.ToInt32(Scalar("SELECT MAX(BuyOrder_ID) FROM Buy WHERE Sup_ID = @p0", sup));
@@ -375,7 +360,7 @@ namespace DrataLio.Tests
             var items = Ui.Get<System.ComponentModel.BindingList<CLS.CLS_PURINV>>(form, "_itemList");
             items[0].Cost = Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1") + 1000m;
             await Ui.Call(form, "RecalculateAllRows");
-            PayWhenAsked(null);
+            Ui.PayWhenAsked();
             await Ui.Call(form, "SaveAndPayAsync");
             Assert.Null(Scalar("SELECT 1 FROM Buy WHERE Sup_ID = @p0", sup));
             Assert.Equal(0m, Dec("SELECT SUM(Qty) FROM Product_Qty WHERE Prod_ID = @p0", prod));
@@ -398,7 +383,7 @@ namespace DrataLio.Tests
             Assert.Null(Scalar("SELECT 1 FROM Returns_Details WHERE Prod_ID = @p0", prod));
 
             form.cbxSupplier.SelectedValue = sup;
-            PayWhenAsked(null);
+            Ui.PayWhenAsked();
             await Ui.Call(form, "btnPay_Click");
             Assert.Equal(1m, Dec("SELECT SUM(Ret_Qty) FROM Returns_Details WHERE Prod_ID = @p0 AND Sup_Name IS NOT NULL", prod));
             Assert.Equal(9m, Dec("SELECT SUM(Qty) FROM Product_Qty WHERE Prod_ID = @p0 AND Store_ID = 1", prod));
@@ -439,7 +424,7 @@ namespace DrataLio.Tests
             var form = main.MdiChildren.OfType<frmInvoicePurchase>().Last();
             Ui.Get<DevExpress.XtraEditors.SearchLookUpEdit>(form, "cbxSupplier").EditValue = sup;
             for (int i = 0; i < 2; i++) await Ui.Call(form, "ProcessBarcodeAsync", Scalar("SELECT Prod_Barcode FROM Products WHERE Prod_ID = @p0", prod).ToString());
-            PayWhenAsked(null);
+            Ui.PayWhenAsked();
             await Ui.Call(form, "SaveAndPayAsync");
             int inv = Convert.ToInt32(Scalar("SELECT MAX(BuyOrder_ID) FROM Buy WHERE Sup_ID = @p0", sup));
 
@@ -454,7 +439,7 @@ namespace DrataLio.Tests
             Assert.Equal(2m, items.Single().Qty);
             items[0].Qty = 3m;
             await Ui.Call(edit, "RecalculateAllRows");
-            PayWhenAsked(null);
+            Ui.PayWhenAsked();
             await Ui.Call(edit, "SaveAndPayAsync");
 
             Assert.Equal(15m, Dec("SELECT BillTotal FROM Buy_Details WHERE BuyOrder_ID = @p0", inv));
@@ -508,7 +493,7 @@ namespace DrataLio.Tests
             await Ui.Call(form, "repoUnitComboBox_EditValueChanged", new DevExpress.XtraEditors.ComboBoxEdit { EditValue = "كرتونة" }, EventArgs.Empty);
             var items = Ui.Get<System.ComponentModel.BindingList<CLS.CLS_PURINV>>(form, "_itemList");
             Assert.Equal(60m, items[0].Total);
-            PayWhenAsked(null);
+            Ui.PayWhenAsked();
             await Ui.Call(form, "SaveAndPayAsync");
 
             int inv = Convert.ToInt32(Scalar("SELECT MAX(BuyOrder_ID) FROM Buy WHERE Sup_ID = @p0", sup));
@@ -564,7 +549,7 @@ namespace DrataLio.Tests
             suppliers.SelectedValue = sup;
             Ui.Get<DevExpress.XtraEditors.TextEdit>(form, "txtBarcode").Text = Scalar("SELECT Prod_Barcode FROM Products WHERE Prod_ID = @p0", prod).ToString();
             await Ui.Call(form, "txtBarcode_KeyPress", null, new KeyPressEventArgs('\r'));
-            PayWhenAsked(null);
+            Ui.PayWhenAsked();
             await Ui.Call(form, "btnPay_Click");
 
             Assert.Equal(1m, Dec("SELECT SUM(Buy_Qty) FROM Buy_Details WHERE Prod_ID = @p0 AND Sup_ID = @p1", prod, sup));

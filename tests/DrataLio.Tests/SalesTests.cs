@@ -12,23 +12,6 @@ namespace DrataLio.Tests
 {
     public class SalesTests
     {
-        /// <summary>Answers the payment dialog once it opens: optional paid amount, then confirm.</summary>
-        private static void ConfirmPaymentWhenShown(decimal? paid = null) => ConfirmPaymentWhenShown<frmInvoicePayment>(paid);
-
-        private static void ConfirmPaymentWhenShown<TPay>(decimal? paid = null) where TPay : Form
-        {
-            var timer = new Timer { Interval = 100 };
-            timer.Tick += (s, e) =>
-            {
-                var pay = Application.OpenForms.OfType<TPay>().FirstOrDefault(f => f.Visible);
-                if (pay == null) return;
-                timer.Stop();
-                if (paid.HasValue) Ui.Get<DevExpress.XtraEditors.SpinEdit>(pay, "spinPaid").Value = paid.Value;
-                Ui.Get<DevExpress.XtraEditors.SimpleButton>(pay, "btnConfirm").PerformClick();
-            };
-            timer.Start();
-        }
-
         private static async Task<frmInvoiceSale> OpenSaleInvoice(frmMain main)
         {
             await Ui.Call(main, "btn_INV_SALE_ItemClick", null, null);
@@ -48,7 +31,7 @@ namespace DrataLio.Tests
             await Ui.Call(inv, "ProcessBarcodeAsync", a);
             await Ui.Call(inv, "ProcessBarcodeAsync", b);
             int id = int.Parse(Ui.Get<DevExpress.XtraEditors.TextEdit>(inv, "txtInvoiceId").Text);
-            ConfirmPaymentWhenShown();
+            Ui.PayWhenAsked();
             await Ui.Call(inv, "SaveAndPayAsync");
 
             var lines = Q("SELECT Prod_ID, Sale_Qty, Total FROM Sale_Details WHERE Order_ID = @p0 ORDER BY LineNum", id);
@@ -94,7 +77,7 @@ namespace DrataLio.Tests
             await Ui.Call(inv, "btnApplyGlobalDiscount_Click");                          // 1.0 and 1.2 off
             Ui.Get<DevExpress.XtraEditors.ToggleSwitch>(inv, "tglIsCredit").IsOn = true;
             Ui.Get<DevExpress.XtraEditors.BaseEdit>(inv, "cbxCustomer").EditValue = cust;
-            ConfirmPaymentWhenShown(10m);
+            Ui.PayWhenAsked(10m);
             await Ui.Call(inv, "SaveAndPayAsync");
 
             Assert.Equal(2, Convert.ToInt32(Q("SELECT SaleTypeID FROM Sale WHERE SaleOrder_ID = @p0", id).Rows[0][0]));
@@ -117,7 +100,7 @@ namespace DrataLio.Tests
             var inv = await OpenSaleInvoice(main);
             Ui.Get<DevExpress.XtraEditors.BaseEdit>(inv, "cbxCurrency").EditValue = 2;   // 89500 a dollar
             int id = await FillInvoice(inv, a);
-            ConfirmPaymentWhenShown();
+            Ui.PayWhenAsked();
             await Ui.Call(inv, "SaveAndPayAsync");
 
             var row = Q("SELECT Sale_Price, Curr_ID, Madfo3 FROM Sale_Details WHERE Order_ID = @p0", id).Rows[0];
@@ -154,7 +137,7 @@ namespace DrataLio.Tests
             decimal safe0 = Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1");
             var inv = await OpenSaleInvoice(main);
             int id = await FillInvoice(inv, a, b);
-            ConfirmPaymentWhenShown();
+            Ui.PayWhenAsked();
             await Ui.Call(inv, "SaveAndPayAsync");
 
             await Ui.Call(main, "btnOpen_frmSaleReports_ItemClick", null, null);
@@ -166,7 +149,7 @@ namespace DrataLio.Tests
             await Ui.Call(rep, "OpenEditInvoice");
             var edit = Application.OpenForms.OfType<frmInvoiceSale>().Single(f => f.IsEditMode);
             await Ui.Call(edit, "ProcessBarcodeAsync", a);           // a: 1 -> 2
-            ConfirmPaymentWhenShown();
+            Ui.PayWhenAsked();
             await Ui.Call(edit, "SaveAndPayAsync");
             Assert.Equal(2m, Dec("SELECT Sale_Qty FROM Sale_Details WHERE Order_ID = @p0 AND Prod_ID = @p1", id, pa));
             Assert.Equal(8m, Dec("SELECT Qty FROM Product_Qty WHERE Prod_ID = @p0 AND Store_ID = 1", pa));
@@ -196,7 +179,7 @@ namespace DrataLio.Tests
             AddProduct(a, 10, 4, 6);
             var inv = await OpenSaleInvoice(main);
             int id = await FillInvoice(inv, a);
-            ConfirmPaymentWhenShown();
+            Ui.PayWhenAsked();
             await Ui.Call(inv, "SaveAndPayAsync");                 // the confirm dialog answers "print"
             Assert.IsType<Forms.Invoices.RPT_SL_8CM_Modern>(DevExpress.XtraReports.UI.XtraReport.LastCreated);
             Assert.Contains(DevExpress.XtraReports.UI.XtraReport.LastCreated.GetRenderedLines(), l => l.Contains(a));
@@ -274,7 +257,7 @@ namespace DrataLio.Tests
             Assert.True(emptyRefused);
             int cust = (int)Dec("SELECT Cust_ID FROM Customers WHERE Cust_Name = @p0 AND Cust_Phone = @p1", name, "0791234567");
             Assert.Equal(cust, Convert.ToInt32(Ui.Get<DevExpress.XtraEditors.BaseEdit>(pos, "cbxCustomer").EditValue));
-            ConfirmPaymentWhenShown(5m);
+            Ui.PayWhenAsked(5m);
             await Ui.Call(pos, "ProcessPaymentAndCheckoutAsync");
 
             int id = Convert.ToInt32(Q("SELECT MAX(SaleOrder_ID) FROM Sale").Rows[0][0]);
@@ -476,7 +459,7 @@ namespace DrataLio.Tests
             var inv = main.MdiChildren.OfType<frmInvoiceSale>().Single();
             await Ui.Until(() => Ui.Get<System.ComponentModel.BindingList<CLS.CLS_SALEINV>>(inv, "_itemList").Count == 2);
             int id = int.Parse(Ui.Get<DevExpress.XtraEditors.TextEdit>(inv, "txtInvoiceId").Text);
-            ConfirmPaymentWhenShown();
+            Ui.PayWhenAsked();
             await Ui.Call(inv, "SaveAndPayAsync");
             Assert.Equal(27m, Dec("SELECT SUM(Total) FROM Sale_Details WHERE Order_ID = @p0", id));
             Assert.Equal(8m, Dec("SELECT Prod_Qty FROM Products WHERE Prod_ID = @p0", pa));
@@ -493,7 +476,7 @@ namespace DrataLio.Tests
             AddProduct(a, 10, 4, 6); AddProduct(b, 10, 10, 15);
             var inv = await OpenSaleInvoice(main);
             int id = await FillInvoice(inv, a, a, b);
-            ConfirmPaymentWhenShown();
+            Ui.PayWhenAsked();
             await Ui.Call(inv, "SaveAndPayAsync");
 
             await Ui.Call(main, "btnOpen_frmProfitsReport_ItemClick", null, null);
@@ -530,7 +513,7 @@ namespace DrataLio.Tests
             await Ui.Call(inv, "AddProd2Grid", pa);
             await Ui.Call(inv, "AddProd2Grid", pa);
             await Ui.Call(inv, "AddProd2Grid", pb);
-            ConfirmPaymentWhenShown<frm_Pay>();
+            Ui.PayWhenAsked();
             await Ui.Call(inv, "btnPay_Click");
 
             Assert.Equal(27m, Dec("SELECT SUM(Total) FROM Sale_Details WHERE Order_ID = @p0", id));
@@ -543,7 +526,7 @@ namespace DrataLio.Tests
             await Ui.Call(inv, "AddProd2Grid", pa);                                           // 537000
             inv.cbxCustomer.SelectedValue = cust;
             inv.tglSaleType.IsOn = true;
-            ConfirmPaymentWhenShown<frm_Pay>(89500m);                                          // one dollar of 6
+            Ui.PayWhenAsked(89500m);                                          // one dollar of 6
             await Ui.Call(inv, "btnPay_Click");
             Assert.Equal(1m, Dec("SELECT Paid_Money FROM Customers_Paid WHERE Order_ID = @p0 AND Cust_ID = @p1", id, cust));
             Assert.Equal(5m, Dec("SELECT Remaining_Money FROM Customers_Money WHERE SaleOrder_ID = @p0 AND Cust_ID = @p1", id, cust));

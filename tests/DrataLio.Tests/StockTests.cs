@@ -79,27 +79,6 @@ namespace DrataLio.Tests
             return file;
         }
 
-        /// <summary>Answers the code's open-file dialog with the given file while the returned timer runs.</summary>
-        private static Timer PickFile(string path)
-        {
-            var t = new Timer { Interval = 50 };
-            var flags = System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Public;
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Visible).ToList())
-                    for (Type type = f.GetType(); type != null && type != typeof(Form); type = type.BaseType)
-                        foreach (var field in type.GetFields(flags))
-                            if (field.GetValue(f) is FileDialog fd)
-                            {
-                                ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", flags).GetValue(fd)).Text = path;
-                                ((Button)typeof(FileDialog).GetField("openSaveButton", flags).GetValue(fd)).PerformClick();
-                                return;
-                            }
-            };
-            t.Start();
-            return t;
-        }
-
         private static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 8);
 
         private static async Task<T> Open<T>(frmMain main, string handler) where T : Form
@@ -457,7 +436,8 @@ namespace DrataLio.Tests
             var form = new Forms.Stock.frmBulkProductImport();   // as the dashboard tile opens it
             form.Show();
             await Ui.Until(() => Ui.Get<SearchLookUpEdit>(form, "slkStore").EditValue != null);
-            using (PickFile(file)) await Ui.Call(form, "BrowseAndValidateExcelAsync");
+            Ui.AnswerFileDialog(file);
+            await Ui.Call(form, "BrowseAndValidateExcelAsync");
             DataTable preview = Ui.Get<DataTable>(form, "dtImportData");
             Assert.Equal(new[] { true, false }, preview.Rows.Cast<DataRow>().Select(r => (bool)r["IsValid"]));
             await Ui.Call(form, "ExecuteImportAsync");
@@ -669,7 +649,8 @@ namespace DrataLio.Tests
             Ui.Get<CheckBox>(card, "chbTax").Checked = true;
             Ui.Get<SpinEdit>(card, "nudTaxPercent").Value = 15m;
             Assert.Equal("11.50", Ui.Get<TextEdit>(card, "txtSalePriceByTax").Text);
-            using (PickFile(picture)) await Ui.Call(card, "btnAddImg_Click");
+            Ui.AnswerFileDialog(picture);
+            await Ui.Call(card, "btnAddImg_Click");
             await Ui.Call(card, "btnEdit_Click");
             await Ui.Until(() => Convert.ToDecimal(Scalar("SELECT Sale_PriceByTax FROM Products WHERE Prod_ID = @p0", first)) == 11.5m);
             DataRow p = Q("SELECT Is_Tax, Tax_Value, Prod_Img_Path FROM Products WHERE Prod_ID = @p0", first).Rows[0];

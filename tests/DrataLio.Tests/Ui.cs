@@ -110,6 +110,14 @@ namespace DrataLio.Tests
             timer.Start();
         }
 
+        /// <summary>Confirms the next payment dialog (frm_Pay and its aliases, or frmInvoicePayment) as the cashier does, with the paid amount typed in when given.</summary>
+        public static void PayWhenAsked(decimal? paid = null) => When<Form>(pay =>
+        {
+            if (paid.HasValue) Get<DevExpress.XtraEditors.SpinEdit>(pay, "spinPaid").Value = paid.Value;
+            Get<DevExpress.XtraEditors.SimpleButton>(pay, "btnConfirm").PerformClick();
+            return Task.CompletedTask;
+        }, f => f is Forms.frm_Pay || f is Forms.frmInvoicePayment);
+
         /// <summary>Lets the message loop run until cond holds (or fails after timeoutMs).</summary>
         public static async Task Until(Func<bool> cond, int timeoutMs = 30000)
         {
