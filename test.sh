@@ -13,9 +13,17 @@ reset_database "$DRATALIO_DB" || { echo "0 passed, 1 failed"; exit 1; }
 export DRATALIO_NONINTERACTIVE=1
 runner=$(ls "$HOME"/.nuget/packages/xunit.runner.console/2.9.3/tools/net48*/xunit.console.exe | head -1)
 out=tests/DrataLio.Tests/bin/Debug/net48
-rm -f "$out/results.xml"
-xvfb-run -a mono "$runner" "$out/DrataLio.Tests.dll" -noshadow -parallel none -xml "$out/results.xml"
-rc=$?
+# Mono's libgdiplus can abort in native font code (a double free in GdipDeleteFont) and then hang in
+# its crash reporter: the run is bounded, and a run that wrote no results is made once more on a
+# freshly loaded database. Failed tests are not run again.
+for attempt in 1 2; do
+  rm -f "$out/results.xml"
+  xvfb-run -a timeout -s KILL 1500 mono "$runner" "$out/DrataLio.Tests.dll" -noshadow -parallel none -xml "$out/results.xml"
+  rc=$?
+  [ -s "$out/results.xml" ] || [ $attempt = 2 ] && break
+  echo "the test runner stopped without results (exit $rc); loading the database again and running once more"
+  reset_database "$DRATALIO_DB" || break
+done
 python3 - "$out/results.xml" "$rc" <<'PY'
 import sys, xml.etree.ElementTree as ET
 try:
