@@ -460,8 +460,6 @@ namespace DevExpress.XtraBars.Ribbon
             menu.ResumeLayout();
             Height = Math.Max(24, menu.GetPreferredSize(Size.Empty).Height + 2);
         }
-        /// <summary>Finds the menu item a bar item shows as (null when not shown).</summary>
-        public ToolStripItem GetMenuView(BarItem item) => item.views.Count > 0 ? item.views[0] : null;
     }
 
     /// <summary>Status bar: static items as text, buttons as clickable labels.</summary>

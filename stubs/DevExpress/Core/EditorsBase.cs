@@ -179,7 +179,6 @@ namespace DevExpress.XtraEditors
         public void Select(int start, int length) => box.Select(start, length);
         public void DeselectAll() => box.DeselectAll();
         public void Copy() => box.Copy();
-        public void Paste() => box.Paste();
         public void Cut() => box.Cut();
         public void Undo() => box.Undo();
         public void ScrollToCaret() => box.ScrollToCaret();

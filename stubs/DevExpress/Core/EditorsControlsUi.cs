@@ -20,9 +20,6 @@ namespace DevExpress.LookAndFeel
         public LookAndFeelStyle Style { get; set; } = LookAndFeelStyle.Skin;
         public string SkinName { get; set; } = "";
         public Color SkinMaskColor { get; set; }
-        public void SetSkinStyle(string skin) => SkinName = skin;
-        public void SetSkinStyle(string skin, string palette) => SkinName = skin;
-        public void SetSkinStyle(object skin) => SkinName = Convert.ToString(skin);
     }
     public class DefaultLookAndFeel : Component
     {
@@ -55,10 +52,8 @@ namespace DevExpress.LookAndFeel
 
 namespace DevExpress.Skins
 {
-    public static class SkinManager
-    {
-        public static void EnableFormSkins() { }
-    }
+    // The project names this namespace only in a using line (frmTotalDeserve.Designer.cs).
+    internal static class NamespaceAnchor { }
 }
 
 namespace DevExpress.XtraEditors

@@ -49,8 +49,6 @@ namespace DevExpress.XtraGrid.Views.Base
         public virtual void EndInit() { if (lockCount > 0) lockCount--; if (lockCount == 0) LayoutChanged(); }
         public virtual void BeginUpdate() => lockCount++;
         public virtual void EndUpdate() { if (lockCount > 0) lockCount--; if (lockCount == 0) LayoutChanged(); }
-        public void BeginDataUpdate() => BeginUpdate();
-        public void EndDataUpdate() { RefreshData(); EndUpdate(); }
         protected bool IsLocked => lockCount > 0;
         public virtual void RefreshData() => LayoutChanged();
         public virtual void LayoutChanged() { if (!IsLocked) RefreshDisplayCore(); }
@@ -262,7 +260,6 @@ namespace DevExpress.XtraGrid.Views.Base
             if (h.Length == 0 && IsValidRowHandle(FocusedRowHandle)) return new[] { FocusedRowHandle };
             return h;
         }
-        public void SelectRow(int rowHandle) { int i = GetDataSourceRowIndex(rowHandle); if (i >= 0 && selected.Add(i)) OnSelectionChanged(); }
         public void SelectAll() { foreach (var i in Rows) selected.Add(i); OnSelectionChanged(); }
         public void ClearSelection() { if (selected.Count == 0) return; selected.Clear(); OnSelectionChanged(); }
         internal void SetSelectionFromDisplay(IEnumerable<int> handles)

@@ -160,7 +160,6 @@ namespace DevExpress.XtraGrid.Columns
         public int IndexOf(GridColumn column) => List.IndexOf(column);
         public GridColumn ColumnByFieldName(string fieldName) =>
             this.FirstOrDefault(c => string.Equals(c.FieldName, fieldName, StringComparison.OrdinalIgnoreCase));
-        public GridColumn ColumnByName(string name) => this.FirstOrDefault(c => c.Name == name);
 
         protected override void OnInsertComplete(int index, object value)
         {
@@ -190,7 +189,6 @@ namespace DevExpress.XtraGrid.Columns
         public void Add(GridColumnSortInfo info) => Add(info.Column, info.SortOrder);
         public void Add(GridColumn column, ColumnSortOrder order) { column.SortIndex = Count; column.SortOrder = order; List.Add(new GridColumnSortInfo(column, order)); }
         public void AddRange(GridColumnSortInfo[] infos) { foreach (var i in infos) Add(i); }
-        public void ClearAndAddRange(GridColumnSortInfo[] infos) { Clear(); AddRange(infos); }
         public new void Clear() { foreach (GridColumnSortInfo i in List) i.Column.SortOrder = ColumnSortOrder.None; base.Clear(); }
     }
 }

@@ -213,13 +213,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         public void ExpandAllGroups() { }
         public void BestFitColumns() => display?.BestFit();
         public void BestFitColumns(bool fast) => BestFitColumns();
-        public void CopyToClipboard()
-        {
-            var sb = new System.Text.StringBuilder();
-            var cols = VisibleColumns;
-            foreach (var h in GetSelectedRows()) sb.AppendLine(string.Join("\t", cols.Select(c => GetRowCellDisplayText(h, c))));
-            if (sb.Length > 0) try { Clipboard.SetText(sb.ToString()); } catch { }
-        }
         internal override RepositoryItem GetRowCellRepositoryItem(int rowHandle, GridColumn column)
         {
             var item = column.ColumnEdit;

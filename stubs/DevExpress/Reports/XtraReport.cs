@@ -181,7 +181,6 @@ namespace DevExpress.XtraReports.UI
     {
         public XRTable() { Rows = new XRTableRowCollection(this); }
         public XRTableRowCollection Rows { get; }
-        public void AdjustSize() { }
     }
 
     public class XRPanel : XRControl { }

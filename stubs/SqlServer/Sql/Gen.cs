@@ -306,7 +306,6 @@ sealed partial class Gen
             case "@@fetch_status": return PlPgSql ? "-1" : Var("@__fetch");
             case "@@spid": return "pg_backend_pid()";
             case "@@servername": return "'SQLSTANDIN'";
-            case "@@version": return "'Microsoft SQL Server 2019 (stand-in over ' || version() || ')'";
             case "@@language": return "'us_english'";
             case "@@datefirst": return "7";
         }
@@ -409,7 +408,6 @@ sealed partial class Gen
             case "col_length": return $"tsql.col_length({A(0)}, {A(1)})";
             case "type_id": return $"tsql.type_id({A(0)})";
             case "schema_name": return "'dbo'";
-            case "serverproperty": return "'15.0.2000.5'";
             case "db_id": return a.Count == 0 ? "(SELECT oid::int FROM pg_database WHERE datname = current_database())" : $"(SELECT oid::int FROM pg_database WHERE datname = lower({A(0)}))";
             case "suser_sname": case "suser_name": case "user_name": case "system_user": case "current_user": return Lit(ctx.Login);
             case "host_name": return "'localhost'";
