@@ -18,6 +18,11 @@ namespace PriceChecker
         private readonly Alert alert = new Alert();
         private string SqlConnStr = string.Empty;
         public bool ConStat = false;
+        /// <summary>
+        /// The settings the dialog shows and saves: the kiosk's, unless the program that opens it
+        /// hands its own (DrataLio's frmConnection).
+        /// </summary>
+        protected System.Configuration.ApplicationSettingsBase Settings = Properties.Settings.Default;
         #endregion
 
         #region Main
@@ -85,21 +90,21 @@ namespace PriceChecker
 
             // Only the exact value "LOCAL" selects custom mode. Any other value, including empty,
             // falls back to the shared setup.
-            string modeConnection = Properties.Settings.Default.Connection;
+            string modeConnection = (string)Settings["Connection"];
             if (modeConnection == "LOCAL")
             {
                 rbtnLocalData.Checked = true;
                 rbtnEntryData.Checked = false;
 
-                cbxServer.Text = Properties.Settings.Default.Server;
+                cbxServer.Text = (string)Settings["Server"];
                 // An empty stored database name falls back to DrataLio.
-                cbxDatabase.Text = string.IsNullOrWhiteSpace(Properties.Settings.Default.Database) ? "DrataLio" : Properties.Settings.Default.Database;
+                cbxDatabase.Text = string.IsNullOrWhiteSpace((string)Settings["Database"]) ? "DrataLio" : (string)Settings["Database"];
 
-                if (Properties.Settings.Default.Mode == "SQL")
+                if ((string)Settings["Mode"] == "SQL")
                 {
                     rbtnSQL.Checked = true;
-                    txtUserName.Text = Properties.Settings.Default.ServerUserName;
-                    txtPassword.Text = Properties.Settings.Default.ServerPassword;
+                    txtUserName.Text = (string)Settings["ServerUserName"];
+                    txtPassword.Text = (string)Settings["ServerPassword"];
                 }
                 else
                 {
@@ -178,9 +183,9 @@ namespace PriceChecker
                 txtUserName.ReadOnly = false;
                 // Switching to SQL login refills the boxes with the last saved credentials, not
                 // with what was typed before.
-                txtUserName.Text = Properties.Settings.Default.ServerUserName;
+                txtUserName.Text = (string)Settings["ServerUserName"];
                 txtPassword.ReadOnly = false;
-                txtPassword.Text = Properties.Settings.Default.ServerPassword;
+                txtPassword.Text = (string)Settings["ServerPassword"];
                 btnSave.Enabled = false;
                 ConStat = false;
             }
@@ -309,32 +314,32 @@ namespace PriceChecker
                 // was tested.
                 finalConnectionString = !string.IsNullOrWhiteSpace(sharedConnStr) ? sharedConnStr : BuildConnectionString("DrataLio");
 
-                Properties.Settings.Default.Connection = "ENTRY";
+                Settings["Connection"] = "ENTRY";
                 // Shared mode still records the server and database boxes as they stand, but it
                 // clears the credentials and forces Windows mode.
-                Properties.Settings.Default.Server = cbxServer.Text.Trim();
-                Properties.Settings.Default.Database = databaseTarget;
-                Properties.Settings.Default.Mode = "WIN";
-                Properties.Settings.Default.ServerUserName = string.Empty;
-                Properties.Settings.Default.ServerPassword = string.Empty;
+                Settings["Server"] = cbxServer.Text.Trim();
+                Settings["Database"] = databaseTarget;
+                Settings["Mode"] = "WIN";
+                Settings["ServerUserName"] = string.Empty;
+                Settings["ServerPassword"] = string.Empty;
             }
             else
             {
                 finalConnectionString = BuildConnectionString(databaseTarget);
 
-                Properties.Settings.Default.Connection = "LOCAL";
-                Properties.Settings.Default.Server = cbxServer.Text.Trim();
-                Properties.Settings.Default.Database = databaseTarget;
-                Properties.Settings.Default.Mode = rbtnSQL.Checked ? "SQL" : "WIN";
-                Properties.Settings.Default.ServerUserName = rbtnSQL.Checked ? txtUserName.Text.Trim() : string.Empty;
+                Settings["Connection"] = "LOCAL";
+                Settings["Server"] = cbxServer.Text.Trim();
+                Settings["Database"] = databaseTarget;
+                Settings["Mode"] = rbtnSQL.Checked ? "SQL" : "WIN";
+                Settings["ServerUserName"] = rbtnSQL.Checked ? txtUserName.Text.Trim() : string.Empty;
                 // The password is stored untrimmed because spaces can be part of it.
-                Properties.Settings.Default.ServerPassword = rbtnSQL.Checked ? txtPassword.Text : string.Empty;
+                Settings["ServerPassword"] = rbtnSQL.Checked ? txtPassword.Text : string.Empty;
             }
 
             // The connection string is written before the settings, so a failure here throws
             // before the settings are saved.
             SecureConfig.SaveConnectionString(finalConnectionString);
-            Properties.Settings.Default.Save();
+            Settings.Save();
             alert.goAlert("تم حفظ إعدادات الاتصال بنجاح", "عملية ناجحة", frmAlertNotifications.enmType.success);
             // Setting DialogResult lets the caller see that the save happened when the dialog was
             // opened with ShowDialog.

@@ -52,7 +52,7 @@ namespace DrataLio.Tests
         public void Connection_dialog_tests_and_saves_the_connection() => Ui.Run(async () =>
         {
             var dl = Properties.Settings.Default;
-            var dialog = new frmConnection();
+            var dialog = new frmConn();
             dialog.Show();
             Ui.Get<ComboBoxEdit>(dialog, "cbxServer").Text = dl.Server;
             Ui.Get<ComboBoxEdit>(dialog, "cbxDatabase").Text = dl.Database;
@@ -64,6 +64,29 @@ namespace DrataLio.Tests
             Assert.Equal(System.Windows.Forms.DialogResult.OK, dialog.DialogResult);
             Assert.Equal(dl.Server, PriceChecker.Properties.Settings.Default.Server);
             Assert.Contains("Initial Catalog=" + dl.Database, SecureConfig.LoadConnectionString());
+        });
+
+        [Fact]
+        public void DrataLio_connection_dialog_shows_and_saves_its_own_settings() => Ui.Run(async () =>
+        {
+            var dl = Properties.Settings.Default;
+            frmMain main = await StartTests.LoginAsAdmin();
+            dl.Mode = "WIN";
+            string shown = null, picked = null;
+            Ui.When<frmConnection>(async dialog =>
+            {
+                Func<string, bool> on = name => Ui.Get<CheckEdit>(dialog, name).Checked;
+                shown = $"{Ui.Get<ComboBoxEdit>(dialog, "cbxServer").Text}|{Ui.Get<ComboBoxEdit>(dialog, "cbxDatabase").Text}|{on("rbtnLocalData")} {on("rbtnEntryData")} {on("rbtnWindows")} {on("rbtnSQL")}";
+                Ui.Get<CheckEdit>(dialog, "rbtnSQL").Checked = true;
+                picked = $"{Ui.Get<TextEdit>(dialog, "txtUserName").Text}|{on("rbtnWindows")} {on("rbtnSQL")}";
+                await Ui.Call(dialog, "btnSave_Click");
+            });
+            await Ui.Call(main, "btnOpen_frmLoginToServer_ItemClick", null, null);
+
+            Assert.Equal($"{dl.Server}|{dl.Database}|True False True False", shown);
+            Assert.Equal($"{dl.ServerUserName}|False True", picked);
+            Assert.Equal("SQL", dl.Mode);
+            Assert.Contains("User ID=" + dl.ServerUserName, SecureConfig.LoadConnectionString());
         });
     }
 }

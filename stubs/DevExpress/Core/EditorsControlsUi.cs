@@ -383,7 +383,8 @@ namespace DevExpress.XtraEditors
         {
             check = new CheckBox { Dock = DockStyle.Fill, AutoSize = false };
             Controls.Add(check);
-            check.CheckedChanged += (s, e) => { if (!syncing) EditValue = check.Checked ? Properties.ValueChecked : Properties.ValueUnchecked; };
+            // A click on the checked editor of a radio group (RadioGroupIndex >= 0) leaves it checked.
+            check.CheckedChanged += (s, e) => { if (!syncing) EditValue = check.Checked || Checked && Properties.RadioGroupIndex >= 0 ? Properties.ValueChecked : Properties.ValueUnchecked; };
             Forward(check);
             base.TabStop = false;
             editValue = false;
@@ -400,6 +401,10 @@ namespace DevExpress.XtraEditors
         public override string Text { get => Properties.Caption; set => Properties.Caption = value; }
         protected override void OnEditValueChanged()
         {
+            // Checking one editor of a radio group unchecks the others with its RadioGroupIndex in the same parent.
+            if (Checked && Properties.RadioGroupIndex >= 0 && Parent != null)
+                foreach (Control c in Parent.Controls)
+                    if (c != this && c is CheckEdit other && other.Properties.RadioGroupIndex == Properties.RadioGroupIndex) other.Checked = false;
             base.OnEditValueChanged();
             CheckedChanged?.Invoke(this, EventArgs.Empty); CheckStateChanged?.Invoke(this, EventArgs.Empty);
             Properties.RaiseCheckedChanged(this, EventArgs.Empty);
