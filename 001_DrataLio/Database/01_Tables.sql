@@ -134,7 +134,8 @@ CREATE TABLE dbo.Customers (
     Cust_Phone     nvarchar(100) NULL,
     Cust_Address   nvarchar(500) NULL,
     Notes          nvarchar(max) NULL,
-    Account        decimal(18,2) NULL DEFAULT 0
+    Account        decimal(18,2) NULL DEFAULT 0,
+    IsActive       bit NOT NULL DEFAULT 1  -- the control panel counts the active customers
 );
 GO
 
@@ -172,7 +173,9 @@ CREATE TABLE dbo.Products (
     Buy_UnitID       int NULL,
     Prod_Ref         nvarchar(250) NULL,
     Prod_Img         varbinary(max) NULL,
-    Prod_Img_Path    nvarchar(1000) NULL
+    Prod_Img_Path    nvarchar(1000) NULL,
+    Qty              AS (Prod_Qty),  -- the names the control panel's stock alerts read
+    MinQty           AS (MiniQty)
 );
 GO
 
@@ -469,9 +472,18 @@ CREATE TABLE dbo.Suppliers_Paid (
 );
 GO
 
+-- the next return number, for an insert that leaves RetOrder_ID out (frmSaleReturn)
+CREATE FUNCTION dbo.fn_NextRetOrderID()
+RETURNS int
+AS
+BEGIN
+    RETURN (SELECT ISNULL(MAX(RetOrder_ID), 0) + 1 FROM dbo.[Returns]);
+END
+GO
+
 -- Return_Kind: 'SALE' or 'PURCHASE'
 CREATE TABLE dbo.[Returns] (
-    RetOrder_ID      int NOT NULL PRIMARY KEY,
+    RetOrder_ID      int NOT NULL PRIMARY KEY DEFAULT dbo.fn_NextRetOrderID(),
     Ret_Date         datetime NULL,  -- frmReturnsRep maps it onto a DateTime property
     Ret_Type         nvarchar(100) NULL,
     Return_Kind      nvarchar(20) NULL,

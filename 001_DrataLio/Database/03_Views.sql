@@ -108,3 +108,37 @@ SELECT p.Prod_ID AS ID,
        * ISNULL(p.Buy_Price, 0) / dbo.fn_GetProdSmallUnitQty(p.Prod_ID, p.Buy_UnitName, 1) AS num_Fail
 FROM dbo.Products p;
 GO
+
+-- the older names the control panel reads: one row per sale / purchase invoice, its date (held as
+-- text 'yyyy/MM/dd') as a date and its total in the base currency
+CREATE VIEW dbo.Sale_Master
+AS
+SELECT s.SaleOrder_ID AS Sale_ID,
+       TRY_CONVERT(datetime, REPLACE(s.Sale_Date, '-', '/'), 111) AS Sale_Date,
+       s.Cust_Name,
+       (SELECT CAST(SUM(d.Total / ISNULL(NULLIF(d.Curr_Factor, 0), 1)) AS decimal(18,2))
+        FROM dbo.Sale_Details d WHERE d.Order_ID = s.SaleOrder_ID) AS BillTotal
+FROM dbo.Sale s;
+GO
+
+CREATE VIEW dbo.Purchase_Master
+AS
+SELECT b.BuyOrder_ID AS Purchase_ID,
+       TRY_CONVERT(datetime, REPLACE(b.Buy_Date, '-', '/'), 111) AS Purchase_Date,
+       (SELECT CAST(SUM(d.Total / ISNULL(NULLIF(d.Curr_Factor, 0), 1)) AS decimal(18,2))
+        FROM dbo.Buy_Details d WHERE d.BuyOrder_ID = b.BuyOrder_ID) AS Total
+FROM dbo.Buy b;
+GO
+
+-- the older names of the expenses and their types (frmTotalDeserve)
+CREATE VIEW dbo.Deserve_Type
+AS
+SELECT ExpenseTypeID AS Des_Type_ID, ExpenseTypeName AS Des_Type_Name
+FROM dbo.ExpenseTypes;
+GO
+
+CREATE VIEW dbo.Deserved
+AS
+SELECT ExpenseID AS Des_ID, ExpenseTypeID AS Des_Type_ID, Amount AS Des_Price, ExpenseDate AS Des_Date
+FROM dbo.Expenses;
+GO

@@ -18,9 +18,9 @@ namespace DrataLio
         }
         private void fillDeserved()
         {
-            cbxType.DataSource = db.readData("select * from ExpenseTypes", string.Empty);
-            cbxType.DisplayMember = "ExpenseTypeName";
-            cbxType.ValueMember = "ExpenseTypeID";
+            cbxType.DataSource = db.readData("select * from Deserve_Type", string.Empty);
+            cbxType.DisplayMember = "Des_Type_Name";
+            cbxType.ValueMember = "Des_Type_ID";
         }
         private string getLocalCurrency()
         {
@@ -61,16 +61,16 @@ namespace DrataLio
                 // CONVERT(date, ...) drops the time of day, so expenses made at any hour on the
                 // end date are still counted.
                 tbl = db.readData(
-                    "select Expenses.ExpenseTypeID as 'كود المصروف',ExpenseTypeName as 'نوع المصروف',sum(Amount) as 'اجمالي المصروف' from Expenses,ExpenseTypes " +
-                    "where Expenses.ExpenseTypeID=ExpenseTypes.ExpenseTypeID and CONVERT(date,ExpenseDate,111) between '" + sfrom + "' and '" + sto + "' group by Expenses.ExpenseTypeID,ExpenseTypeName order by Expenses.ExpenseTypeID asc", string.Empty);
+                    "select Deserved.Des_Type_ID as 'كود المصروف',Des_Type_Name as 'نوع المصروف',sum(Des_Price) as 'اجمالي المصروف' from Deserved,Deserve_Type " +
+                    "where Deserved.Des_Type_ID=Deserve_Type.Des_Type_ID and CONVERT(date,Des_Date,111) between '" + sfrom + "' and '" + sto + "' group by Deserved.Des_Type_ID,Des_Type_Name order by Deserved.Des_Type_ID asc", string.Empty);
             }
             else if (rbtnOneDeserve.Checked)
             {
-                // The selected combo value is ExpenseTypeID, as set by ValueMember in fillDeserved.
+                // The selected combo value is Des_Type_ID, as set by ValueMember in fillDeserved.
                 tbl = db.readData(
-                    "select Expenses.ExpenseTypeID as 'كود المصروف',ExpenseTypeName as 'نوع المصروف',sum(Amount) as 'اجمالي المصروف' from Expenses,ExpenseTypes " +
-                    "where Expenses.ExpenseTypeID=ExpenseTypes.ExpenseTypeID and CONVERT(date,ExpenseDate,111) between '" + sfrom + "' and '" +
-                    sto + "' and Expenses.ExpenseTypeID = " + Convert.ToInt32(cbxType.SelectedValue) + " group by Expenses.ExpenseTypeID,ExpenseTypeName order by Expenses.ExpenseTypeID asc", string.Empty);
+                    "select Deserved.Des_Type_ID as 'كود المصروف',Des_Type_Name as 'نوع المصروف',sum(Des_Price) as 'اجمالي المصروف' from Deserved,Deserve_Type " +
+                    "where Deserved.Des_Type_ID=Deserve_Type.Des_Type_ID and CONVERT(date,Des_Date,111) between '" + sfrom + "' and '" +
+                    sto + "' and Deserved.Des_Type_ID = " + Convert.ToInt32(cbxType.SelectedValue) + " group by Deserved.Des_Type_ID,Des_Type_Name order by Deserved.Des_Type_ID asc", string.Empty);
             }
 
             if (tbl.Rows.Count >= 1)
@@ -115,8 +115,8 @@ namespace DrataLio
             // This query always covers every expense type, even when one type is selected. It also
             // adds the latest expense date for each type for the report.
             dtbDeserve = db.readData(
-                "select Expenses.ExpenseTypeID as 'كود المصروف',ExpenseTypeName as 'نوع المصروف',sum(Amount) as 'اجمالي المصروف',max(ExpenseDate) as 'الى تاريخ' from Expenses,ExpenseTypes " +
-                "where Expenses.ExpenseTypeID=ExpenseTypes.ExpenseTypeID and CONVERT(date,ExpenseDate,111) between '" + sfrom + "' and '" + sto + "' group by Expenses.ExpenseTypeID,ExpenseTypeName order by Expenses.ExpenseTypeID asc", string.Empty);
+                "select Deserved.Des_Type_ID as 'كود المصروف',Des_Type_Name as 'نوع المصروف',sum(Des_Price) as 'اجمالي المصروف',max(Des_Date) as 'الى تاريخ' from Deserved,Deserve_Type " +
+                "where Deserved.Des_Type_ID=Deserve_Type.Des_Type_ID and CONVERT(date,Des_Date,111) between '" + sfrom + "' and '" + sto + "' group by Deserved.Des_Type_ID,Des_Type_Name order by Deserved.Des_Type_ID asc", string.Empty);
 
             frmPrinting printing = new frmPrinting();
             RptTotalDeserved all = new RptTotalDeserved();

@@ -368,9 +368,9 @@ namespace DrataLio.Tests
             var db = new Database();
             db.ExecuteData("INSERT INTO ExpenseTypes (ExpenseTypeName) VALUES (@n)", new Dictionary<string, object> { { "@n", type } }, false);
             int typeId = Count("SELECT ExpenseTypeID FROM ExpenseTypes WHERE ExpenseTypeName = @n", "@n", type);
-            foreach (decimal amount in new[] { 12.5m, 7.5m })
+            foreach (var (t, amount) in new[] { (typeId, 12.5m), (typeId, 7.5m), (1, 5m) })
                 db.ExecuteData("INSERT INTO Expenses (ExpenseID, ExpenseTypeID, Amount, ExpenseDate, PaymentType, AccountID) SELECT ISNULL(MAX(ExpenseID), 0) + 1, @t, @a, '2002-05-06', 1, 1 FROM Expenses",
-                    new Dictionary<string, object> { { "@t", typeId }, { "@a", amount } }, false);
+                    new Dictionary<string, object> { { "@t", t }, { "@a", amount } }, false);
 
             var form = new frmTotalDeserve();
             form.Show();
@@ -378,8 +378,16 @@ namespace DrataLio.Tests
             Ui.Get<DateTimePicker>(form, "dtpTo").Value = new DateTime(2002, 5, 6);
             Ui.Get<RadioButton>(form, "rbtnAllDeserved").Checked = true;
             await Ui.Call(form, "btnSearch_Click");
+            Assert.Equal(25m, decimal.Parse(Ui.Get<LabelControl>(form, "lblTotal").Text, System.Globalization.CultureInfo.InvariantCulture));
+            Assert.Equal(type, Ui.Get<DataGridView>(form, "dgvSearch").Rows[1].Cells[1].Value);
+
+            Ui.Get<ComboBox>(form, "cbxType").SelectedValue = typeId;
+            Ui.Get<RadioButton>(form, "rbtnOneDeserve").Checked = true;
+            await Ui.Call(form, "btnSearch_Click");
             Assert.Equal(20m, decimal.Parse(Ui.Get<LabelControl>(form, "lblTotal").Text, System.Globalization.CultureInfo.InvariantCulture));
-            Assert.Equal(type, Ui.Get<DataGridView>(form, "dgvSearch").Rows[0].Cells[1].Value);
+            await Ui.Call(form, "btnPrintAll_Click");
+            var rows = (DataTable)Application.OpenForms.OfType<frmPrinting>().Last().crystalReportViewer1.Controls.OfType<DataGridView>().Single().DataSource;
+            Assert.Equal(new[] { 5m, 20m }, rows.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r[2])));
         });
 
         [Fact]

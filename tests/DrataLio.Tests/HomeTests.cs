@@ -184,19 +184,25 @@ namespace DrataLio.Tests
             frmMain main = await StartTests.LoginAsAdmin();
             await Ui.Call(main, "btnOpen_frmAdminToolsDashboard_ItemClick", null, null);
             var panel = main.MdiChildren.OfType<frmDashboard>().Single();
-            decimal today = Num(panel, "lblKpi1Value"), profit = Num(panel, "lblKpi3Value");
+            decimal today = Num(panel, "lblKpi1Value"), bought = Num(panel, "lblKpi2Value"), profit = Num(panel, "lblKpi3Value");
 
             int prod = NewProduct("صنف تحت الحد", -998, 0, 5);
-            int order = Sell(prod, 100);
+            Sell(prod, 300, null, 3m);                                                                  // 100 in the base currency
+            Buy(prod, 40);
             Sell(prod, 70, DateTime.Today.AddDays(-40).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture)); // not today, not this month
+            DateTime later = DateTime.Today.AddYears(1);                                                // the newest sale heads the list
+            int order = Sell(prod, 90, later.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture), 3m);
+            new Database().ExecuteData("INSERT INTO Customers (Cust_ID, Cust_Name, IsActive) SELECT MAX(Cust_ID) + 1, N'موقوف', 0 FROM Customers", null, false);
             await Ui.Call(panel, "btnNav_Click", Ui.Get<SimpleButton>(panel, "btnNavDashboard"), EventArgs.Empty);
 
             Assert.Equal(today + 100, Num(panel, "lblKpi1Value"));
-            Assert.Equal(profit + 100, Num(panel, "lblKpi3Value"));
-            Assert.Equal(Scalar("SELECT COUNT(*) FROM Customers").ToString(), Ui.Get<Control>(panel, "lblKpi4Value").Text);
+            Assert.Equal(bought + 40, Num(panel, "lblKpi2Value"));
+            Assert.Equal(profit + 60, Num(panel, "lblKpi3Value"));
+            Assert.Equal((Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Customers")) - 1).ToString(), Ui.Get<Control>(panel, "lblKpi4Value").Text);
             var last = (DataTable)Ui.Get<DevExpress.XtraGrid.GridControl>(panel, "gridRecentTransactions").DataSource;
             Assert.Equal(order, Convert.ToInt32(last.Rows[0][0]));
-            Assert.Equal(100m, Convert.ToDecimal(last.Rows[0][3]));
+            Assert.Equal(30m, Convert.ToDecimal(last.Rows[0][3]));
+            Assert.Equal(later.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture), last.Rows[0][4]);
             var alerts = (DataTable)Ui.Get<ListBoxControl>(panel, "listStockAlerts").DataSource;
             Assert.StartsWith("صنف تحت الحد", alerts.Rows[0]["DisplayText"].ToString());
         });

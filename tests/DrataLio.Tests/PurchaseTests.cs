@@ -395,6 +395,7 @@ namespace DrataLio.Tests
             frmMain main = await StartTests.LoginAsAdmin();
             int prod = NewProduct("old", 10, 5, 9);
             int sale = NewSale(prod, 3, 9);
+            decimal ret = Dec("SELECT MAX(RetOrder_ID) FROM Returns");
             await Ui.Call(main, "btnOpen_frmSaleReturn_ItemClick", null, null);
             var form = main.MdiChildren.OfType<frmSaleReturn>().Last();
             Ui.Get<DevExpress.XtraEditors.SearchLookUpEdit>(form, "SLE_Cus").EditValue = 1;
@@ -409,7 +410,7 @@ namespace DrataLio.Tests
             await Ui.Call(form, "btn_Add_Click");
             await Ui.Call(form, "btn_Save_Click");
 
-            Assert.Equal(2m, Dec("SELECT SUM(Ret_Qty) FROM Returns_Details WHERE Order_ID = @p0 AND Prod_ID = @p1 AND Cust_Name = N'CASH'", sale, prod));
+            Assert.Equal(2m, Dec("SELECT SUM(Ret_Qty) FROM Returns_Details WHERE Order_ID = @p0 AND Prod_ID = @p1 AND Cust_Name = N'CASH' AND RetOrder_ID = @p2", sale, prod, ret + 1));
             Assert.Equal(18m, Dec("SELECT SUM(Total) FROM Returns_Details WHERE Order_ID = @p0 AND Prod_ID = @p1", sale, prod));
         });
         [Fact]

@@ -393,7 +393,7 @@ Convert.ToDecimal(txt_Price.Text) * nud_ReturnQty.Value;
                 { "@RetDate", date },
                 { "@RetType", line }
             };
-            db.readDataV2("insert into Returns (RetOrder_ID,Ret_Date,Ret_Type) values((select ISNULL(MAX(RetOrder_ID), 0) + 1 from Returns), @RetDate, @RetType)", returnParameters);
+            db.readDataV2("insert into Returns (Ret_Date,Ret_Type) values(@RetDate, @RetType)", returnParameters);
             dtt.Clear();
             // The new return's id is taken as the highest RetOrder_ID in Returns, so it assumes no
             // other insert into Returns happens between the insert above and this query.
@@ -437,8 +437,11 @@ Convert.ToDecimal(txt_Price.Text) * nud_ReturnQty.Value;
                     { "@CurrID", currID },
                     { "@CurrFactor", currFactor }
                 };
-                // @Price is passed twice (price and price with tax), and the two literal zeros
-                // (paid, remaining) and the NULL (supplier) fill fixed columns.
+                // The columns are named because Returns_Details also holds columns that the other
+                // return screens write (cost, discount, line, store, second currency), so no table
+                // takes these 20 values by position. @Price is passed twice (price and price with
+                // tax), and the two literal zeros (paid, remaining) and the NULL (supplier) fill
+                // fixed columns.
                 db.readDataV2("INSERT INTO Returns_Details (RetOrder_ID, Order_ID, Prod_ID, Prod_Name, Unit_Name, Ret_Qty, Ret_Price, Tax_Value, Price_Tax, Total, BillTotal, Madfo3, Baqy, Ret_Date, [Time], Sup_Name, Cust_Name, User_Name, Curr_ID, Curr_Factor) VALUES ( @RetOrderID, @OrderID, @ProdID, @ProdName, @Unit, @Qty, @Price, @Tax, @Price, @Tot, @Sum, 0, 0, @RetDate, @RetTime, NULL, @CustName, @UserName, @CurrID, @CurrFactor)", insertParameters);
             }
             // Clearing the list at the end resets the return grid, so pressing save again does not

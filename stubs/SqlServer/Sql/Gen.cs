@@ -524,7 +524,7 @@ sealed partial class Gen
                 {
                     string s = $"tsql.str({x}, {st})::citext";
                     if (arg is StringLiteral || arg is NullLiteral) s = $"({x})::citext";
-                    int len = t.Len > 0 ? t.Len : (dt is ParameterizedDataTypeReference pd && pd.Parameters.Count > 0) || t.Tsql is "xml" or "text" or "ntext" or "sysname" ? -1 : 30;
+                    int len = (dt is ParameterizedDataTypeReference pd && pd.Parameters.Count > 0) || t.Tsql is "xml" or "text" or "ntext" or "sysname" ? t.Len : 30;
                     return len > 0 ? $"left({s}, {len})::citext" : s;
                 }
             case SqlType.Int: return tryIt ? $"tsql.toint(tsql.try_num(({x})::text))" : $"tsql.toint({x})";

@@ -292,9 +292,9 @@ namespace DrataLio.Forms.Dashboard
             {
                 // KPI1 — مبيعات اليوم
                 var dtSales = _db.GetData(
-                    "SELECT ISNULL(SUM(Total / ISNULL(NULLIF(Curr_Factor, 0), 1)), 0) AS Total " +
-                    "FROM Sale_Details " +
-                    "WHERE TRY_CONVERT(date, REPLACE(Sale_Date, '-', '/'), 111) = CAST(GETDATE() AS DATE)");
+                    "SELECT ISNULL(SUM(BillTotal), 0) AS Total " +
+                    "FROM Sale_Master " +
+                    "WHERE CAST(Sale_Date AS DATE) = CAST(GETDATE() AS DATE)");
                 // ISNULL(SUM(...), 0) always returns one row, even with no sales today. The date
                 // is compared on the SQL Server clock, not the client's. With N2 a total of 1234.5
                 // shows as "1,234.50 ر.س", with separators depending on the current culture.
@@ -303,20 +303,20 @@ namespace DrataLio.Forms.Dashboard
 
                 // KPI2 — مشتريات اليوم
                 var dtPurchases = _db.GetData(
-                    "SELECT ISNULL(SUM(Total / ISNULL(NULLIF(Curr_Factor, 0), 1)), 0) AS Total " +
-                    "FROM Buy_Details " +
-                    "WHERE TRY_CONVERT(date, REPLACE(Buy_Date, '-', '/'), 111) = CAST(GETDATE() AS DATE)");
-                // Works the same way as today's sales, but sums Total from Buy_Details.
+                    "SELECT ISNULL(SUM(Total), 0) AS Total " +
+                    "FROM Purchase_Master " +
+                    "WHERE CAST(Purchase_Date AS DATE) = CAST(GETDATE() AS DATE)");
+                // Works the same way as today's sales, but sums Total from Purchase_Master.
                 if (lblKpi2Value != null && dtPurchases != null && dtPurchases.Rows.Count > 0)
                     lblKpi2Value.Text = string.Format("{0:N2} ر.س", dtPurchases.Rows[0]["Total"]);
 
                 // KPI3 — أرباح الشهر
                 var dtProfit = _db.GetData(
                     "SELECT " +
-                    "ISNULL((SELECT SUM(Total / ISNULL(NULLIF(Curr_Factor, 0), 1)) FROM Sale_Details " +
-                    "WHERE LEFT(REPLACE(Sale_Date, '-', '/'), 7) = CONVERT(nvarchar(7), GETDATE(), 111)),0) - " +
-                    "ISNULL((SELECT SUM(Total / ISNULL(NULLIF(Curr_Factor, 0), 1)) FROM Buy_Details " +
-                    "WHERE LEFT(REPLACE(Buy_Date, '-', '/'), 7) = CONVERT(nvarchar(7), GETDATE(), 111)),0) AS Profit");
+                    "ISNULL((SELECT SUM(BillTotal) FROM Sale_Master " +
+                    "WHERE MONTH(Sale_Date)=MONTH(GETDATE()) AND YEAR(Sale_Date)=YEAR(GETDATE())),0) - " +
+                    "ISNULL((SELECT SUM(Total) FROM Purchase_Master " +
+                    "WHERE MONTH(Purchase_Date)=MONTH(GETDATE()) AND YEAR(Purchase_Date)=YEAR(GETDATE())),0) AS Profit");
                 // Profit is this month's sales minus this month's purchases, and it can be
                 // negative. For example, 5000 sales and 7000 purchases show "-2,000.00 ر.س". Month
                 // and year come from the server date.
@@ -325,8 +325,8 @@ namespace DrataLio.Forms.Dashboard
 
                 // KPI4 — الزبائن النشطون
                 var dtCustomers = _db.GetData(
-                    "SELECT COUNT(*) AS Total FROM Customers");
-                // COUNT(*) always returns one row.
+                    "SELECT COUNT(*) AS Total FROM Customers WHERE IsActive = 1");
+                // COUNT(*) always returns one row. Only customers with IsActive = 1 are counted.
                 if (lblKpi4Value != null && dtCustomers != null && dtCustomers.Rows.Count > 0)
                     lblKpi4Value.Text = string.Format("{0}", dtCustomers.Rows[0]["Total"]);
             }
@@ -348,14 +348,14 @@ namespace DrataLio.Forms.Dashboard
                 // آخر 20 عملية مبيعات
                 var dt = _db.GetData(@"
                     SELECT TOP 20
-                        s.SaleOrder_ID                          AS [الرقم],
+                        s.Sale_ID                               AS [الرقم],
                         N'مبيعات'                               AS [النوع],
                         ISNULL(s.Cust_Name, N'زبون نقدي')      AS [الزبون],
-                        (SELECT MAX(d.BillTotal) FROM Sale_Details d WHERE d.Order_ID = s.SaleOrder_ID) AS [المبلغ],
-                        CONVERT(VARCHAR,TRY_CONVERT(date, REPLACE(s.Sale_Date, '-', '/'), 111),103) AS [التاريخ],
+                        s.BillTotal                             AS [المبلغ],
+                        CONVERT(VARCHAR,s.Sale_Date,103)        AS [التاريخ],
                         N'مكتملة'                               AS [الحالة]
-                    FROM Sale s
-                    ORDER BY s.Sale_Date DESC, s.SaleOrder_ID DESC");
+                    FROM Sale_Master s
+                    ORDER BY s.Sale_Date DESC");
 
                 // A null DataTable leaves the grid bound to its previous data.
                 if (gridRecentTransactions != null && dt != null)
@@ -368,9 +368,9 @@ namespace DrataLio.Forms.Dashboard
         }
 
         /// <summary>
-        /// A product is listed when Prod_Qty &lt;= MiniQty with nulls counted as 0, so a product with
-        /// both values null appears (0 &lt;= 0). Prod_Qty 3 with MiniQty 5 is shown as "name  (3.000)".
-        /// Ascending ORDER BY on Prod_Qty puts the emptiest first. A null Prod_Name makes the whole
+        /// A product is listed when Qty &lt;= MinQty with nulls counted as 0, so a product with
+        /// both values null appears (0 &lt;= 0). Qty 3 with MinQty 5 is shown as "name  (3.000)".
+        /// Ascending ORDER BY on Qty puts null quantities first. A null Prod_Name makes the whole
         /// DisplayText null. The list is capped at 15.
         /// </summary>
         private void LoadStockAlerts()
@@ -379,10 +379,10 @@ namespace DrataLio.Forms.Dashboard
             {
                 var dt = _db.GetData(@"
                     SELECT TOP 15
-                        Prod_Name + N'  (' + CAST(ISNULL(Prod_Qty,0) AS VARCHAR) + N')' AS DisplayText
+                        Prod_Name + N'  (' + CAST(ISNULL(Qty,0) AS VARCHAR) + N')' AS DisplayText
                     FROM Products
-                    WHERE ISNULL(Prod_Qty,0) <= ISNULL(MiniQty,0)
-                    ORDER BY Prod_Qty ASC");
+                    WHERE ISNULL(Qty,0) <= ISNULL(MinQty,0)
+                    ORDER BY Qty ASC");
 
                 if (listStockAlerts != null && dt != null)
                 {
