@@ -68,8 +68,7 @@ namespace DrataLio
 
                 // مسح المخزون
                 await DeleteFromTableAsync("Buy_Details");
-                await DeleteFromTableAsync("SupplierOrderDetails");
-                await DeleteFromTableAsync("SupplierOrders");
+                await DeleteFromTableAsync("Buy_Order");
                 await DeleteFromTableAsync("Buy");
                 await DeleteFromTableAsync("Sale_Details");
                 await DeleteFromTableAsync("Sale_Profits");
@@ -78,8 +77,8 @@ namespace DrataLio
                 await DeleteFromTableAsync("Sale");
                 await DeleteFromTableAsync("Returns_Details");
                 await DeleteFromTableAsync("Returns");
-                await DeleteFromTableAsync("Stocktake_Detail");
-                await DeleteFromTableAsync("Stocktake_Header");
+                await DeleteFromTableAsync("RealyGard_Details");
+                await DeleteFromTableAsync("ActualInventoryCount");
 
                 // مسح الأول مدة
                 await DeleteFromTableAsync("Products_FirstTirm_Details");
@@ -103,8 +102,11 @@ namespace DrataLio
 
                     if (chkBStores.Checked)
                     {
-                        // A single main store with ID 1 is reinserted.
+                        // Period totals are cleared along with stores, then a single main store
+                        // with ID 1 is reinserted.
                         await DeleteFromTableAsync("Stores");
+                        await DeleteFromTableAsync("Total_Period");
+                        await DeleteFromTableAsync("Total_Period_Nums");
 
                         var args = new Dictionary<string, object> { { "@StoreName", store } };
                         await db.ExecuteDataAsync("INSERT INTO [dbo].[Stores]([Store_ID],[Store_Name]) VALUES (1, @StoreName)", args, false, null);
@@ -229,13 +231,14 @@ namespace DrataLio
 
                     if (chkBEmployees.Checked)
                     {
-                        // The parent Employees table is deleted before its detail tables here, the
+                        // The parent Employee table is deleted before its detail tables here, the
                         // opposite of the order used elsewhere.
-                        await DeleteFromTableAsync("Employees");
-                        await DeleteFromTableAsync("Employee_Purchase_Details");
-                        await DeleteFromTableAsync("Employee_Purchases");
-                        await DeleteFromTableAsync("Employee_Payroll");
-                        await DeleteFromTableAsync("Employee_Advances");
+                        await DeleteFromTableAsync("Employee");
+                        await DeleteFromTableAsync("Employee_BorrowItems");
+                        await DeleteFromTableAsync("Employee_deductions");
+                        await DeleteFromTableAsync("Employee_Money_Deductions");
+                        await DeleteFromTableAsync("Employee_SalaryCashout");
+                        await DeleteFromTableAsync("Employee_Solfa");
                     }
 
                     if (chkBInfo.Checked)

@@ -34,9 +34,9 @@ namespace DrataLio
 
         void FillEmployee()
         {
-            this.cbxEmployee.DataSource = db.readData("select * from Employees", "");
-            this.cbxEmployee.DisplayMember = "Employee_Name";
-            this.cbxEmployee.ValueMember = "Employee_ID";
+            this.cbxEmployee.DataSource = db.readData("select * from Employee", "");
+            this.cbxEmployee.DisplayMember = "Emp_Name";
+            this.cbxEmployee.ValueMember = "Emp_ID";
         }
 
         void getTotalSolfa()
@@ -45,7 +45,7 @@ namespace DrataLio
             decimal val = 0;
             DataTable tbl = new DataTable();
             tbl.Clear();
-            tbl = db.readData("select Amount from Employee_Advances where Employee_ID = " + cbxEmployee.SelectedValue + " and Amount > " + val + " and Is_Settled = 0", "");
+            tbl = db.readData("select Solfa from Employee_deductions where Emp_ID = " + cbxEmployee.SelectedValue + " and Solfa > " + val + " and Pay = 'NO'", "");
             if (tbl.Rows.Count >= 1)
             {
                 for (int i = 0; i < tbl.Rows.Count; i++)
@@ -74,7 +74,7 @@ namespace DrataLio
             decimal val = 0;
             DataTable tbl = new DataTable();
             tbl.Clear();
-            tbl = db.readData("select d.Total_Price from Employee_Purchase_Details d join Employee_Purchases p on p.Purchase_ID = d.Purchase_ID where p.Employee_ID = " + cbxEmployee.SelectedValue + " and d.Total_Price > " + val + " and p.Is_Settled = 0", "");
+            tbl = db.readData("select Borrow from Employee_deductions where Emp_ID = " + cbxEmployee.SelectedValue + " and Borrow > " + val + " and Pay = 'NO'", "");
             if (tbl.Rows.Count >= 1)
             {
                 for (int i = 0; i < tbl.Rows.Count; i++)
@@ -160,7 +160,9 @@ namespace DrataLio
             string fromDate = dtpFrom.Value.ToString("yyyy/MM/dd");
             decimal val = 0;
             db.excuteData("update Safe_Balance set Safe_Money=Safe_Money+" + txtSolfa.Text + " where Safe_ID=" + Properties.Settings.Default.Safe_ID + "", "");
-            db.excuteData("update Employee_Advances set Is_Settled = 1, Settled_Date = GETDATE() where Employee_ID = " + cbxEmployee.SelectedValue + " and Is_Settled = 0", "");
+            db.excuteData("update Employee_deductions set Pay = 'YES' where Emp_ID = " + cbxEmployee.SelectedValue + " and Solfa > " + val + "", "");
+            db.excuteData("update Employee_Money_Deductions set AllSolfa = AllSolfa - " + txtSolfa.Text + " where Emp_ID = " + cbxEmployee.SelectedValue + " ", "");
+            db.excuteData("delete from Employee_Solfa where Emp_ID = " + cbxEmployee.SelectedValue + "", "");
             db.excuteData("insert into SafeMoney_Insert (Safe_ID,Safe_Money,Safe_Date,Deposit_Name,Safe_Type,Safe_Reason) Values(" + Properties.Settings.Default.Safe_ID + "," + txtSolfa.Text + ",'" + fromDate + "','" + Properties.Settings.Default.UserName.Replace("'", "''") + "','" + "سداد سلفة الموظف " + cbxEmployee.Text.Replace("'", "''") + "" + "','" + txtNotes.Text.Replace("'", "''") + "')", "");
 
             alert.goAlert("تم سداد السلفة بنجاح", "عملية صحيحة", frmAlertNotifications.enmType.success);
@@ -172,7 +174,9 @@ namespace DrataLio
             string fromDate = dtpFrom.Value.ToString("yyyy/MM/dd");
             decimal val = 0;
             db.excuteData("update Safe_Balance set Safe_Money=Safe_Money+" + txtBorrow.Text + " where Safe_ID=" + Properties.Settings.Default.Safe_ID + "", "");
-            db.excuteData("update Employee_Purchases set Is_Settled = 1 where Employee_ID = " + cbxEmployee.SelectedValue + " and Is_Settled = 0", "");
+            db.excuteData("update Employee_deductions set Pay = 'YES' where Emp_ID = " + cbxEmployee.SelectedValue + " and Borrow > " + val + "", "");
+            db.excuteData("update Employee_Money_Deductions set AllBorrow = AllBorrow - " + txtBorrow.Text + " where Emp_ID = " + cbxEmployee.SelectedValue + " ", "");
+            db.excuteData("delete from Employee_BorrowItems where Emp_ID = " + cbxEmployee.SelectedValue + "", "");
             db.excuteData("insert into SafeMoney_Insert (Safe_ID,Safe_Money,Safe_Date,Deposit_Name,Safe_Type,Safe_Reason) Values(" + Properties.Settings.Default.Safe_ID + "," + txtBorrow.Text + ",'" + fromDate + "','" + Properties.Settings.Default.UserName.Replace("'", "''") + "','" + "سداد قيمة مسحوبات الموظف " + cbxEmployee.Text.Replace("'", "''") + "" + "','" + txtNotes.Text.Replace("'", "''") + "')", "");
 
             alert.goAlert("تم سداد قيمة المسحوبات بنجاح", "عملية صحيحة", frmAlertNotifications.enmType.success);
@@ -183,8 +187,10 @@ namespace DrataLio
         {
             string fromDate = dtpFrom.Value.ToString("yyyy/MM/dd");
             db.excuteData("update Safe_Balance set Safe_Money=Safe_Money+" + txtTotal.Text + " where Safe_ID=" + Properties.Settings.Default.Safe_ID + "", "");
-            db.excuteData("update Employee_Advances set Is_Settled = 1, Settled_Date = GETDATE() where Employee_ID = " + cbxEmployee.SelectedValue + " and Is_Settled = 0", "");
-            db.excuteData("update Employee_Purchases set Is_Settled = 1 where Employee_ID = " + cbxEmployee.SelectedValue + " and Is_Settled = 0", "");
+            db.excuteData("update Employee_deductions set Pay = 'YES' where Emp_ID = " + cbxEmployee.SelectedValue + "", "");
+            db.excuteData("update Employee_Money_Deductions set AllSolfa = AllSolfa - " + txtSolfa.Text + " , AllBorrow = AllBorrow - " + txtBorrow.Text + " where Emp_ID = " + cbxEmployee.SelectedValue + " ", "");
+            db.excuteData("delete from Employee_Solfa where Emp_ID = " + cbxEmployee.SelectedValue + "", "");
+            db.excuteData("delete from Employee_BorrowItems where Emp_ID = " + cbxEmployee.SelectedValue + "", "");
             db.excuteData("insert into SafeMoney_Insert (Safe_ID,Safe_Money,Safe_Date,Deposit_Name,Safe_Type,Safe_Reason) Values(" + Properties.Settings.Default.Safe_ID + "," + txtTotal.Text + ",'" + fromDate + "','" + Properties.Settings.Default.UserName.Replace("'", "''") + "','" + "سداد جميع المستحقات على الموظف " + cbxEmployee.Text.Replace("'", "''") + "" + "','" + txtNotes.Text.Replace("'", "''") + "')", "");
 
             alert.goAlert("تم سداد جميع المستحقات بنجاح", "عملية صحيحة", frmAlertNotifications.enmType.success);

@@ -322,7 +322,7 @@ namespace DrataLio.Tests
 
         /// <summary>The reset empties the tables of the database it runs on, so the database is backed up first and restored after.</summary>
         [Fact]
-        public void Data_reset_empties_the_transaction_history_and_the_chosen_employees_and_keeps_the_rest() => Ui.Run(async () =>
+        public void Data_reset_empties_the_transaction_history_and_the_chosen_groups_and_keeps_the_rest() => Ui.Run(async () =>
         {
             await StartTests.LoginAsAdmin();
             var backup = new frmBackupRestore();
@@ -337,16 +337,23 @@ namespace DrataLio.Tests
                 db.ExecuteData("INSERT INTO Taxes_Report (Bill_ID, Bill_Type, [Date], Total_Tax) VALUES (1, N'فاتورة مبيعات', '2001/01/01', 5)", null, false);
                 db.ExecuteData("INSERT INTO Employees (Employee_Name, Basic_Salary) VALUES (N'موظف للحذف', 1)", null, false);
                 db.ExecuteData("INSERT INTO Employee_Advances (Employee_ID, Amount) VALUES (1, 1)", null, false);
+                db.ExecuteData(@"INSERT INTO Employee_Purchases (Employee_ID) VALUES (1); INSERT INTO Employee_Purchase_Details (Purchase_ID, Product_ID) VALUES (SCOPE_IDENTITY(), 1);
+                    INSERT INTO Employee_Payroll (Employee_ID, Payroll_Month, Payroll_Year) VALUES (1, 1, 2001);
+                    INSERT INTO SupplierOrders (OrderCode) VALUES ('T'); INSERT INTO SupplierOrderDetails (OrderId) VALUES (SCOPE_IDENTITY());
+                    INSERT INTO Stocktake_Header (Store_ID) VALUES (1); INSERT INTO Stocktake_Detail (Stocktake_ID, Prod_ID) VALUES (SCOPE_IDENTITY(), 1)", null, false);
+                string rest = @"SELECT (SELECT COUNT(*) FROM Employees) + (SELECT COUNT(*) FROM Employee_Advances) + (SELECT COUNT(*) FROM Employee_Purchases) + (SELECT COUNT(*) FROM Employee_Purchase_Details)
+                    + (SELECT COUNT(*) FROM Employee_Payroll) + (SELECT COUNT(*) FROM SupplierOrders) + (SELECT COUNT(*) FROM SupplierOrderDetails) + (SELECT COUNT(*) FROM Stocktake_Header) + (SELECT COUNT(*) FROM Stocktake_Detail)";
                 int customers = Count("SELECT COUNT(*) FROM Customers");
 
                 var form = new frmDeleteFromDatabase();
                 form.Show();
                 Ui.Get<CheckBox>(form, "chkBExtraOptions").Checked = true;
                 Ui.Get<CheckBox>(form, "chkBEmployees").Checked = true;
+                Ui.Get<CheckBox>(form, "chkBStores").Checked = true;
                 await Ui.Call(form, "btnDeleteData_Click");
-                await Ui.Until(() => Count("SELECT COUNT(*) FROM Employee_Advances") == 0);
+                await Ui.Until(() => Count(rest) == 0);
                 await Task.Delay(300);
-                Assert.Equal(0, Count("SELECT COUNT(*) FROM Employees"));
+                Assert.Equal(1, Count("SELECT COUNT(*) FROM Stores"));
                 Assert.Equal(0, Count("SELECT COUNT(*) FROM Taxes_Report"));
                 Assert.Equal(0, Count("SELECT COUNT(*) FROM Sale"));
                 Assert.Equal(customers, Count("SELECT COUNT(*) FROM Customers"));
@@ -383,24 +390,43 @@ namespace DrataLio.Tests
         });
 
         [Fact]
-        public void Dues_screen_takes_back_an_employees_open_advance_into_the_safe() => Ui.Run(async () =>
+        public void Dues_screen_takes_back_an_employees_open_advances_and_goods_into_the_safe_by_each_button() => Ui.Run(async () =>
         {
             frmMain main = await StartTests.LoginAsAdmin();
             string name = Unique("موظف ");
             var db = new Database();
             db.ExecuteData("INSERT INTO Employees (Employee_Name, Basic_Salary) VALUES (@n, 500)", new Dictionary<string, object> { { "@n", name } }, false);
             int emp = Count("SELECT Employee_ID FROM Employees WHERE Employee_Name = @n", "@n", name);
-            db.ExecuteData("INSERT INTO Employee_Advances (Employee_ID, Amount, Safe_ID, Is_Settled) VALUES (@e, 70, 1, 0)", new Dictionary<string, object> { { "@e", emp } }, false);
-            decimal before = Convert.ToDecimal(Scalar("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1"));
+            // an advance and a goods withdrawal, as frmEmployeeAdvances and frmEmployeePurchases save them
+            void Owe(decimal advance, decimal goods) => db.ExecuteData(@"INSERT INTO Employee_Advances (Employee_ID, Amount, Safe_ID, Is_Settled) VALUES (@e, @a, 1, 0);
+                INSERT INTO Employee_Purchases (Employee_ID, Store_ID, Is_Settled) VALUES (@e, 1, 0);
+                INSERT INTO Employee_Purchase_Details (Purchase_ID, Product_ID, Quantity, Unit_Price, Total_Price) VALUES (SCOPE_IDENTITY(), 1, 1, @g, @g)",
+                new Dictionary<string, object> { { "@e", emp }, { "@a", advance }, { "@g", goods } }, false);
+            decimal Safe() => Convert.ToDecimal(Scalar("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1"));
+            Owe(70m, 30m);
+            decimal before = Safe();
 
             await Ui.Call(main, "btnOpen_frmEmployeePayMosta7aqat_ItemClick", null, null);
             var form = Open<frmEmployeePayMosta7aqat>(main);
-            Ui.Get<ComboBox>(form, "cbxEmployee").SelectedValue = emp;
-            await Ui.Call(form, "cbxEmployee_SelectionChangeCommitted");
-            Assert.Equal(70m, decimal.Parse(Ui.Get<TextBox>(form, "txtSolfa").Text, System.Globalization.CultureInfo.InvariantCulture));
+            async Task<decimal[]> Pick()
+            {
+                Ui.Get<ComboBox>(form, "cbxEmployee").SelectedValue = emp;
+                await Ui.Call(form, "cbxEmployee_SelectionChangeCommitted");
+                return new[] { "txtSolfa", "txtBorrow", "txtTotal" }.Select(b => decimal.Parse(Ui.Get<TextBox>(form, b).Text, System.Globalization.CultureInfo.InvariantCulture)).ToArray();
+            }
+            Assert.Equal(new[] { 70m, 30m, 100m }, await Pick());
             await Ui.Call(form, "btnSolfa_Click");
-            Assert.Equal(1, Count("SELECT COUNT(*) FROM Employee_Advances WHERE Employee_ID = @e AND Is_Settled = 1", "@e", emp));
-            Assert.Equal(before + 70m, Convert.ToDecimal(Scalar("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1")));
+            Assert.Equal(before + 70m, Safe());
+            Assert.Equal(new[] { 0m, 30m, 30m }, await Pick());
+            await Ui.Call(form, "btnBorrow_Click");
+            Assert.Equal(before + 100m, Safe());
+            Owe(10m, 20m);
+            Assert.Equal(new[] { 10m, 20m, 30m }, await Pick());
+            await Ui.Call(form, "btnRun_Click");
+            Assert.Equal(before + 130m, Safe());
+            Assert.Equal(new[] { 0m, 0m, 0m }, await Pick());
+            Assert.Equal(4, Count("SELECT (SELECT COUNT(*) FROM Employee_Advances WHERE Employee_ID = @e AND Is_Settled = 1) + (SELECT COUNT(*) FROM Employee_Purchases WHERE Employee_ID = @e AND Is_Settled = 1)", "@e", emp));
+            Assert.Equal(130m, Convert.ToDecimal(Scalar("SELECT SUM(Safe_Money) FROM SafeMoney_Insert WHERE Safe_Type LIKE @n", "@n", "%" + name)));
         });
 
         [Fact]

@@ -1,5 +1,5 @@
 // SQL Server stand-in (stubs/SqlServer), written for this project: schema statements — tables,
-// indexes, views, kept procedures, scalar functions (as PL/pgSQL), table types, databases,
+// indexes, views, kept procedures and INSTEAD OF triggers, scalar functions (as PL/pgSQL), table types, databases,
 // BACKUP/RESTORE through pg_dump/pg_restore.
 using System.Diagnostics;
 using System.Text;
@@ -178,7 +178,14 @@ public sealed partial class Engine
                 return true;
             case BackupDatabaseStatement bd: await Backup(st, bd, sink, ct); return true;
             case RestoreStatement rs: await Restore(st, rs, sink, ct); return true;
-            case CreateTriggerStatement or AlterTriggerStatement or DropTriggerStatement or CreateLoginStatement or CreateUserStatement or AlterDatabaseStatement:
+            // INSTEAD OF triggers are kept and run in place of an UPDATE/DELETE of their view (Exec.InsteadOf); others are ignored
+            case TriggerStatementBody { TriggerType: TriggerType.InsteadOf } tb:
+                await SaveObject(st, tb.Name.BaseIdentifier.Value, "TR", Text(st, s), ct);
+                return true;
+            case DropTriggerStatement dtr:
+                foreach (var o in dtr.Objects) await DropObject(st, o.BaseIdentifier.Value, ct);
+                return true;
+            case CreateTriggerStatement or AlterTriggerStatement or CreateLoginStatement or CreateUserStatement or AlterDatabaseStatement:
                 return true;
         }
         return false;

@@ -43,6 +43,8 @@ public sealed partial class Engine
             case SelectStatement sel: await Select(st, sel, sink, ct); return;
             case InsertStatement { InsertSpecification.InsertSource: ExecuteInsertSource eis } ie: await InsertExec(st, ie.InsertSpecification, eis, sink, ct); return;
             case InsertStatement ins: { var g = NewGen(st); await Dml(st, g, g.Insert(ins.InsertSpecification, ins.WithCtesAndXmlNamespaces), sink, ct); return; }
+            case UpdateStatement upd when await InsteadOf(st, upd.UpdateSpecification, sink, ct): return;
+            case DeleteStatement del when await InsteadOf(st, del.DeleteSpecification, sink, ct): return;
             case UpdateStatement upd: { var g = NewGen(st); await Dml(st, g, g.Update(upd.UpdateSpecification, upd.WithCtesAndXmlNamespaces), sink, ct); return; }
             case DeleteStatement del: { var g = NewGen(st); await Dml(st, g, g.Delete(del.DeleteSpecification, del.WithCtesAndXmlNamespaces), sink, ct); return; }
             case MergeStatement mer: { var g = NewGen(st); await Dml(st, g, g.Merge(mer.MergeSpecification, mer.WithCtesAndXmlNamespaces), sink, ct); return; }
@@ -502,6 +504,42 @@ public sealed partial class Engine
         else count = await NonQuery(st, sql, g, ct);
         st.RowCount = count; st.Error = 0;
         if (!st.NoCount && !(g.OutputCols > 0 && g.OutputIntoTable == null)) sink.Done(count);
+    }
+
+    /// <summary>UPDATE/DELETE of an object that has an INSTEAD OF trigger for it: the rows named become the
+    /// trigger's `deleted` table, with the SET applied its `inserted` table (empty for DELETE), and the
+    /// trigger's body runs instead of the statement.</summary>
+    async Task<bool> InsteadOf(State st, UpdateDeleteSpecificationBase s, IResultSink sink, CancellationToken ct)
+    {
+        if (s.Target is not NamedTableReference nt) return false;
+        var action = s is UpdateSpecification ? TriggerActionType.Update : TriggerActionType.Delete;
+        var tr = st.Cat.Objects.Values.Where(o => o.Kind == "TR")
+            .Select(o => ((TSqlScript)parsed.GetOrAdd(o.Def, d => Parse(d, out _))).Batches[0].Statements.OfType<TriggerStatementBody>().First())
+            .FirstOrDefault(t => t.TriggerObject.Name.BaseIdentifier.Value.Equals(nt.SchemaObject.BaseIdentifier.Value, StringComparison.OrdinalIgnoreCase)
+                && t.TriggerActions.Any(a => a.TriggerActionType == action));
+        if (tr == null) return false;
+        var g = NewGen(st);
+        string where = s.WhereClause?.SearchCondition != null ? " WHERE " + g.Bool(s.WhereClause.SearchCondition) : "";
+        await NonQuery(st, "DROP TABLE IF EXISTS pg_temp.\"deleted\", pg_temp.\"inserted\"", null, ct);
+        await NonQuery(st, $"CREATE TEMP TABLE \"deleted\" AS SELECT * FROM {g.TableName(nt.SchemaObject)}{where}", g, ct);
+        await NonQuery(st, $"CREATE TEMP TABLE \"inserted\" AS SELECT * FROM \"deleted\"{(s is UpdateSpecification ? "" : " WHERE false")}", null, ct);
+        if (s is UpdateSpecification u)
+        {
+            var set = new UpdateSpecification { Target = new NamedTableReference { SchemaObject = new SchemaObjectName() } };
+            ((NamedTableReference)set.Target).SchemaObject.Identifiers.Add(new Identifier { Value = "inserted" });
+            foreach (var c in u.SetClauses) set.SetClauses.Add(c);
+            var g2 = NewGen(st);
+            await NonQuery(st, g2.Update(set, null), g2, ct);
+        }
+        int count = Convert.ToInt32((await Query(st, "SELECT count(*)::int FROM \"deleted\"", NewGen(st), null, ct))[0][0]);
+        var outer = st.F; bool nc = st.NoCount;
+        st.F = new Frame { Id = ++st.FrameIds, ProcName = tr.Name.BaseIdentifier.Value, Temps = { "deleted", "inserted" } };
+        try { await RunList(st, tr.StatementList, sink, ct); }
+        catch (ReturnEx) { }
+        finally { await DropTemps(st, st.F, ct, false); st.F = outer; st.NoCount = nc; }
+        st.RowCount = count; st.Error = 0;
+        if (!st.NoCount) sink.Done(count);
+        return true;
     }
 
     async Task FixIdentity(State st, string table, CancellationToken ct)
