@@ -11,9 +11,19 @@ install_missing() {
   command -v xvfb-run >/dev/null || need+=(xvfb xauth)
   [ -x /usr/lib/postgresql/15/bin/initdb ] || need+=(postgresql-15)
   [ -d /usr/share/fonts/truetype/dejavu ] || need+=(fonts-dejavu-core)
+  command -v cupsd >/dev/null || need+=(cups)
+  [ -e /usr/lib/cups/backend/cups-pdf ] || need+=(printer-driver-cups-pdf)
+  command -v pdftotext >/dev/null || need+=(poppler-utils)
   if [ ${#need[@]} -gt 0 ]; then
     apt-get update -q && DEBIAN_FRONTEND=noninteractive apt-get install -y -q "${need[@]}"
   fi
+  # The default printer: PDF, on cups-pdf (a print lands in ~/PDF of the printing user).
+  lpstat -r | grep -qx "scheduler is running" || timeout 30 cupsd
+  lpstat -p PDF >/dev/null 2>&1 || lpadmin -p PDF -v cups-pdf:/ -E -P /usr/share/ppd/cups-pdf/CUPS-PDF_opt.ppd
+  lpadmin -d PDF
+  # Mono prints through cairo, which names a font's Latin and other glyph subsets alike; ghostscript would
+  # merge them by glyph number and lose their text. Each subset keeps its own name.
+  grep -q '^GSCall' /etc/cups/cups-pdf.conf || echo 'GSCall %s -q -dCompatibilityLevel=%s -dNOPAUSE -dBATCH -dSAFER -sDEVICE=pdfwrite -sOutputFile="%s" -dAutoRotatePages=/PageByPage -dAutoFilterColorImages=false -dColorImageFilter=/FlateEncode -dPDFSETTINGS=/prepress -c "/definefont { 1 index type /nametype eq { dup /FontName 3 index put } if //definefont } bind def" -f %s' >> /etc/cups/cups-pdf.conf
 }
 
 build_all() {

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Diagnostics;
+using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -171,27 +173,56 @@ namespace DrataLio.Tests
             return -1;
         }
 
+        /// <summary>
+        /// The text (pdftotext) of the PDF holding mark that the default printer (cups-pdf: ~/PDF of the
+        /// printing user, else its ANONYMOUS folder) wrote since then; cups prints in the background.
+        /// </summary>
+        private static async Task<string> PrintedPdfText(DateTime since, string mark)
+        {
+            string text = null;
+            await Ui.Until(() => (text = new[] { Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "PDF"), "/var/spool/cups-pdf/ANONYMOUS" }
+                .Where(Directory.Exists).SelectMany(d => new DirectoryInfo(d).GetFiles("*.pdf")).Where(f => f.LastWriteTimeUtc >= since)
+                .OrderByDescending(f => f.LastWriteTimeUtc).Select(f => PdfText(f.FullName)).FirstOrDefault(t => t.Contains(mark))) != null, 60000);
+            return text;
+        }
+
+        private static string PdfText(string pdf)
+        {
+            using (var p = Process.Start(new ProcessStartInfo("pdftotext", "\"" + pdf + "\" -") { RedirectStandardOutput = true, UseShellExecute = false }))
+            {
+                string text = p.StandardOutput.ReadToEnd();
+                p.WaitForExit();
+                return text;
+            }
+        }
+
         [Fact]
         public void Sale_invoice_prints_8cm_or_A4_by_the_terminal_setting_and_the_drawer_fails_soft() => Ui.Run(async () =>
         {
             frmMain main = await StartTests.LoginAsAdmin();
-            string a = Uniq("PA");
+            string a = Uniq("PA"), b = Uniq("PB");
             AddProduct(a, 10, 4, 6);
+            AddProduct(b, 10, 1, 2.5m);
             var inv = await OpenSaleInvoice(main);
-            int id = await FillInvoice(inv, a);
+            int id = await FillInvoice(inv, a, a, b);
             Ui.PayWhenAsked();
+            DateTime since = DateTime.UtcNow;
             await Ui.Call(inv, "SaveAndPayAsync");                 // the confirm dialog answers "print"
             Assert.IsType<Forms.Invoices.RPT_SL_8CM_Modern>(DevExpress.XtraReports.UI.XtraReport.LastCreated);
-            Assert.Contains(DevExpress.XtraReports.UI.XtraReport.LastCreated.GetRenderedLines(), l => l.Contains(a));
+            string[] lines = { b, "12.00", "2.50", "14.50" };     // a twice at 6, b at 2.5: total 14.50
+            string printed = await PrintedPdfText(since, a);
+            foreach (string s in lines) Assert.Contains(s, printed);
 
             var cfg = CLS.TerminalConfigManager.Load(); string kind = cfg.SalePrintKind;
             cfg.SalePrintKind = "A4";
             CLS.TerminalConfigManager.Save(cfg);
             try
             {
+                since = DateTime.UtcNow;
                 await Ui.Call(inv, "PrintLastInvoice");
                 Assert.IsType<RPT.RPT_SL_A4>(DevExpress.XtraReports.UI.XtraReport.LastCreated);
-                Assert.Contains(DevExpress.XtraReports.UI.XtraReport.LastCreated.GetRenderedLines(), l => l.Contains(a));
+                printed = await PrintedPdfText(since, a);
+                foreach (string s in lines) Assert.Contains(s, printed);
             }
             finally { cfg.SalePrintKind = kind; CLS.TerminalConfigManager.Save(cfg); }
 

@@ -59,7 +59,8 @@ namespace DevExpress.XtraReports.UI
                 int index = 0;
                 pd.PrintPage += (s, e) =>
                 {
-                    if (index < doc.Pages.Count) ReportPreviewPage.Paint(e.Graphics, doc.Pages[index], 100f / 72f);
+                    e.Graphics.PageUnit = GraphicsUnit.Point;   // Mono lays out aligned text wrongly in the printer's 1/100 inch unit
+                    if (index < doc.Pages.Count) ReportPreviewPage.Paint(e.Graphics, doc.Pages[index], 1f);
                     index++;
                     e.HasMorePages = index < doc.Pages.Count;
                 };
