@@ -72,14 +72,16 @@ BEGIN
 END
 GO
 
--- quantities of each product by movement, in its smallest unit (frmGardValues): opening stock,
--- purchases, sales, purchase and sale returns, written-off
+-- quantities of each product by movement, in its smallest unit (frmGardValues): purchases, sales,
+-- purchase and sale returns, written-off, and as num_First the stock held (Product_Qty) less those:
+-- opening stock and every other change (stocktakes, quantity fixes ...)
 CREATE VIEW dbo.Stored_Gard
 AS
+SELECT g.ID, g.Qty - g.num_Buy + g.num_R_Buy + g.num_Sale - g.num_R_Sale + g.num_Fail AS num_First,
+       g.num_Buy, g.num_Sale, g.num_R_Buy, g.num_R_Sale, g.num_Fail
+FROM (
 SELECT p.Prod_ID AS ID,
-       ISNULL((SELECT SUM(d.Base_Qty) FROM dbo.OpeningBalance_Detail d JOIN dbo.OpeningBalance_Header h ON h.Opening_ID = d.Opening_ID
-               WHERE d.Prod_ID = p.Prod_ID AND h.Status = N'POSTED'), 0)
-     + ISNULL((SELECT SUM(dbo.fn_GetProdSmallUnitQty(f.Prod_ID, f.Unit_Name, f.Qty)) FROM dbo.Products_FirstTirm_Details f WHERE f.Prod_ID = p.Prod_ID), 0) AS num_First,
+       ISNULL((SELECT SUM(q.Qty) FROM dbo.Product_Qty q WHERE q.Prod_ID = p.Prod_ID), 0) AS Qty,
        ISNULL((SELECT SUM(dbo.fn_GetProdSmallUnitQty(b.Prod_ID, b.Unit_Name, b.Buy_Qty)) FROM dbo.Buy_Details b WHERE b.Prod_ID = p.Prod_ID), 0) AS num_Buy,
        ISNULL((SELECT SUM(dbo.fn_GetProdSmallUnitQty(s.Prod_ID, s.Unit_Name, s.Sale_Qty)) FROM dbo.Sale_Details s WHERE s.Prod_ID = p.Prod_ID), 0) AS num_Sale,
        ISNULL((SELECT SUM(dbo.fn_GetProdSmallUnitQty(r.Prod_ID, r.Unit_Name, r.Ret_Qty)) FROM dbo.Returns_Details r JOIN dbo.[Returns] rt ON rt.RetOrder_ID = r.RetOrder_ID
@@ -87,7 +89,7 @@ SELECT p.Prod_ID AS ID,
        ISNULL((SELECT SUM(dbo.fn_GetProdSmallUnitQty(r.Prod_ID, r.Unit_Name, r.Ret_Qty)) FROM dbo.Returns_Details r JOIN dbo.[Returns] rt ON rt.RetOrder_ID = r.RetOrder_ID
                WHERE r.Prod_ID = p.Prod_ID AND rt.Return_Kind = 'SALE'), 0) AS num_R_Sale,
        ISNULL((SELECT SUM(dbo.fn_GetProdSmallUnitQty(p.Prod_ID, x.Unit, x.Qty)) FROM dbo.Products_Failed x WHERE x.Prod_Name = p.Prod_Name), 0) AS num_Fail
-FROM dbo.Products p;
+FROM dbo.Products p) g;
 GO
 
 -- the same movements as money (frmGardValues): opening stock and written-off at cost, purchases,

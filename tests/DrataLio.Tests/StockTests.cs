@@ -607,13 +607,18 @@ namespace DrataLio.Tests
             frmMain main = await Login();
             int prodId = MakeProduct(2m, 5m, 0);
             string name = (string)Scalar("SELECT Prod_Name FROM Products WHERE Prod_ID = @p0", prodId);
-            // 10 pieces of opening stock at 2, 3 sold at 5, 2 written off
+            // 10 pieces of opening stock at 2, 3 sold at 5, 2 written off; a posted stocktake counts 4 of the 5 left
+            // and the product card then sets the quantity to 7
             Q(@"DECLARE @d dbo.OpeningBalanceDetailType; DECLARE @id bigint;
                 INSERT INTO @d (Seq, Prod_ID, Unit_Name, Qty, Buy_Price, Sale_Price) VALUES (1, @p0, N'قطعة', 10, 2, 5);
                 EXEC dbo.sp_ProcessOpeningBalance @Opening_ID = @id OUTPUT, @Store_ID = 1, @User_ID = 101, @IsDraft = 0, @Details = @d;
                 INSERT INTO Sale_Details (Order_ID, Prod_ID, Unit_Name, Sale_Qty, Sale_Price) VALUES (0, @p0, N'قطعة', 3, 5);
                 INSERT INTO Products_Failed (Prod_Name, Unit, Qty) VALUES (@p1, N'قطعة', 2);
-                UPDATE Products SET Prod_Qty = 5 WHERE Prod_ID = @p0;
+                EXEC dbo.sp_AdjustProductStock @Prod_ID = @p0, @Store_ID = 1, @Qty = 5, @Operation = N'SUBTRACT', @Doc_Type = N'TEST';
+                DECLARE @s dbo.StocktakeDetailType; DECLARE @sid bigint;
+                INSERT INTO @s (Prod_ID, System_Qty, Counted_Qty, Unit_Cost) VALUES (@p0, 5, 4, 2);
+                EXEC dbo.sp_ProcessStocktake @Stocktake_ID = @sid OUTPUT, @Store_ID = 1, @User_ID = 101, @IsDraft = 0, @Details = @s;
+                EXEC dbo.sp_UpdateProduct @ProdID = @p0, @ProdName = @p1, @Qty = 7, @BuyPrice = 2, @SalePrice = 5, @MainUnitName = N'قطعة';
                 SELECT 1", prodId, name);
 
             var form = await Open<frmGardValues>(main, "btnOpen_frmGardValues_2_ItemClick");
@@ -623,8 +628,8 @@ namespace DrataLio.Tests
             Assert.Equal(20m, Cell(2));   // opening stock at cost
             Assert.Equal(15m, Cell(4));   // sales
             Assert.Equal(4m, Cell(7));    // written off at cost
-            Assert.Equal(10m, Cell(9));   // 5 left at cost
-            Assert.Equal(9m, Cell(10));   // 3 sold × (5 − 2)
+            Assert.Equal(14m, Cell(9));   // 7 held at cost
+            Assert.Equal(13m, Cell(10));
         });
 
         [Fact]
