@@ -196,15 +196,15 @@ BEGIN
         JOIN dbo.Products p ON p.Prod_ID = m.Prod_ID
         JOIN (SELECT Prod_ID, SUM(Qty) AS Qty FROM dbo.Product_Qty WHERE Store_ID = @StoreID GROUP BY Prod_ID) s ON s.Prod_ID = m.Prod_ID;
 
-        -- "change prices when saving": the sold price becomes the unit's sale price (retail/online sales only)
+        -- "change prices when saving": the sold price (system currency) becomes the unit's sale price (retail/online sales only)
         IF @AllowPriceUpdate = 1 AND @SaleTypeID NOT IN (2, 3)
         BEGIN
-            UPDATE u SET UnitSale_Price = d.Price
+            UPDATE u SET UnitSale_Price = d.Price / @Curr_Factor
             FROM dbo.Product_Unit u
             JOIN @Details d ON d.Prod_ID = u.Prod_ID AND d.Unit_Name = u.Unit_Name
             WHERE d.Price IS NOT NULL AND d.Price > 0;
 
-            UPDATE p SET Sale_Price = d.Price, Sale_PriceByTax = ISNULL(d.PriceWithVat, d.Price)
+            UPDATE p SET Sale_Price = d.Price / @Curr_Factor, Sale_PriceByTax = ISNULL(d.PriceWithVat, d.Price) / @Curr_Factor
             FROM dbo.Products p
             JOIN @Details d ON d.Prod_ID = p.Prod_ID AND d.Unit_Name = p.Sale_UnitName
             WHERE d.Price IS NOT NULL AND d.Price > 0;

@@ -404,9 +404,11 @@ namespace DrataLio.Tests
                 Ui.Get<DevExpress.XtraEditors.ToggleSwitch>(pos, "tglSaleType").IsOn = true;   // credit: asks for the customer
                 Properties.Settings.Default.madfo3 = 30m;                                      // as the last paid bill left it
                 decimal startPaid = -1;
+                string shown = null;
                 Ui.When<frmPayBillCust>(async p =>
                 {
                     startPaid = Ui.Get<DevExpress.XtraEditors.SpinEdit>(p, "spinPaid").Value;
+                    shown = Ui.Get<DevExpress.XtraEditors.LabelControl>(p, "lblInvoiceTotal").Text;
                     Ui.Get<DevExpress.XtraEditors.SpinEdit>(p, "spinPaid").Value = 89500m;   // one dollar of 12
                     await Ui.Call(p, "DoConfirm");
                 });
@@ -414,7 +416,10 @@ namespace DrataLio.Tests
                 await Ui.Call(pos, "btnPay_Click");
 
                 Assert.Equal(0m, startPaid);                                                   // a new bill starts unpaid
+                Assert.EndsWith("ليرة لبنانية", shown);                                        // named in the bill's currency
                 Assert.Equal(537000m, Dec("SELECT Sale_Price FROM Sale_Details WHERE Order_ID = @p0 AND Curr_ID = 2", id));
+                Assert.Equal(6m, Dec("SELECT Sale_Price FROM Products WHERE Prod_ID = @p0", pa));   // the price update in dollars
+                Assert.Equal(6m, Dec("SELECT UnitSale_Price FROM Product_Unit WHERE Prod_ID = @p0", pa));
                 Assert.Equal(1m, Dec("SELECT Paid_Money FROM Customers_Paid WHERE Order_ID = @p0 AND Cust_ID = @p1", id, cust));
                 Assert.Equal(11m, Dec("SELECT Remaining_Money FROM Customers_Money WHERE SaleOrder_ID = @p0 AND Cust_ID = @p1", id, cust));
                 Assert.Equal(safe0 + 1m, Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1"));
