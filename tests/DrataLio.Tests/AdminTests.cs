@@ -7,36 +7,23 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DrataLio.Forms;
 using Xunit;
+using static DrataLio.Tests.TestDb;
 
 namespace DrataLio.Tests
 {
     /// <summary>Expenses, taxes, employees, users and permissions, settings, currencies and admin tools.</summary>
     public class AdminTests
     {
-        private static object Scalar(string sql, params object[] kv)
-        {
-            var p = new Dictionary<string, object>();
-            for (int i = 0; i + 1 < kv.Length; i += 2) p[(string)kv[i]] = kv[i + 1];
-            DataTable dt = new Database().GetData(sql, p, false);
-            return dt.Rows.Count > 0 ? dt.Rows[0][0] : null;
-        }
-
-        private static int Count(string sql, params object[] kv) => Convert.ToInt32(Scalar(sql, kv));
-
         private static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 6);
 
-        private static T Open<T>(frmMain main) where T : Form => main.MdiChildren.OfType<T>().Single();
-
-        /// <summary>Opens a control panel screen; the panel shows it as a dialog.</summary>
-        private static async Task<T> OpenFromPanel<T>(frmMain main, string handler) where T : Form
+        /// <summary>An employee as the employee screen saves it; returns its ID.</summary>
+        private static int AddEmployee(string name, decimal salary)
         {
-            await Ui.Call(main, "btnOpen_frmAdminToolsDashboard_ItemClick", null, null);
-            var panel = Open<Forms.Dashboard.frmDashboard>(main);
-            var open = typeof(Forms.Dashboard.frmDashboard).GetMethod(handler, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
-            panel.BeginInvoke(new Action(() => open.Invoke(panel, new object[] { null, EventArgs.Empty })));
-            await Ui.Until(() => Application.OpenForms.OfType<T>().Any(f => f.Visible));
-            return Application.OpenForms.OfType<T>().Single(f => f.Visible);
+            new Database().ExecuteData("INSERT INTO Employees (Employee_Name, Basic_Salary) VALUES (@n, @s)", new Dictionary<string, object> { { "@n", name }, { "@s", salary } }, false);
+            return Count("SELECT Employee_ID FROM Employees WHERE Employee_Name = @n", "@n", name);
         }
+
+        private static T Open<T>(frmMain main) where T : Form => main.MdiChildren.OfType<T>().Single();
 
         [Fact]
         public void Expense_type_is_added_once_and_an_expense_is_paid_from_the_safe_and_printed() => Ui.Run(async () =>
@@ -403,8 +390,7 @@ namespace DrataLio.Tests
             frmMain main = await StartTests.LoginAsAdmin();
             string name = Unique("موظف ");
             var db = new Database();
-            db.ExecuteData("INSERT INTO Employees (Employee_Name, Basic_Salary) VALUES (@n, 500)", new Dictionary<string, object> { { "@n", name } }, false);
-            int emp = Count("SELECT Employee_ID FROM Employees WHERE Employee_Name = @n", "@n", name);
+            int emp = AddEmployee(name, 500);
             // an advance and a goods withdrawal, as frmEmployeeAdvances and frmEmployeePurchases save them
             void Owe(decimal advance, decimal goods) => db.ExecuteData(@"INSERT INTO Employee_Advances (Employee_ID, Amount, Safe_ID, Is_Settled) VALUES (@e, @a, 1, 0);
                 INSERT INTO Employee_Purchases (Employee_ID, Store_ID, Is_Settled) VALUES (@e, 1, 0);
@@ -526,7 +512,7 @@ namespace DrataLio.Tests
                 CLS.TerminalConfigManager.Save(cfg);
                 Properties.Settings.Default.printerName8CM = "لا توجد طابعة";
 
-                var form = await OpenFromPanel<Forms.AdminTools.frmPrinterAdvanced>(main, "btnPrinterAdvanced_Click");
+                var form = await Ui.OpenFromPanel<Forms.AdminTools.frmPrinterAdvanced>(main, "btnPrinterAdvanced_Click");
                 Ui.Get<CheckEdit>(form, "chkEnableAdvancedDrawer").Checked = true;
                 Ui.Get<ComboBoxEdit>(form, "cbxPrinterBrand").SelectedIndex = 3;
                 Ui.Get<ComboBoxEdit>(form, "cbxCustomDrawerCode").Text = "Posiflex: 27,112,0,8,3";
@@ -543,7 +529,7 @@ namespace DrataLio.Tests
                 Assert.Equal("27,112,0,8,3", saved.CustomDrawerCode);
                 Assert.Equal("طابعة الإيصالات", saved.ReceiptPrinter);
 
-                var again = await OpenFromPanel<Forms.AdminTools.frmPrinterAdvanced>(main, "btnPrinterAdvanced_Click");
+                var again = await Ui.OpenFromPanel<Forms.AdminTools.frmPrinterAdvanced>(main, "btnPrinterAdvanced_Click");
                 Assert.NotSame(form, again);
                 Assert.True(Ui.Get<CheckEdit>(again, "chkEnableAdvancedDrawer").Checked);
                 Assert.Equal(3, Ui.Get<ComboBoxEdit>(again, "cbxPrinterBrand").SelectedIndex);
@@ -563,8 +549,7 @@ namespace DrataLio.Tests
             frmMain main = await StartTests.LoginAsAdmin();
             string name = Unique("موظف ");
             var db = new Database();
-            db.ExecuteData("INSERT INTO Employees (Employee_Name, Basic_Salary) VALUES (@n, 800)", new Dictionary<string, object> { { "@n", name } }, false);
-            int emp = Count("SELECT Employee_ID FROM Employees WHERE Employee_Name = @n", "@n", name);
+            int emp = AddEmployee(name, 800);
             // dated as the employee screens date them (the day, no time)
             db.ExecuteData(@"INSERT INTO Employee_Advances (Employee_ID, Advance_Date, Amount, Safe_ID, Is_Settled) VALUES (@e, @d, 120, 1, 0);
                 INSERT INTO Employee_Advances (Employee_ID, Advance_Date, Amount, Safe_ID, Is_Settled, Settled_Date) VALUES (@e, @d, 80, 1, 1, @d);

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 using System.Globalization;
 using System.Linq;
 using System.Threading.Tasks;
@@ -10,6 +9,7 @@ using DevExpress.XtraEditors;
 using DrataLio.Forms;
 using DrataLio.Forms.Dashboard;
 using Xunit;
+using static DrataLio.Tests.TestDb;
 
 namespace DrataLio.Tests
 {
@@ -27,25 +27,6 @@ namespace DrataLio.Tests
                                          VALUES (@id, @n, @q, @b, 100, 100, @m, N'قطعة', N'قطعة', N'قطعة')",
                 new Dictionary<string, object> { { "@id", id }, { "@n", name }, { "@q", qty }, { "@b", buyPrice }, { "@m", miniQty } }, false);
             return id;
-        }
-
-        /// <summary>A sale of one line worth total (in the invoice currency), saved the way frmInvoiceSale saves it.</summary>
-        static int Sell(int prodId, decimal total, string date = null, decimal factor = 1m)
-        {
-            int orderId = Convert.ToInt32(Scalar("SELECT ISNULL(MAX(SaleOrder_ID), 0) + 1 FROM Sale"));
-            var lines = new DataTable();
-            foreach (var c in new[] { "Prod_ID", "Unit_Name", "Qty", "Price", "Discount", "Tax_Value", "PriceWithVat", "Total", "LineNum" })
-                lines.Columns.Add(c, c == "Unit_Name" ? typeof(string) : c == "Prod_ID" || c == "LineNum" ? typeof(int) : typeof(decimal));
-            lines.Rows.Add(prodId, "قطعة", 1m, total, 0m, 0m, total, total, 1);
-            var p = new Dictionary<string, object>
-            {
-                { "@SaleOrder_ID", orderId }, { "@Cust_ID", 1 }, { "@Sale_Date", date ?? Today }, { "@User_Name", "admin" },
-                { "@Curr_ID", 1 }, { "@Curr_Factor", factor }, { "@Paid", Math.Round(total / factor, 2) }, { "@Due", 0m }, { "@StoreID", 1 },
-                { "@Details", new SqlParameter("@Details", SqlDbType.Structured) { TypeName = "dbo.SaleDetailType", Value = lines } }
-            };
-            DataTable r = new Database().GetData("sp_InsertSaleOrder", p, true);
-            Assert.Equal(1, Convert.ToInt32(r.Rows[0]["Success"]));
-            return orderId;
         }
 
         static void Buy(int prodId, decimal total)
@@ -94,7 +75,7 @@ namespace DrataLio.Tests
             decimal sale = Num(menu, "lblTotalSale"), buy = Num(menu, "lblTotalBuy"), exp = Num(menu, "lblTotalExpenses");
 
             int prod = NewProduct("صنف الصفحة الرئيسية", 50, 10, 0);
-            Sell(prod, 100);
+            Sell(prod, 1, 100);
             Buy(prod, 40);
             Spend(25);
             Ui.Get<DateTimePicker>(menu, "dtpTo").Value = DateTime.Today.AddDays(2);
@@ -113,8 +94,8 @@ namespace DrataLio.Tests
             await Ui.Call(menu, "ReloadDateFilteredDataAsync");
             decimal sale = Num(menu, "lblTotalSale");
 
-            Sell(prod, 300, factor: 3m);                                                                    // 100 in the main currency
-            Sell(prod, 500, DateTime.Today.AddDays(-3).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture)); // outside the period
+            Sell(prod, 1, 300, factor: 3m);                                                                    // 100 in the main currency
+            Sell(prod, 1, 500, DateTime.Today.AddDays(-3).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture)); // outside the period
             Ui.Get<DateTimePicker>(menu, "dtpTo").Value = DateTime.Today.AddDays(1);
 
             await Ui.Until(() => Num(menu, "lblTotalSale") != sale);
@@ -170,7 +151,7 @@ namespace DrataLio.Tests
             await Ui.Until(() => Ui.Get<Control>(board, "lblTotalSale").Text.EndsWith("دولار"));
             decimal sale = Num(board, "lblTotalSale");
 
-            Sell(NewProduct("صنف لوحة الإحصائيات", 50, 10, 0), 100);
+            Sell(NewProduct("صنف لوحة الإحصائيات", 50, 10, 0), 1, 100);
             await Ui.Call(board, "btnRefresh_Click");
 
             await Ui.Until(() => Num(board, "lblTotalSale") == sale + 100);
@@ -187,11 +168,11 @@ namespace DrataLio.Tests
             decimal today = Num(panel, "lblKpi1Value"), bought = Num(panel, "lblKpi2Value"), profit = Num(panel, "lblKpi3Value");
 
             int prod = NewProduct("صنف تحت الحد", -998, 0, 5);
-            Sell(prod, 300, null, 3m);                                                                  // 100 in the base currency
+            Sell(prod, 1, 300, null, 3m);                                                                  // 100 in the base currency
             Buy(prod, 40);
-            Sell(prod, 70, DateTime.Today.AddDays(-40).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture)); // not today, not this month
+            Sell(prod, 1, 70, DateTime.Today.AddDays(-40).ToString("yyyy/MM/dd", CultureInfo.InvariantCulture)); // not today, not this month
             DateTime later = DateTime.Today.AddYears(1);                                                // the newest sale heads the list
-            int order = Sell(prod, 90, later.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture), 3m);
+            int order = Sell(prod, 1, 90, later.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture), 3m);
             new Database().ExecuteData("INSERT INTO Customers (Cust_ID, Cust_Name, IsActive) SELECT MAX(Cust_ID) + 1, N'موقوف', 0 FROM Customers", null, false);
             await Ui.Call(panel, "btnNav_Click", Ui.Get<SimpleButton>(panel, "btnNavDashboard"), EventArgs.Empty);
 

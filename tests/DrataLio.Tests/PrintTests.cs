@@ -5,22 +5,13 @@ using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Xunit;
+using static DrataLio.Tests.TestDb;
 
 namespace DrataLio.Tests
 {
     /// <summary>Printed documents: what the program's own print buttons put on paper.</summary>
     public class PrintTests
     {
-        private static object Scalar(string sql, params object[] kv)
-        {
-            var p = new Dictionary<string, object>();
-            for (int i = 0; i + 1 < kv.Length; i += 2) p[(string)kv[i]] = kv[i + 1];
-            DataTable dt = new Database().GetData(sql, p, false);
-            return dt.Rows.Count > 0 ? dt.Rows[0][0] : null;
-        }
-
-        private static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 6);
-
         private static T Open<T>(frmMain main) where T : Form => main.MdiChildren.OfType<T>().Single();
 
         [Fact]
@@ -28,8 +19,8 @@ namespace DrataLio.Tests
         {
             frmMain main = await StartTests.LoginAsAdmin();
             int id = Convert.ToInt32(Scalar("SELECT ISNULL(MAX(User_ID), 100) + 1 FROM Users"));
-            string name = Unique("أمين");
-            string barcode = Unique("CARD");
+            string name = Uniq("أمين");
+            string barcode = Uniq("CARD");
             new Database().ExecuteData("INSERT INTO Users (User_ID, User_Named, [Password], [Type], Safe_ID, Profit, User_Barcode, Discount) VALUES (@id, @n, @p, N'كاشير', 1, 0, @b, 0)",
                 new Dictionary<string, object> { { "@id", id }, { "@n", name }, { "@p", frmLogin.HashPassword("c1") }, { "@b", barcode } }, false);
 
@@ -53,7 +44,7 @@ namespace DrataLio.Tests
         {
             frmMain main = await StartTests.LoginAsAdmin();
             int id = Convert.ToInt32(Scalar("SELECT ISNULL(MAX(Prod_ID), 0) + 1 FROM Products"));
-            string name = Unique("صنف مطبوع ");
+            string name = Uniq("صنف مطبوع ");
             new Database().ExecuteData(@"INSERT INTO Products (Prod_ID, Prod_Name, Prod_Qty, Buy_Price, Sale_Price, Sale_PriceByTax, MiniQty, Main_UnitName, Sale_UnitName, Buy_UnitName)
                                          VALUES (@id, @n, 3, 7, 10, 10, 0, N'قطعة', N'قطعة', N'قطعة')",
                 new Dictionary<string, object> { { "@id", id }, { "@n", name } }, false);

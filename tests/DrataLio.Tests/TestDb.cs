@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Data.SqlClient;
+using System.Globalization;
 using System.IO;
 using DrataLio.CLS;
 using Xunit;
@@ -39,6 +41,17 @@ namespace DrataLio.Tests
             return Db.GetData(sql, p, false);
         }
 
+        /// <summary>The first value of a query whose parameters come as name, value pairs.</summary>
+        internal static object Scalar(string sql, params object[] kv)
+        {
+            var p = new Dictionary<string, object>();
+            for (int i = 0; i + 1 < kv.Length; i += 2) p[(string)kv[i]] = kv[i + 1];
+            DataTable dt = Db.GetData(sql, p, false);
+            return dt.Rows.Count > 0 ? dt.Rows[0][0] : null;
+        }
+
+        internal static int Count(string sql, params object[] kv) => Convert.ToInt32(Scalar(sql, kv));
+
         internal static decimal Dec(string sql, params object[] args)
         {
             var t = Q(sql, args);
@@ -56,6 +69,25 @@ namespace DrataLio.Tests
             }, true);
             Assert.Equal(1, Convert.ToInt32(t.Rows[0]["Success"]));
             return Convert.ToInt32(t.Rows[0]["Prod_ID"]);
+        }
+
+        /// <summary>A cash sale of qty pieces at price (in the invoice currency) from store 1, saved the way frmInvoiceSale saves it.</summary>
+        internal static int Sell(int prodId, decimal qty, decimal price, string date = null, decimal factor = 1m)
+        {
+            int orderId = Count("SELECT ISNULL(MAX(SaleOrder_ID), 0) + 1 FROM Sale");
+            var lines = new DataTable();
+            foreach (var c in new[] { "Prod_ID", "Unit_Name", "Qty", "Price", "Discount", "Tax_Value", "PriceWithVat", "Total", "LineNum" })
+                lines.Columns.Add(c, c == "Unit_Name" ? typeof(string) : c == "Prod_ID" || c == "LineNum" ? typeof(int) : typeof(decimal));
+            lines.Rows.Add(prodId, "قطعة", qty, price, 0m, 0m, price, qty * price, 1);
+            var p = new Dictionary<string, object>
+            {
+                { "@SaleOrder_ID", orderId }, { "@Cust_ID", 1 }, { "@Sale_Date", date ?? DateTime.Today.ToString("yyyy/MM/dd", CultureInfo.InvariantCulture) },
+                { "@User_Name", "admin" }, { "@Curr_ID", 1 }, { "@Curr_Factor", factor }, { "@Paid", Math.Round(qty * price / factor, 2) }, { "@Due", 0m },
+                { "@StoreID", 1 }, { "@Details", new SqlParameter("@Details", SqlDbType.Structured) { TypeName = "dbo.SaleDetailType", Value = lines } }
+            };
+            DataTable r = Db.GetData("sp_InsertSaleOrder", p, true);
+            Assert.Equal(1, Convert.ToInt32(r.Rows[0]["Success"]));
+            return orderId;
         }
 
         internal static string Uniq(string p) => p + Guid.NewGuid().ToString("N").Substring(0, 8);

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.SqlClient;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -9,65 +8,13 @@ using DevExpress.XtraEditors;
 using DrataLio.Forms;
 using DrataLio.Forms.Dashboard;
 using Xunit;
+using static DrataLio.Tests.TestDb;
 
 namespace DrataLio.Tests
 {
     /// <summary>The database repair tool, employee goods (مسحوبات الموظفين), the quantity fix and the quantity history.</summary>
     public class ToolsTests
     {
-        private static object Scalar(string sql, params object[] kv)
-        {
-            var p = new Dictionary<string, object>();
-            for (int i = 0; i + 1 < kv.Length; i += 2) p[(string)kv[i]] = kv[i + 1];
-            DataTable dt = new Database().GetData(sql, p, false);
-            return dt.Rows.Count > 0 ? dt.Rows[0][0] : null;
-        }
-
-        private static int Count(string sql, params object[] kv) => Convert.ToInt32(Scalar(sql, kv));
-
-        private static string Unique(string prefix) => prefix + Guid.NewGuid().ToString("N").Substring(0, 6);
-
-        private static decimal Dec(string sql, params object[] kv) => Convert.ToDecimal(Scalar(sql, kv));
-
-        /// <summary>A product as the product card's sp_AddProduct saves it (unit قطعة, qty in store 1).</summary>
-        private static int AddProduct(decimal qty)
-        {
-            string name = Unique("صنف ");
-            DataTable t = new Database().GetData("sp_AddProduct", new Dictionary<string, object>
-            {
-                { "@ProdID", 0 }, { "@ProdName", name }, { "@Barcode", name }, { "@Qty", qty }, { "@BuyPrice", 2m }, { "@SalePrice", 3m },
-                { "@SalePriceByTax", 3m }, { "@MainUnitID", 1 }, { "@MainUnitName", "قطعة" }, { "@StoreID", 1 }
-            }, true);
-            return Convert.ToInt32(t.Rows[0]["Prod_ID"]);
-        }
-
-        /// <summary>A cash sale of qty pieces from store 1, saved the way frmInvoiceSale saves it.</summary>
-        private static void Sell(int prodId, decimal qty)
-        {
-            var lines = new DataTable();
-            foreach (var c in new[] { "Prod_ID", "Unit_Name", "Qty", "Price", "Discount", "Tax_Value", "PriceWithVat", "Total", "LineNum" })
-                lines.Columns.Add(c, c == "Unit_Name" ? typeof(string) : c == "Prod_ID" || c == "LineNum" ? typeof(int) : typeof(decimal));
-            lines.Rows.Add(prodId, "قطعة", qty, 3m, 0m, 0m, 3m, qty * 3m, 1);
-            DataTable r = new Database().GetData("sp_InsertSaleOrder", new Dictionary<string, object>
-            {
-                { "@SaleOrder_ID", Count("SELECT ISNULL(MAX(SaleOrder_ID), 0) + 1 FROM Sale") }, { "@Cust_ID", 1 }, { "@User_Name", "admin" },
-                { "@Curr_ID", 1 }, { "@Paid", qty * 3m }, { "@Due", 0m }, { "@StoreID", 1 },
-                { "@Details", new SqlParameter("@Details", SqlDbType.Structured) { TypeName = "dbo.SaleDetailType", Value = lines } }
-            }, true);
-            Assert.Equal(1, Convert.ToInt32(r.Rows[0]["Success"]));
-        }
-
-        /// <summary>Opens a control panel screen; the panel shows it as a dialog.</summary>
-        private static async System.Threading.Tasks.Task<T> OpenFromPanel<T>(frmMain main, string handler) where T : Form
-        {
-            await Ui.Call(main, "btnOpen_frmAdminToolsDashboard_ItemClick", null, null);
-            var panel = main.MdiChildren.OfType<frmDashboard>().Single();
-            MethodInfo open = typeof(frmDashboard).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic);
-            panel.BeginInvoke(new Action(() => open.Invoke(panel, new object[] { null, EventArgs.Empty })));
-            await Ui.Until(() => Application.OpenForms.OfType<T>().Any(f => f.Visible));
-            return Application.OpenForms.OfType<T>().Single(f => f.Visible);
-        }
-
         [Fact]
         public void Database_repair_adds_a_missing_column() => Ui.Run(async () =>
         {
@@ -81,7 +28,7 @@ namespace DrataLio.Tests
             var tables = Ui.Get<ComboBoxEdit>(form, "cbxTable");
             await Ui.Until(() => tables.Properties.Items.Cast<object>().Any(t => t.ToString() == "Stores"));
 
-            string column = Unique("Fix_");
+            string column = Uniq("Fix_");
             tables.Text = "Stores";
             Ui.Get<TextEdit>(form, "txtColumn").Text = column;
             await Ui.Call(form, "btnRun_Click");
@@ -100,12 +47,12 @@ namespace DrataLio.Tests
                 VALUES (@id, @n, @b, 0, 2, 3, 3, 3, N'قطعة', 1, 1, 1);
                 INSERT INTO Product_Unit (Prod_ID, Unit_ID, Unit_Name, QtyInMain, UnitSale_Price, TotalSale_Price) VALUES (@id, 1, N'قطعة', 1, 3, 3);
                 EXEC dbo.sp_AdjustProductStock @Prod_ID = @id, @Store_ID = 1, @Qty = 10, @Operation = N'ADD', @Doc_Type = N'TEST';",
-                new Dictionary<string, object> { { "@id", prodId }, { "@n", Unique("صنف ") }, { "@b", Unique("B") } }, false);
+                new Dictionary<string, object> { { "@id", prodId }, { "@n", Uniq("صنف ") }, { "@b", Uniq("B") } }, false);
             decimal before = Convert.ToDecimal(Scalar("SELECT ISNULL(SUM(Qty), 0) FROM Product_Qty WHERE Prod_ID = @p AND Store_ID = 1", "@p", prodId));
 
             await Ui.Call(main, "btnOpen_frmAddEmployee_ItemClick", null, null);
             var mgmt = main.MdiChildren.OfType<Forms.Employee.frmEmployeeManagement>().Single();
-            string name = Unique("موظف ");
+            string name = Uniq("موظف ");
             Ui.Get<TextEdit>(mgmt, "txtName").Text = name;
             Ui.Get<SpinEdit>(mgmt, "spnSalary").Value = 1000m;
             await Ui.Call(mgmt, "btnSave_Click");
@@ -134,12 +81,12 @@ namespace DrataLio.Tests
         public void Quantity_fix_sets_every_negative_stock_to_the_typed_quantity_and_logs_it() => Ui.Run(async () =>
         {
             frmMain main = await StartTests.LoginAsAdmin();
-            int sold = AddProduct(2), broken = AddProduct(4);
-            Sell(sold, 5);
+            int sold = AddProduct(Uniq("صنف "), 2, 2, 3), broken = AddProduct(Uniq("صنف "), 4, 2, 3);
+            Sell(sold, 5, 3);
             new Database().ExecuteData("UPDATE Products SET Prod_Qty = 50 WHERE Prod_ID = @a; UPDATE Product_Qty SET Qty = -1 WHERE Prod_ID = @b",
                 new Dictionary<string, object> { { "@a", sold }, { "@b", broken } }, false);
 
-            var form = await OpenFromPanel<Forms.AdminTools.frmFixProductQty>(main, "btnFixProductQty_Click");
+            var form = await Ui.OpenFromPanel<Forms.AdminTools.frmFixProductQty>(main, "btnFixProductQty_Click");
             var view = Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1");
             await Ui.Until(() => view.LocateByValue("Prod_ID", sold) >= 0 && view.LocateByValue("Prod_ID", broken) >= 0);
             Assert.Equal(-3m, Convert.ToDecimal(view.GetRowCellValue(view.LocateByValue("Prod_ID", sold), "Prod_Qty")));
@@ -148,8 +95,8 @@ namespace DrataLio.Tests
             await Ui.Until(() => view.LocateByValue("Prod_ID", sold) < 0 && view.LocateByValue("Prod_ID", broken) < 0);
             foreach (int prod in new[] { sold, broken })
             {
-                Assert.Equal(0m, Dec("SELECT Prod_Qty FROM Products WHERE Prod_ID = @p", "@p", prod));
-                Assert.Equal(0m, Dec("SELECT SUM(Qty) FROM Product_Qty WHERE Prod_ID = @p AND Store_ID = 1", "@p", prod));
+                Assert.Equal(0m, Dec("SELECT Prod_Qty FROM Products WHERE Prod_ID = @p0", prod));
+                Assert.Equal(0m, Dec("SELECT SUM(Qty) FROM Product_Qty WHERE Prod_ID = @p0 AND Store_ID = 1", prod));
                 Assert.Equal(1, Count("SELECT COUNT(*) FROM Products_Qty_History WHERE Prod_ID = @p AND Doc_Type = 'FIX_QTY' AND New_Store_Qty = 0", "@p", prod));
             }
             Assert.Equal(1, Count("SELECT COUNT(*) FROM FixQtyLog WHERE Prod_ID = @p AND CaseType = 'FixNegative' AND OldQty = -3 AND NewQty = 0", "@p", sold));
@@ -171,11 +118,11 @@ namespace DrataLio.Tests
         public void Quantity_fix_of_a_conflicting_product_with_the_card_quantity_drops_its_duplicate_store_row() => Ui.Run(async () =>
         {
             frmMain main = await StartTests.LoginAsAdmin();
-            int prod = AddProduct(5);
+            int prod = AddProduct(Uniq("صنف "), 5, 2, 3);
             new Database().ExecuteData(@"INSERT INTO Product_Qty (Prod_ID, Store_ID, Store_Name, Qty) SELECT Prod_ID, Store_ID, Store_Name, 2 FROM Product_Qty WHERE Prod_ID = @p;
                 UPDATE Products SET Prod_Qty = 9 WHERE Prod_ID = @p", new Dictionary<string, object> { { "@p", prod } }, false);
 
-            var form = await OpenFromPanel<Forms.AdminTools.frmFixProductQty>(main, "btnFixProductQty_Click");
+            var form = await Ui.OpenFromPanel<Forms.AdminTools.frmFixProductQty>(main, "btnFixProductQty_Click");
             var view = Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1");
             await Ui.Until(() => Ui.Get<DevExpress.XtraGrid.GridControl>(form, "gridProd").DataSource != null);
             Ui.Get<CheckEdit>(form, "chkErrorQty").Checked = true;
@@ -188,8 +135,8 @@ namespace DrataLio.Tests
             Ui.Get<SimpleButton>(Application.OpenForms.OfType<Forms.AdminTools.frmPriceChoiceDialog>().Single(), "btnChooseMaster").PerformClick();
             await Ui.Until(() => view.LocateByValue("Prod_ID", prod) < 0);
             Assert.Equal(1, Count("SELECT COUNT(*) FROM Product_Qty WHERE Prod_ID = @p", "@p", prod));
-            Assert.Equal(9m, Dec("SELECT Qty FROM Product_Qty WHERE Prod_ID = @p AND Store_ID = 1", "@p", prod));
-            Assert.Equal(9m, Dec("SELECT Prod_Qty FROM Products WHERE Prod_ID = @p", "@p", prod));
+            Assert.Equal(9m, Dec("SELECT Qty FROM Product_Qty WHERE Prod_ID = @p0 AND Store_ID = 1", prod));
+            Assert.Equal(9m, Dec("SELECT Prod_Qty FROM Products WHERE Prod_ID = @p0", prod));
             form.Close();
         });
 
@@ -197,11 +144,11 @@ namespace DrataLio.Tests
         public void Quantity_history_lists_the_chosen_products_movements_and_totals_them() => Ui.Run(async () =>
         {
             frmMain main = await StartTests.LoginAsAdmin();
-            int prod = AddProduct(10);
-            Sell(prod, 3);
-            Sell(prod, 2);
+            int prod = AddProduct(Uniq("صنف "), 10, 2, 3);
+            Sell(prod, 3, 3);
+            Sell(prod, 2, 3);
 
-            var form = await OpenFromPanel<Forms.AdminTools.frmProductQtyHistory>(main, "btnProductQtyHistory_Click");
+            var form = await Ui.OpenFromPanel<Forms.AdminTools.frmProductQtyHistory>(main, "btnProductQtyHistory_Click");
             var grid = Ui.Get<DevExpress.XtraGrid.GridControl>(form, "gridHistory");
             await Ui.Until(() => grid.DataSource != null);
             Ui.Get<SearchLookUpEdit>(form, "slkProduct").EditValue = prod;

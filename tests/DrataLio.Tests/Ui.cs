@@ -119,6 +119,17 @@ namespace DrataLio.Tests
         }, f => f is Forms.frm_Pay || f is Forms.frmInvoicePayment);
 
         /// <summary>Lets the message loop run until cond holds (or fails after timeoutMs).</summary>
+        /// <summary>Opens a control panel screen; the panel shows it as a dialog.</summary>
+        public static async Task<T> OpenFromPanel<T>(frmMain main, string handler) where T : Form
+        {
+            await Call(main, "btnOpen_frmAdminToolsDashboard_ItemClick", null, null);
+            var panel = main.MdiChildren.OfType<Forms.Dashboard.frmDashboard>().Single();
+            MethodInfo open = typeof(Forms.Dashboard.frmDashboard).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic);
+            panel.BeginInvoke(new Action(() => open.Invoke(panel, new object[] { null, EventArgs.Empty })));
+            await Until(() => Application.OpenForms.OfType<T>().Any(f => f.Visible));
+            return Application.OpenForms.OfType<T>().Single(f => f.Visible);
+        }
+
         public static async Task Until(Func<bool> cond, int timeoutMs = 30000)
         {
             var sw = Stopwatch.StartNew();
