@@ -92,19 +92,25 @@ SELECT p.Prod_ID AS ID,
 FROM dbo.Products p) g;
 GO
 
--- the same movements as money (frmGardValues): opening stock and written-off at cost, purchases,
--- sales and returns at their line prices
+-- the same movements as money in the base currency (frmGardValues): opening stock and written-off
+-- at cost, the opening stock being the posted opening-balance sessions, the first-term rows and the
+-- OPENING_BALANCE history the sessions do not account for (stock entered on the product card);
+-- purchases, sales and returns at their line prices over the line's Curr_Factor
 CREATE VIEW dbo.Stored_Gard_Value
 AS
 SELECT p.Prod_ID AS ID,
        ISNULL((SELECT SUM(d.Qty * ISNULL(d.Buy_Price, 0)) FROM dbo.OpeningBalance_Detail d JOIN dbo.OpeningBalance_Header h ON h.Opening_ID = d.Opening_ID
                WHERE d.Prod_ID = p.Prod_ID AND h.Status = N'POSTED'), 0)
-     + ISNULL((SELECT SUM(f.Qty * ISNULL(f.Price, 0)) FROM dbo.Products_FirstTirm_Details f WHERE f.Prod_ID = p.Prod_ID), 0) AS num_First,
-       ISNULL((SELECT SUM(b.Buy_Qty * ISNULL(b.Buy_Price, 0)) FROM dbo.Buy_Details b WHERE b.Prod_ID = p.Prod_ID), 0) AS num_Buy,
-       ISNULL((SELECT SUM(s.Sale_Qty * ISNULL(s.Sale_Price, 0)) FROM dbo.Sale_Details s WHERE s.Prod_ID = p.Prod_ID), 0) AS num_Sale,
-       ISNULL((SELECT SUM(r.Ret_Qty * ISNULL(r.Ret_Price, 0)) FROM dbo.Returns_Details r JOIN dbo.[Returns] rt ON rt.RetOrder_ID = r.RetOrder_ID
+     + ISNULL((SELECT SUM(f.Qty * ISNULL(f.Price, 0)) FROM dbo.Products_FirstTirm_Details f WHERE f.Prod_ID = p.Prod_ID), 0)
+     + (ISNULL((SELECT SUM(q.Diff_Qty) FROM dbo.Products_Qty_History q WHERE q.Prod_ID = p.Prod_ID AND q.Doc_Type = N'OPENING_BALANCE'), 0)
+        - ISNULL((SELECT SUM(d.Base_Qty) FROM dbo.OpeningBalance_Detail d JOIN dbo.OpeningBalance_Header h ON h.Opening_ID = d.Opening_ID
+                  WHERE d.Prod_ID = p.Prod_ID AND h.Status = N'POSTED'), 0))
+       * ISNULL(p.Buy_Price, 0) / dbo.fn_GetProdSmallUnitQty(p.Prod_ID, p.Buy_UnitName, 1) AS num_First,
+       ISNULL((SELECT SUM(b.Buy_Qty * ISNULL(b.Buy_Price, 0) / ISNULL(NULLIF(b.Curr_Factor, 0), 1)) FROM dbo.Buy_Details b WHERE b.Prod_ID = p.Prod_ID), 0) AS num_Buy,
+       ISNULL((SELECT SUM(s.Sale_Qty * ISNULL(s.Sale_Price, 0) / ISNULL(NULLIF(s.Curr_Factor, 0), 1)) FROM dbo.Sale_Details s WHERE s.Prod_ID = p.Prod_ID), 0) AS num_Sale,
+       ISNULL((SELECT SUM(r.Ret_Qty * ISNULL(r.Ret_Price, 0) / ISNULL(NULLIF(r.Curr_Factor, 0), 1)) FROM dbo.Returns_Details r JOIN dbo.[Returns] rt ON rt.RetOrder_ID = r.RetOrder_ID
                WHERE r.Prod_ID = p.Prod_ID AND rt.Return_Kind = 'PURCHASE'), 0) AS num_R_Buy,
-       ISNULL((SELECT SUM(r.Ret_Qty * ISNULL(r.Ret_Price, 0)) FROM dbo.Returns_Details r JOIN dbo.[Returns] rt ON rt.RetOrder_ID = r.RetOrder_ID
+       ISNULL((SELECT SUM(r.Ret_Qty * ISNULL(r.Ret_Price, 0) / ISNULL(NULLIF(r.Curr_Factor, 0), 1)) FROM dbo.Returns_Details r JOIN dbo.[Returns] rt ON rt.RetOrder_ID = r.RetOrder_ID
                WHERE r.Prod_ID = p.Prod_ID AND rt.Return_Kind = 'SALE'), 0) AS num_R_Sale,
        ISNULL((SELECT SUM(dbo.fn_GetProdSmallUnitQty(p.Prod_ID, x.Unit, x.Qty)) FROM dbo.Products_Failed x WHERE x.Prod_Name = p.Prod_Name), 0)
        * ISNULL(p.Buy_Price, 0) / dbo.fn_GetProdSmallUnitQty(p.Prod_ID, p.Buy_UnitName, 1) AS num_Fail

@@ -620,16 +620,27 @@ namespace DrataLio.Tests
                 EXEC dbo.sp_ProcessStocktake @Stocktake_ID = @sid OUTPUT, @Store_ID = 1, @User_ID = 101, @IsDraft = 0, @Details = @s;
                 EXEC dbo.sp_UpdateProduct @ProdID = @p0, @ProdName = @p1, @Qty = 7, @BuyPrice = 2, @SalePrice = 5, @MainUnitName = N'قطعة';
                 SELECT 1", prodId, name);
+            // a second product entered on the card with 50 at 10: 2 sold at 25 in L.L (89500 a dollar), 1 at 25 in dollars,
+            // 1 returned in L.L
+            int card = TestDb.AddProduct(name + " بطاقة", 50m, 10m, 25m);
+            TestDb.Sell(card, 2m, 25m * 89500m, null, 89500m);
+            TestDb.Sell(card, 1m, 25m);
+            var back = new CLS.CLS_RETSALEINV { LineNum = 1, ProdID = card, ProdName = "x", ProdUnit = "قطعة", Qty = 1m, Price = 25m * 89500m, Total = 25m * 89500m };
+            Assert.True((await Forms.Returns.ReturnsHelper.SaveSaleReturnTransactionAsync(0, DateTime.Now, null, "CASH", 1, "المخزن الرئيسي", 2, 89500m, back.Total,
+                0m, 0m, null, false, "", new List<CLS.CLS_RETSALEINV> { back }, false, "admin")).Success);
 
             var form = await Open<frmGardValues>(main, "btnOpen_frmGardValues_2_ItemClick");
-            await Ui.Call(form, "btnSearch_Click");
-            DataGridViewRow row = Ui.Get<DataGridView>(form, "dgvSearch").Rows.Cast<DataGridViewRow>().Single(r => r.Cells[1].Value?.ToString() == name);
-            decimal Cell(int i) => Convert.ToDecimal(row.Cells[i].Value);
-            Assert.Equal(20m, Cell(2));   // opening stock at cost
-            Assert.Equal(15m, Cell(4));   // sales
-            Assert.Equal(4m, Cell(7));    // written off at cost
-            Assert.Equal(14m, Cell(9));   // 7 held at cost
-            Assert.Equal(13m, Cell(10));
+            Ui.Get<ComboBox>(form, "cbxProduct").Text = name;   // lists both products
+            await Ui.Call(form, "cbxProduct_TextUpdate");
+            var rows = Ui.Get<DataGridView>(form, "dgvSearch").Rows.Cast<DataGridViewRow>().ToList();
+            decimal[] Cells(string product) => Enumerable.Range(2, 9).Select(i => Convert.ToDecimal(rows.Single(r => r.Cells[1].Value?.ToString() == product).Cells[i].Value)).ToArray();
+            // opening stock at cost, purchases, sales, purchase and sale returns, written off at cost, the balance difference,
+            // the stock held at cost (7 at 2; 48 at 10) and the profit in it
+            Assert.Equal(new[] { 20m, 0m, 15m, 0m, 0m, 4m, 1m, 14m, 13m }, Cells(name));
+            Assert.Equal(new[] { 500m, 0m, 75m, 0m, 25m, 0m, 450m, 480m, 30m }, Cells(name + " بطاقة"));
+            Assert.Equal(new[] { 520m, 0m, 90m, 0m, 25m, 4m, 451m, 494m, 43m },
+                new[] { "lblFirstTerm", "lblTotalBuy", "lblTotalSale", "lblReturnBuy", "lblReturnSale", "lblFail", "lblDiffrence", "lblCurrent", "lblTotalProfit" }
+                    .Select(l => Convert.ToDecimal(Ui.Get<LabelControl>(form, l).Text)));
         });
 
         [Fact]
