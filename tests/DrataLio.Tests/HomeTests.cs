@@ -165,6 +165,10 @@ namespace DrataLio.Tests
             frmMain main = await StartTests.LoginAsAdmin();
             await Ui.Call(main, "btnOpen_frmAdminToolsDashboard_ItemClick", null, null);
             var panel = main.MdiChildren.OfType<frmDashboard>().Single();
+            // laid out as designed, not scaled by the main window's font: a card keeps its width and the
+            // recent-sales group stays inside its row
+            Assert.Equal(346, Ui.Get<Control>(panel, "pnlKpi1").Width);
+            Assert.True(Ui.Get<Control>(panel, "grpRecentTrans").Right <= Ui.Get<Control>(panel, "pnlBottomRow").Width);
             decimal today = Num(panel, "lblKpi1Value"), bought = Num(panel, "lblKpi2Value"), profit = Num(panel, "lblKpi3Value");
 
             int prod = NewProduct("صنف تحت الحد", -998, 0, 5);

@@ -838,6 +838,7 @@ namespace DrataLio.Forms.Dashboard
             this.pnlBottomRow.Appearance.Options.UseBackColor = true;
             this.pnlBottomRow.BorderStyle             = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
             this.pnlBottomRow.Dock                    = System.Windows.Forms.DockStyle.Fill;
+            this.pnlBottomRow.Size                    = new Size(1412, 220);
             this.pnlBottomRow.Name                    = "pnlBottomRow";
 
             // ═══════════════════════════════════════════════════════════════
@@ -1003,7 +1004,7 @@ namespace DrataLio.Forms.Dashboard
             // ═══════════════════════════════════════════════════════════════
             //  إعداد النموذج الرئيسي
             // ═══════════════════════════════════════════════════════════════
-            this.AutoScaleMode   = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode   = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize      = new Size(1440, 900);
             this.WindowState     = System.Windows.Forms.FormWindowState.Maximized;
             this.StartPosition   = System.Windows.Forms.FormStartPosition.CenterScreen;
