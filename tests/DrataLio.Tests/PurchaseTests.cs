@@ -390,16 +390,20 @@ namespace DrataLio.Tests
             Assert.True(Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1") > safe);
         });
         [Fact]
-        public void Oldest_return_screen_records_a_line_of_a_sale_capped_at_the_sold_quantity() => Ui.Run(async () =>
+        public void Oldest_return_screen_titles_the_invoice_kind_and_records_a_line_capped_at_the_sold_quantity() => Ui.Run(async () =>
         {
             frmMain main = await StartTests.LoginAsAdmin();
             int prod = NewProduct("old", 10, 5, 9);
-            int sale = NewSale(prod, 3, 9);
+            int sale = NewSale(prod, 3, 9), owed = NewSale(prod, 1, 9, credit: true);
             decimal ret = Dec("SELECT MAX(RetOrder_ID) FROM Returns");
             await Ui.Call(main, "btnOpen_frmSaleReturn_ItemClick", null, null);
             var form = main.MdiChildren.OfType<frmSaleReturn>().Last();
             Ui.Get<DevExpress.XtraEditors.SearchLookUpEdit>(form, "SLE_Cus").EditValue = 1;
+            var title = Ui.Get<DevExpress.XtraLayout.SimpleLabelItem>(form, "lbl_Title");
+            Ui.Get<DevExpress.XtraEditors.SearchLookUpEdit>(form, "SLE_INV").EditValue = owed;
+            Assert.EndsWith("آجل", title.Text);
             Ui.Get<DevExpress.XtraEditors.SearchLookUpEdit>(form, "SLE_INV").EditValue = sale;
+            Assert.EndsWith("كاش", title.Text);
             var lines = Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "Inv_Grid");
             Assert.Equal(1, lines.DataRowCount);
             lines.FocusedRowHandle = 0;

@@ -244,15 +244,15 @@ namespace DrataLio.Forms
                 if (SLE_INV.EditValue != null)
                 {
                     FillDGV();
-                    // A true result here labels the invoice as cash (كاش), and false labels it as
-                    // deferred (آجل).
+                    // A true result (money still owed) labels the invoice as deferred (آجل), and false
+                    // labels it as cash (كاش).
                     if (clsFillData.CheckSaleOrderIfCredit(Convert.ToInt32(SLE_INV.EditValue)))
                     {
-                        lbl_Title.Text = "مرتجع فاتورة مبيعات - كاش";
+                        lbl_Title.Text = "مرتجع فاتورة مبيعات - آجل";
                     }
                     else
                     {
-                        lbl_Title.Text = "مرتجع فاتورة مبيعات - آجل";
+                        lbl_Title.Text = "مرتجع فاتورة مبيعات - كاش";
                     }
                 }
             }
