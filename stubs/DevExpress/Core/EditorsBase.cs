@@ -408,14 +408,12 @@ namespace DevExpress.XtraEditors
                 if (a.AcceptValue && ok) { EditValue = a.Value; UpdateDisplay(); }
                 var c = new ClosedEventArgs(ok ? PopupCloseMode.Normal : PopupCloseMode.Cancel);
                 Closed?.Invoke(this, c); Properties.RaiseClosed(this, c);
-                var d = drop; drop = null;
-                if (d != null) BeginInvokeSafe(() => d.Dispose());
+                drop = null;   // not disposed: Mono's modal message loop may still reach the closed drop-down
                 accept = false;
                 if (!IsDisposed && box.CanFocus) box.Focus();
             }
             finally { closing = false; }
         }
-        void BeginInvokeSafe(Action a) { if (IsHandleCreated && !IsDisposed) BeginInvoke(a); else a(); }
         /// <summary>Closes the popup and accepts its value.</summary>
         public virtual void ClosePopup() { if (!IsPopupOpen) return; accept = true; drop.Close(ToolStripDropDownCloseReason.ItemClicked); }
         public virtual void CancelPopup() { if (!IsPopupOpen) return; accept = false; drop.Close(ToolStripDropDownCloseReason.Keyboard); }

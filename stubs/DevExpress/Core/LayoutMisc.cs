@@ -1,5 +1,6 @@
 // Stands in for DevExpress.XtraLayout, DevExpress.XtraDataLayout, DevExpress.XtraSplashScreen, DevExpress.XtraWaitForm and DevExpress.XtraTabbedMdi: written from this project's calls.
-// Layout controls are plain containers: the controls keep their designer bounds; item captions are shown as labels beside them.
+// Layout controls are plain containers: the controls keep their designer bounds; item captions are shown as labels beside them,
+// label items as labels over their own bounds.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -76,9 +77,12 @@ namespace DevExpress.XtraLayout
     public class EmptySpaceItem : BaseLayoutItem { }
     public class SimpleSeparator : BaseLayoutItem { }
     public class SplitterItem : BaseLayoutItem { }
+    /// <summary>A caption of its own, shown as a label over the item's bounds.</summary>
     public class SimpleLabelItem : BaseLayoutItem
     {
+        internal Label label;
         public AppearanceObject Appearance => AppearanceItemCaption;
+        public override string Text { get => base.Text; set { base.Text = value; if (label != null) label.Text = value; } }
     }
     public class LayoutItemCollection : List<BaseLayoutItem>
     {
@@ -106,6 +110,14 @@ namespace DevExpress.XtraLayout
         public LayoutControlItem AddItem(string text, Control control) { var i = new LayoutControlItem { Text = text, Control = control }; Items.Add(i); return i; }
         public EmptySpaceItem AddItem() { var e = new EmptySpaceItem(); Items.Add(e); return e; }
         protected override void OnVisibilityChanged() { foreach (var i in Items) if (i is LayoutControlItem ci) { if (ci.Control != null) ci.Control.Visible = Visible; if (ci.captionLabel != null) ci.captionLabel.Visible = Visible; } }
+        internal IEnumerable<SimpleLabelItem> AllLabelItems()
+        {
+            foreach (var i in Items)
+            {
+                if (i is LayoutControlGroup g) { foreach (var x in g.AllLabelItems()) yield return x; }
+                else if (i is SimpleLabelItem l) yield return l;
+            }
+        }
         internal IEnumerable<LayoutControlItem> AllControlItems()
         {
             foreach (var i in Items)
@@ -156,6 +168,16 @@ namespace DevExpress.XtraLayout
                 else lbl.Location = new Point(rtl ? c.Right + gap : c.Left - sz.Width - gap, c.Top + Math.Max(0, (c.Height - sz.Height) / 2));
                 it.captionLabel = lbl;
                 Controls.Add(lbl);
+            }
+            foreach (var it in root.AllLabelItems())
+            {
+                if (it.label != null || !it.Visible) continue;
+                var at = it.Location;
+                for (var g = it.Parent; g != null; g = g.Parent) at += (Size)g.Location;
+                it.label = new Label { Text = it.Text, Bounds = new Rectangle(at, it.Size), RightToLeft = RightToLeft };
+                if (it.Appearance.TextOptions.HAlignment == HorzAlignment.Center) it.label.TextAlign = ContentAlignment.MiddleCenter;
+                it.Appearance.ApplyTo(it.label);
+                Controls.Add(it.label);
             }
         }
     }
