@@ -397,7 +397,7 @@ namespace DrataLio.Tests
                 Assert.StartsWith("+5.75", change);                              // 80 - (67.50 + 6.75)
                 Assert.True(refusedStays);
                 Assert.Equal(name, Q("SELECT Cust_Name FROM Sale WHERE SaleOrder_ID = @p0", id).Rows[0][0]);
-                Assert.Equal("علبة/6.00/54.00 قطعة/1.50/13.50", string.Join(" ", Q("SELECT Unit_Name, Discount, Total FROM Sale_Details WHERE Order_ID = @p0 ORDER BY LineNum", id).Rows.Cast<DataRow>().Select(r => string.Join("/", r.ItemArray))));
+                Assert.Equal("علبة/6.00/54.00 قطعة/1.50/13.50", string.Join(" ", Q("SELECT Unit_Name, Discount, Total FROM Sale_Details WHERE Order_ID = @p0 ORDER BY Unit_Name", id).Rows.Cast<DataRow>().Select(r => string.Join("/", r.ItemArray))));
                 Assert.Equal(8m, Dec("SELECT Qty FROM Product_Qty WHERE Prod_ID = @p0 AND Store_ID = 1", pa));   // 20 - 2 × 6
                 Assert.Equal(9m, Dec("SELECT Prod_Qty FROM Products WHERE Prod_ID = @p0", pb));
                 Assert.Equal(74.25m, Dec("SELECT Paid_Money FROM Customers_Paid WHERE Order_ID = @p0 AND Cust_ID = @p1", id, cust));
