@@ -312,13 +312,8 @@ namespace DrataLio.Tests
         public void Data_reset_empties_the_transaction_history_and_the_chosen_groups_and_keeps_the_rest() => Ui.Run(async () =>
         {
             await StartTests.LoginAsAdmin();
-            var backup = new frmBackupRestore();
-            backup.Show();
-            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "dratalio-admin-reset.bak");
-            if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
-            Ui.Get<TextEdit>(backup, "txtBackupPath").Text = file;
-            Assert.True(await backup.BackupAsync());
-            try
+            new Database().ExecuteData("INSERT INTO Employees (Employee_Name, Basic_Salary) VALUES (N'موظف قبل النسخة', 1)", null, false);   // back after the restore
+            await Ui.WithBackup("dratalio-admin-reset", async () =>
             {
                 var db = new Database();
                 db.ExecuteData("INSERT INTO Taxes_Report (Bill_ID, Bill_Type, [Date], Total_Tax) VALUES (1, N'فاتورة مبيعات', '2001/01/01', 5)", null, false);
@@ -345,12 +340,7 @@ namespace DrataLio.Tests
                 Assert.Equal(0, Count("SELECT COUNT(*) FROM Sale"));
                 Assert.Equal(customers, Count("SELECT COUNT(*) FROM Customers"));
                 Assert.Equal(1, Count("SELECT COUNT(*) FROM Users WHERE User_ID = 101"));
-            }
-            finally
-            {
-                Ui.Get<TextEdit>(backup, "txtRestorePath").Text = file;
-                Assert.True(await backup.RestoreAsync());
-            }
+            });
             Assert.True(Count("SELECT COUNT(*) FROM Employees") > 0);
         });
 

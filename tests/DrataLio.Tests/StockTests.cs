@@ -454,13 +454,7 @@ namespace DrataLio.Tests
         public void Admin_excel_import_replaces_the_catalogue_with_the_products_sheet() => Ui.Run(async () =>
         {
             frmMain main = await Login();
-            var backup = new frmBackupRestore();
-            backup.Show();
-            string bak = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "dratalio-excel-import.bak");
-            if (System.IO.File.Exists(bak)) System.IO.File.Delete(bak);
-            Ui.Get<TextEdit>(backup, "txtBackupPath").Text = bak;
-            Assert.True(await backup.BackupAsync());
-            try
+            await Ui.WithBackup("dratalio-excel-import", async () =>
             {
                 string file = MakeXlsx("Products",
                     new object[] { "PRODID", "PRODNAME", "BARCODE", "COST", "PRICE", "PTAX", "GOMLAPRICE", "QTY", "UNITID", "UNITNAME", "PREF", "GROUPID" },
@@ -494,12 +488,7 @@ namespace DrataLio.Tests
                 Assert.Equal(7m, StoreQty(2, 1));
                 Assert.Equal(11.4m, Convert.ToDecimal(Scalar("SELECT Sale_PriceByTax FROM Product_Qty WHERE Prod_ID = 1 AND Store_ID = 1")));
                 Assert.Equal(197m, Convert.ToDecimal(Scalar("SELECT MAX(BillTotal) FROM Products_FirstTirm_Details")));
-            }
-            finally
-            {
-                Ui.Get<TextEdit>(backup, "txtRestorePath").Text = bak;
-                Assert.True(await backup.RestoreAsync());
-            }
+            });
         });
 
         [Fact]

@@ -151,6 +151,23 @@ namespace DrataLio.Tests
             throw new MissingFieldException(owner.GetType().Name, name);
         }
 
+        /// <summary>Runs body between a backup of the test database and its restore through frmBackupRestore, for a job that empties tables.</summary>
+        public static async Task WithBackup(string name, Func<Task> body)
+        {
+            var backup = new Forms.frmBackupRestore();
+            backup.Show();
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), name + ".bak");
+            if (System.IO.File.Exists(file)) System.IO.File.Delete(file);
+            Get<DevExpress.XtraEditors.TextEdit>(backup, "txtBackupPath").Text = file;
+            Xunit.Assert.True(await backup.BackupAsync());
+            try { await body(); }
+            finally
+            {
+                Get<DevExpress.XtraEditors.TextEdit>(backup, "txtRestorePath").Text = file;
+                Xunit.Assert.True(await backup.RestoreAsync());
+            }
+        }
+
         /// <summary>Calls a method by name (an event handler gets (null, EventArgs.Empty) when no arguments are given) and awaits it when it returns a Task.</summary>
         public static async Task Call(object owner, string name, params object[] args)
         {
