@@ -344,11 +344,12 @@ namespace DrataLio.Tests
         });
 
         [Fact]
-        public void Purchase_invoice_is_refused_without_a_supplier_and_when_the_safe_cannot_pay_it() => Ui.Run(async () =>
+        public void Purchase_invoice_is_refused_without_a_supplier_and_when_the_safe_cannot_pay_it_in_dollars() => Ui.Run(async () =>
         {
             frmMain main = await StartTests.LoginAsAdmin();
             int prod = NewProduct("ref", 0, 5, 9);
             int sup = NewSupplier();
+            TopUpSafe(100);
             await Ui.Call(main, "btn_INV_PURCHASE_ItemClick", null, null);
             var form = main.MdiChildren.OfType<frmInvoicePurchase>().Last();
             await Ui.Call(form, "ProcessBarcodeAsync", Scalar("SELECT Prod_Barcode FROM Products WHERE Prod_ID = @p0", prod).ToString());
@@ -364,6 +365,14 @@ namespace DrataLio.Tests
             await Ui.Call(form, "SaveAndPayAsync");
             Assert.Null(Scalar("SELECT 1 FROM Buy WHERE Sup_ID = @p0", sup));
             Assert.Equal(0m, Dec("SELECT SUM(Qty) FROM Product_Qty WHERE Prod_ID = @p0", prod));
+
+            decimal safe = Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1");
+            Ui.Get<DevExpress.XtraEditors.SearchLookUpEdit>(form, "cbxCurrency").EditValue = 2;   // 89500 a dollar
+            items[0].Cost = 1790000m;                                                            // 20 dollars, less than the safe
+            await Ui.Call(form, "RecalculateAllRows");
+            Ui.PayWhenAsked();
+            await Ui.Call(form, "SaveAndPayAsync");
+            Assert.Equal(safe - 20m, Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1"));
         });
         [Fact]
         public void Older_purchase_return_screen_asks_for_a_supplier_then_saves_the_return() => Ui.Run(async () =>

@@ -352,7 +352,7 @@ namespace DrataLio.Forms
                     // invoices skip the check even when partly paid.
                     if (!isCredit && paidAmount > 0)
                     {
-                        if (!await CheckSafeBalanceAsync(paidAmount)) return;
+                        if (!await CheckSafeBalanceAsync(paidAmount / currentFactor)) return;
                     }
 
                     if (await SavePurchaseToDatabaseAsync(grandTotal, paidAmount, dueAmount, payVisa, safeId))
