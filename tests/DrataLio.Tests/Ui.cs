@@ -118,7 +118,6 @@ namespace DrataLio.Tests
             return Task.CompletedTask;
         }, f => f is Forms.frm_Pay || f is Forms.frmInvoicePayment);
 
-        /// <summary>Lets the message loop run until cond holds (or fails after timeoutMs).</summary>
         /// <summary>Opens a control panel screen; the panel shows it as a dialog.</summary>
         public static async Task<T> OpenFromPanel<T>(frmMain main, string handler) where T : Form
         {
@@ -130,6 +129,7 @@ namespace DrataLio.Tests
             return Application.OpenForms.OfType<T>().Single(f => f.Visible);
         }
 
+        /// <summary>Lets the message loop run until cond holds (or fails after timeoutMs).</summary>
         public static async Task Until(Func<bool> cond, int timeoutMs = 30000)
         {
             var sw = Stopwatch.StartNew();
