@@ -11,7 +11,7 @@ using Xunit;
 
 namespace DrataLio.Tests
 {
-    /// <summary>Products, groups, units and the stock jobs (issue 27).</summary>
+    /// <summary>Products, groups, units and the stock jobs.</summary>
     public class StockTests
     {
         private static Database Db => new Database();
