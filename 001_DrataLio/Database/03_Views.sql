@@ -8,7 +8,7 @@ FROM dbo.Products
 WHERE Prod_Qty > 0;
 GO
 
--- the same list under the name frmMainMenu.4 reads
+-- the same list under the name frmMainMenu.StockStatistics.Older.cs reads
 CREATE VIEW dbo.ProductQty
 AS
 SELECT Prod_ID, item, qty
