@@ -101,23 +101,23 @@ public class frmGardValues : DevExpress.XtraEditors.XtraForm
         }
         for (int i = 0; i < tbl.Rows.Count; i++)
         {
-            string value = tbl.Rows[i][0].ToString();
-            string value2 = tbl.Rows[i][1].ToString();
+            string productId = tbl.Rows[i][0].ToString();
+            string productName = tbl.Rows[i][1].ToString();
             // Convert.ToDecimal throws on a DBNull. Each stored value therefore has to be non-null
             // for every row, or the whole fill stops partway with the rows added so far still in
             // the grid.
-            decimal num = Convert.ToDecimal(tbl.Rows[i][2]);
-            decimal num2 = Convert.ToDecimal(tbl.Rows[i][3]);
-            decimal num3 = Convert.ToDecimal(tbl.Rows[i][4]);
-            decimal num4 = Convert.ToDecimal(tbl.Rows[i][5]);
-            decimal num5 = Convert.ToDecimal(tbl.Rows[i][6]);
-            decimal num6 = Convert.ToDecimal(tbl.Rows[i][7]);
-            decimal num7 = Convert.ToDecimal(tbl.Rows[i][8]);
-            decimal num8 = Convert.ToDecimal(tbl.Rows[i][9]);
+            decimal firstTerm = Convert.ToDecimal(tbl.Rows[i][2]);
+            decimal buy = Convert.ToDecimal(tbl.Rows[i][3]);
+            decimal sale = Convert.ToDecimal(tbl.Rows[i][4]);
+            decimal returnBuy = Convert.ToDecimal(tbl.Rows[i][5]);
+            decimal returnSale = Convert.ToDecimal(tbl.Rows[i][6]);
+            decimal fail = Convert.ToDecimal(tbl.Rows[i][7]);
+            decimal difference = Convert.ToDecimal(tbl.Rows[i][8]);
+            decimal current = Convert.ToDecimal(tbl.Rows[i][9]);
             // Column 10 holds the difference between the current-stock value (query column 9) and
             // the balance-difference value (query column 8). For example, 1500.00 - 1200.00 =
             // 300.00 shows as profit, and 900.00 - 1200.00 = -300.00 shows as loss.
-            decimal num9 = num8 - num7;
+            decimal profit = current - difference;
             dgvSearch.Rows.Add(1);
             // Setting ColumnCount to 11 keeps the grid at the eleven designer columns. Cells 0 to
             // 10 below rely on that count.
@@ -125,17 +125,17 @@ public class frmGardValues : DevExpress.XtraEditors.XtraForm
             // The new row is always the last one, because the grid does not allow user-added rows
             // and so has no trailing new-row placeholder.
             int index = dgvSearch.Rows.Count - 1;
-            dgvSearch.Rows[index].Cells[0].Value = value;
-            dgvSearch.Rows[index].Cells[1].Value = value2;
-            dgvSearch.Rows[index].Cells[2].Value = Math.Round(num, 2);
-            dgvSearch.Rows[index].Cells[3].Value = Math.Round(num2, 2);
-            dgvSearch.Rows[index].Cells[4].Value = Math.Round(num3, 2);
-            dgvSearch.Rows[index].Cells[5].Value = Math.Round(num4, 2);
-            dgvSearch.Rows[index].Cells[6].Value = Math.Round(num5, 2);
-            dgvSearch.Rows[index].Cells[7].Value = Math.Round(num6, 2);
-            dgvSearch.Rows[index].Cells[8].Value = Math.Round(num7, 2);
-            dgvSearch.Rows[index].Cells[9].Value = Math.Round(num8, 2);
-            dgvSearch.Rows[index].Cells[10].Value = Math.Round(num9, 2);
+            dgvSearch.Rows[index].Cells[0].Value = productId;
+            dgvSearch.Rows[index].Cells[1].Value = productName;
+            dgvSearch.Rows[index].Cells[2].Value = Math.Round(firstTerm, 2);
+            dgvSearch.Rows[index].Cells[3].Value = Math.Round(buy, 2);
+            dgvSearch.Rows[index].Cells[4].Value = Math.Round(sale, 2);
+            dgvSearch.Rows[index].Cells[5].Value = Math.Round(returnBuy, 2);
+            dgvSearch.Rows[index].Cells[6].Value = Math.Round(returnSale, 2);
+            dgvSearch.Rows[index].Cells[7].Value = Math.Round(fail, 2);
+            dgvSearch.Rows[index].Cells[8].Value = Math.Round(difference, 2);
+            dgvSearch.Rows[index].Cells[9].Value = Math.Round(current, 2);
+            dgvSearch.Rows[index].Cells[10].Value = Math.Round(profit, 2);
         }
     }
 
@@ -147,54 +147,54 @@ public class frmGardValues : DevExpress.XtraEditors.XtraForm
     {
         if (dgvSearch.Rows.Count >= 1)
         {
-            decimal num = 0m;
-            decimal num2 = 0m;
-            decimal num3 = 0m;
-            decimal num4 = 0m;
-            decimal num5 = 0m;
-            decimal num6 = 0m;
-            decimal num7 = 0m;
-            decimal num8 = 0m;
-            decimal num9 = 0m;
-            decimal num10 = 0m;
+            decimal itemCount = 0m;
+            decimal firstTerm = 0m;
+            decimal totalBuy = 0m;
+            decimal totalSale = 0m;
+            decimal returnBuy = 0m;
+            decimal returnSale = 0m;
+            decimal fail = 0m;
+            decimal difference = 0m;
+            decimal current = 0m;
+            decimal totalProfit = 0m;
             for (int i = 0; i < dgvSearch.Rows.Count; i++)
             {
                 // The item count is the number of grid rows. It is reassigned on every pass but
                 // ends up the same value.
-                num = dgvSearch.Rows.Count;
+                itemCount = dgvSearch.Rows.Count;
                 // Each cell is rounded to 2 places before it is added, so the footer equals the
                 // sum of the displayed numbers. For example, 1.25 + 2.50 gives 3.75.
-                num2 += Math.Round(Convert.ToDecimal(dgvSearch.Rows[i].Cells[2].Value), 2);
-                num3 += Math.Round(Convert.ToDecimal(dgvSearch.Rows[i].Cells[3].Value), 2);
-                num4 += Math.Round(Convert.ToDecimal(dgvSearch.Rows[i].Cells[4].Value), 2);
-                num5 += Math.Round(Convert.ToDecimal(dgvSearch.Rows[i].Cells[5].Value), 2);
-                num6 += Math.Round(Convert.ToDecimal(dgvSearch.Rows[i].Cells[6].Value), 2);
-                num7 += Math.Round(Convert.ToDecimal(dgvSearch.Rows[i].Cells[7].Value), 2);
-                num8 += Math.Round(Convert.ToDecimal(dgvSearch.Rows[i].Cells[8].Value), 2);
-                num9 += Math.Round(Convert.ToDecimal(dgvSearch.Rows[i].Cells[9].Value), 2);
-                num10 += Math.Round(Convert.ToDecimal(dgvSearch.Rows[i].Cells[10].Value), 2);
+                firstTerm += Math.Round(Convert.ToDecimal(dgvSearch.Rows[i].Cells[2].Value), 2);
+                totalBuy += Math.Round(Convert.ToDecimal(dgvSearch.Rows[i].Cells[3].Value), 2);
+                totalSale += Math.Round(Convert.ToDecimal(dgvSearch.Rows[i].Cells[4].Value), 2);
+                returnBuy += Math.Round(Convert.ToDecimal(dgvSearch.Rows[i].Cells[5].Value), 2);
+                returnSale += Math.Round(Convert.ToDecimal(dgvSearch.Rows[i].Cells[6].Value), 2);
+                fail += Math.Round(Convert.ToDecimal(dgvSearch.Rows[i].Cells[7].Value), 2);
+                difference += Math.Round(Convert.ToDecimal(dgvSearch.Rows[i].Cells[8].Value), 2);
+                current += Math.Round(Convert.ToDecimal(dgvSearch.Rows[i].Cells[9].Value), 2);
+                totalProfit += Math.Round(Convert.ToDecimal(dgvSearch.Rows[i].Cells[10].Value), 2);
             }
-            lblItemCount.Text = num.ToString();
-            lblFirstTerm.Text = num2.ToString();
-            lblTotalBuy.Text = num3.ToString();
-            lblTotalSale.Text = num4.ToString();
-            lblReturnBuy.Text = num5.ToString();
-            lblReturnSale.Text = num6.ToString();
-            lblFail.Text = num7.ToString();
-            lblDiffrence.Text = num8.ToString();
-            lblCurrent.Text = num9.ToString();
-            lblTotalProfit.Text = num10.ToString();
+            lblItemCount.Text = itemCount.ToString();
+            lblFirstTerm.Text = firstTerm.ToString();
+            lblTotalBuy.Text = totalBuy.ToString();
+            lblTotalSale.Text = totalSale.ToString();
+            lblReturnBuy.Text = returnBuy.ToString();
+            lblReturnSale.Text = returnSale.ToString();
+            lblFail.Text = fail.ToString();
+            lblDiffrence.Text = difference.ToString();
+            lblCurrent.Text = current.ToString();
+            lblTotalProfit.Text = totalProfit.ToString();
             // Negative totals show red and positive totals green. A zero total resets the colour
             // to black, so a colour left from an earlier search does not stay on the label.
-            if (num10 < 0m)
+            if (totalProfit < 0m)
             {
                 lblTotalProfit.ForeColor = Color.Red;
             }
-            else if (num10 > 0m)
+            else if (totalProfit > 0m)
             {
                 lblTotalProfit.ForeColor = Color.Green;
             }
-            else if (num10 == 0m)
+            else if (totalProfit == 0m)
             {
                 lblTotalProfit.ForeColor = Color.Black;
             }
