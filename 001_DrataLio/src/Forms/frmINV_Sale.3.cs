@@ -37,25 +37,25 @@ namespace DrataLio.Forms
 				switch (radioButton.Name)
 				{
 				case "rb_Normal":
-					((Control)SaleTypeID).Text = "1";
+					SaleTypeID.Text = "1";
 					Properties.Settings.Default.isSaleGomla = false;
 					Properties.Settings.Default.isNoProfit = false;
 					Properties.Settings.Default.IsOnline = false;
 					break;
 				case "rb_Gomla":
-					((Control)SaleTypeID).Text = "2";
+					SaleTypeID.Text = "2";
 					Properties.Settings.Default.isSaleGomla = true;
 					Properties.Settings.Default.isNoProfit = false;
 					Properties.Settings.Default.IsOnline = false;
 					break;
 				case "rb_NoProfit":
-					((Control)SaleTypeID).Text = "3";
+					SaleTypeID.Text = "3";
 					Properties.Settings.Default.isSaleGomla = false;
 					Properties.Settings.Default.isNoProfit = true;
 					Properties.Settings.Default.IsOnline = false;
 					break;
 				case "rb_Online":
-					((Control)SaleTypeID).Text = "4";
+					SaleTypeID.Text = "4";
 					Properties.Settings.Default.isSaleGomla = false;
 					Properties.Settings.Default.isNoProfit = false;
 					Properties.Settings.Default.IsOnline = true;
@@ -83,16 +83,16 @@ namespace DrataLio.Forms
 				{
 					// All three cells must hold values before the total is recomputed. A new row
 					// without them is skipped instead of raising a conversion error.
-					if (((ColumnView)DGV_INV).GetFocusedRowCellValue("Qty") != null && ((ColumnView)DGV_INV).GetFocusedRowCellValue("Price") != null && ((ColumnView)DGV_INV).GetFocusedRowCellValue("Discount") != null)
+					if (DGV_INV.GetFocusedRowCellValue("Qty") != null && DGV_INV.GetFocusedRowCellValue("Price") != null && DGV_INV.GetFocusedRowCellValue("Discount") != null)
 					{
-						decimal num = Convert.ToDecimal(((ColumnView)DGV_INV).GetFocusedRowCellValue("Qty"));
-						decimal num2 = Convert.ToDecimal(((ColumnView)DGV_INV).GetFocusedRowCellValue("Price"));
-						decimal num3 = Convert.ToDecimal(((ColumnView)DGV_INV).GetFocusedRowCellValue("Discount"));
+						decimal qty = Convert.ToDecimal(DGV_INV.GetFocusedRowCellValue("Qty"));
+						decimal price = Convert.ToDecimal(DGV_INV.GetFocusedRowCellValue("Price"));
+						decimal discount = Convert.ToDecimal(DGV_INV.GetFocusedRowCellValue("Discount"));
 						// The row total is quantity times price minus the row's discount amount,
 						// not a percentage, rounded to 2 places. For example, 3 × 4.99 − 0.50
 						// gives 14.47.
-						decimal value = Math.Round(num * num2 - num3, 2);
-						((ColumnView)DGV_INV).SetFocusedRowCellValue("Total", value);
+						decimal total = Math.Round(qty * price - discount, 2);
+						DGV_INV.SetFocusedRowCellValue("Total", total);
 						UpdateTotal();
 					}
 				}
@@ -109,7 +109,7 @@ namespace DrataLio.Forms
 		{
 			try
 			{
-				object focusedRowCellValue = ((ColumnView)DGV_INV).GetFocusedRowCellValue("ProdID");
+				object focusedRowCellValue = DGV_INV.GetFocusedRowCellValue("ProdID");
 				if (focusedRowCellValue == null)
 				{
 					return;
@@ -118,17 +118,17 @@ namespace DrataLio.Forms
 				// The unit list is reloaded for the focused row's product each time an editor
 				// opens, so the unit dropdown always lists that product's units.
 				AddUnits(prodID);
-				string fieldName = ((ColumnView)DGV_INV).FocusedColumn.FieldName;
+				string fieldName = DGV_INV.FocusedColumn.FieldName;
 				if (fieldName == "Qty" || fieldName == "Price" || fieldName == "Discount")
 				{
-					if (((BaseView)DGV_INV).ActiveEditor is SpinEdit editor)
+					if (DGV_INV.ActiveEditor is SpinEdit editor)
 					{
-						((Control)editor).BeginInvoke(new Action(delegate
+						editor.BeginInvoke(new Action(delegate
 						{
-							((BaseEdit)editor).SelectAll();
+							editor.SelectAll();
 						}));
-						((Control)editor).MouseUp -= new MouseEventHandler(Editor_Click);
-						((Control)editor).MouseUp += new MouseEventHandler(Editor_Click);
+						editor.MouseUp -= new MouseEventHandler(Editor_Click);
+						editor.MouseUp += new MouseEventHandler(Editor_Click);
 					}
 				}
 			}
@@ -143,9 +143,9 @@ namespace DrataLio.Forms
 		{
 			if (sender is SpinEdit editor)
 			{
-				((Control)editor).BeginInvoke(new Action(delegate
+				editor.BeginInvoke(new Action(delegate
 				{
-					((BaseEdit)editor).SelectAll();
+					editor.SelectAll();
 				}));
 			}
 		}
@@ -168,55 +168,55 @@ namespace DrataLio.Forms
 		{
 			try
 			{
-				if (((ColumnView)DGV_INV).FocusedRowHandle < 0)
+				if (DGV_INV.FocusedRowHandle < 0)
 				{
 					return;
 				}
 				if (sender is ComboBoxEdit comboBoxEdit)
 				{
 					string txtUnit = comboBoxEdit.EditValue?.ToString();
-					object focusedRowCellValue = ((ColumnView)DGV_INV).GetFocusedRowCellValue("Qty");
-					object focusedRowCellValue2 = ((ColumnView)DGV_INV).GetFocusedRowCellValue("ProdID");
-					if (!string.IsNullOrWhiteSpace(txtUnit) && focusedRowCellValue != null && focusedRowCellValue2 != null)
+					object qtyCellValue = DGV_INV.GetFocusedRowCellValue("Qty");
+					object prodIdCellValue = DGV_INV.GetFocusedRowCellValue("ProdID");
+					if (!string.IsNullOrWhiteSpace(txtUnit) && qtyCellValue != null && prodIdCellValue != null)
 					{
-						int pID = Convert.ToInt32(focusedRowCellValue2);
-						int num = clsFillData.SafeInt(((Control)TextID).Text);
-						decimal txtQty = clsFillData.SafeDecimal(focusedRowCellValue);
+						int pID = Convert.ToInt32(prodIdCellValue);
+						int invoiceId = clsFillData.SafeInt(TextID.Text);
+						decimal txtQty = clsFillData.SafeDecimal(qtyCellValue);
 						// When an existing invoice is being edited, the quantity already held by
 						// that invoice is added back to stock, because saving will replace it. For
 						// example, 8 in stock plus 2 on this invoice allows up to 10.
-						decimal d = (IsEditInv() ? clsFillData.GetProdQtyFromOrder(num, pID) : 0m);
-						decimal num2 = clsFillData.GetProdQty(pID) + d;
+						decimal invoiceQty = (IsEditInv() ? clsFillData.GetProdQtyFromOrder(invoiceId, pID) : 0m);
+						decimal availableQty = clsFillData.GetProdQty(pID) + invoiceQty;
 						// The requested quantity is converted to the smallest unit before the
 						// comparison, since the stock figure is held in that unit. A larger unit
 						// can therefore exceed stock even when the typed number looks small.
 						decimal prodSmallUnitQty = clsFillData.GetProdSmallUnitQty(pID, txtUnit, txtQty);
-						if (prodSmallUnitQty > num2)
+						if (prodSmallUnitQty > availableQty)
 						{
 							alert.goAlert("لا يوجد كمية كافية من هذا الصنف", "تحذير", frmAlertNotifications.enmType.warning);
-							((ColumnView)DGV_INV).SetFocusedRowCellValue("ProdUnit", comboBoxEdit.OldEditValue);
+							DGV_INV.SetFocusedRowCellValue("ProdUnit", comboBoxEdit.OldEditValue);
 							SoundHelper.BEEP(SoundHelper.BeepType.Error);
 							return;
 						}
-						int txtPriceType = clsFillData.SafeInt(((Control)SaleTypeID).Text);
+						int txtPriceType = clsFillData.SafeInt(SaleTypeID.Text);
 						decimal prodPriceByUnit = clsFillData.GetPriceByUnit(pID, txtUnit, txtPriceType);
-						decimal d2 = clsFillData.SafeDecimal(((Control)CurrFac).Text);
+						decimal currFactor = clsFillData.SafeDecimal(CurrFac.Text);
 						// A missing or non-positive currency factor is treated as 1, so prices
 						// stay in the base currency rather than becoming zero or negative.
-						if (d2 <= 0m)
+						if (currFactor <= 0m)
 						{
-							d2 = 1m;
+							currFactor = 1m;
 						}
 						// The unit price is converted into the selected currency and rounded to 2
 						// places. For example, 12.5 at a factor of 3.75 gives 46.88.
-						decimal value = Math.Round(prodPriceByUnit * d2, 2);
-						decimal d3 = clsFillData.SafeDecimal(((ColumnView)DGV_INV).GetFocusedRowCellValue("Discount"));
+						decimal price = Math.Round(prodPriceByUnit * currFactor, 2);
+						decimal discount = clsFillData.SafeDecimal(DGV_INV.GetFocusedRowCellValue("Discount"));
 						// The line total is price times quantity minus the row's fixed discount
 						// amount. For example, 46.88 × 2 − 3 gives 90.76.
-						decimal value2 = Math.Round(value * txtQty - d3, 2);
-						((ColumnView)DGV_INV).SetFocusedRowCellValue("ProdUnit", txtUnit);
-						((ColumnView)DGV_INV).SetFocusedRowCellValue("Price", value);
-						((ColumnView)DGV_INV).SetFocusedRowCellValue("Total", value2);
+						decimal total = Math.Round(price * txtQty - discount, 2);
+						DGV_INV.SetFocusedRowCellValue("ProdUnit", txtUnit);
+						DGV_INV.SetFocusedRowCellValue("Price", price);
+						DGV_INV.SetFocusedRowCellValue("Total", total);
 						return;
 					}
 				}
@@ -232,40 +232,40 @@ namespace DrataLio.Forms
 		{
 			try
 			{
-				if (((ColumnView)DGV_INV).FocusedRowHandle < 0)
+				if (DGV_INV.FocusedRowHandle < 0)
 				{
 					return;
 				}
-				decimal num = Convert.ToDecimal(e.NewValue);
-				string txtUnit = Convert.ToString(((ColumnView)DGV_INV).GetFocusedRowCellValue("ProdUnit"));
-				object focusedRowCellValue = ((ColumnView)DGV_INV).GetFocusedRowCellValue("ProdID");
+				decimal newQty = Convert.ToDecimal(e.NewValue);
+				string txtUnit = Convert.ToString(DGV_INV.GetFocusedRowCellValue("ProdUnit"));
+				object focusedRowCellValue = DGV_INV.GetFocusedRowCellValue("ProdID");
 				if (string.IsNullOrWhiteSpace(txtUnit) || focusedRowCellValue == null)
 				{
 					return;
 				}
 				int prodID = Convert.ToInt32(focusedRowCellValue);
-				int num2 = Convert.ToInt32(((Control)TextID).Text);
+				int invoiceId = Convert.ToInt32(TextID.Text);
 				// This uses the same stock allowance as the unit change: stock on hand plus, when
 				// editing, the quantity this invoice already holds.
-				decimal d = (IsEditInv() ? clsFillData.GetProdQtyFromOrder(num2, prodID) : 0m);
-				decimal num3 = clsFillData.GetProdQty(prodID) + d;
-				((SpinEdit)sender).Properties.MaxValue = num3;
-				if (clsFillData.GetProdSmallUnitQty(prodID, txtUnit, num) > num3)
+				decimal invoiceQty = (IsEditInv() ? clsFillData.GetProdQtyFromOrder(invoiceId, prodID) : 0m);
+				decimal availableQty = clsFillData.GetProdQty(prodID) + invoiceQty;
+				((SpinEdit)sender).Properties.MaxValue = availableQty;
+				if (clsFillData.GetProdSmallUnitQty(prodID, txtUnit, newQty) > availableQty)
 				{
 					alert.goAlert("لا يوجد كمية كافية من هذا الصنف", "تحذير", frmAlertNotifications.enmType.warning);
 					// Cancelling the change keeps the editor at its old value. The cell is also
 					// reset so the grid row matches.
 					e.Cancel = true;
-					((ColumnView)DGV_INV).SetFocusedRowCellValue("Qty", e.OldValue);
+					DGV_INV.SetFocusedRowCellValue("Qty", e.OldValue);
 					SoundHelper.BEEP(SoundHelper.BeepType.Error);
 					return;
 				}
-				decimal num4 = Convert.ToDecimal(((ColumnView)DGV_INV).GetFocusedRowCellValue("Price"));
-				decimal d2 = Convert.ToDecimal(((ColumnView)DGV_INV).GetFocusedRowCellValue("Discount"));
+				decimal price = Convert.ToDecimal(DGV_INV.GetFocusedRowCellValue("Price"));
+				decimal discount = Convert.ToDecimal(DGV_INV.GetFocusedRowCellValue("Discount"));
 				// This mirrors the formula in DGV_INV_CellValueChanged, but uses the incoming
 				// value because the cell has not been updated yet.
-				decimal value = Math.Round(num4 * num - d2, 2);
-				((ColumnView)DGV_INV).SetFocusedRowCellValue("Total", value);
+				decimal total = Math.Round(price * newQty - discount, 2);
+				DGV_INV.SetFocusedRowCellValue("Total", total);
 				SoundHelper.BEEP(SoundHelper.BeepType.Increase);
 			}
 			catch (Exception ex)
@@ -298,10 +298,10 @@ namespace DrataLio.Forms
 		{
 			try
 			{
-				string text = cbxCustomer.Text?.Trim();
+				string customerName = cbxCustomer.Text?.Trim();
 				// Switching to credit while the customer is still the cash entry opens the
 				// customer list, so a named customer can be picked.
-				if (tglSaleType.IsOn && text.Equals("CASH", StringComparison.OrdinalIgnoreCase))
+				if (tglSaleType.IsOn && customerName.Equals("CASH", StringComparison.OrdinalIgnoreCase))
 				{
 					cbxCustomer.DroppedDown = true;
 				}
@@ -317,24 +317,24 @@ namespace DrataLio.Forms
 		{
 			try
 			{
-				string text = cbxCustomer.Text?.Trim();
+				string customerName = cbxCustomer.Text?.Trim();
 				bool cusifDebtStatus = clsFillData.GetCusifDebtStatus();
-				bool flag = text.Equals("CASH", StringComparison.OrdinalIgnoreCase);
+				bool isCash = customerName.Equals("CASH", StringComparison.OrdinalIgnoreCase);
 				// When the debt setting is on, any named customer forces credit, and the cash
 				// customer forces cash. When it is off, only the cash customer is forced back to
 				// cash; otherwise the toggle is left as the user set it.
-				if (cusifDebtStatus && !flag)
+				if (cusifDebtStatus && !isCash)
 				{
 					tglSaleType.IsOn = true;
 				}
-				else if (cusifDebtStatus && flag)
+				else if (cusifDebtStatus && isCash)
 				{
 					if (tglSaleType.IsOn)
 					{
 						tglSaleType.IsOn = false;
 					}
 				}
-				else if (!cusifDebtStatus && flag && tglSaleType.IsOn)
+				else if (!cusifDebtStatus && isCash && tglSaleType.IsOn)
 				{
 					tglSaleType.IsOn = false;
 				}
@@ -351,15 +351,15 @@ namespace DrataLio.Forms
 		{
 			try
 			{
-				string text = cbxCurrency.Text?.Trim();
-				if (!string.IsNullOrEmpty(text))
+				string currencyName = cbxCurrency.Text?.Trim();
+				if (!string.IsNullOrEmpty(currencyName))
 				{
 					// The grid format changes before the factor is read, and the factor is set
 					// before the second-currency totals and the product search are refreshed,
 					// because those rely on it.
 					ChangeGridFormat();
-					((Control)LC1).Text = text;
-					((BaseEdit)CurrFac).EditValue = clsFillData.GetCurrFactByCName(text);
+					LC1.Text = currencyName;
+					CurrFac.EditValue = clsFillData.GetCurrFactByCName(currencyName);
 				clsFillData.Set2ndCurrCalc(TxtCurr2, lblTotalBill2nd, lblTotalBill, LC1);
 				fillSearchProd();
 				}
@@ -398,10 +398,10 @@ namespace DrataLio.Forms
 		{
 			try
 			{
-				string text = ((Control)sl_Product).Text?.Trim();
-				object editValue = ((BaseEdit)sl_Product).EditValue;
+				string productName = sl_Product.Text?.Trim();
+				object editValue = sl_Product.EditValue;
 				// The selector's null text counts as no selection, as well as an empty value.
-				if (string.IsNullOrEmpty(text) || editValue == null || editValue.ToString() == ((RepositoryItem)sl_Product.Properties).NullText)
+				if (string.IsNullOrEmpty(productName) || editValue == null || editValue.ToString() == sl_Product.Properties.NullText)
 				{
 					alert.goAlert("عليك اختيار صنف أولاً", "تحذير", frmAlertNotifications.enmType.info);
 					return;
@@ -423,11 +423,11 @@ namespace DrataLio.Forms
 			{
 				if (XtraMessageBox.Show("هل أنت متأكد من حذف السجل الحالي؟", "حذف السجلات", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
 				{
-					((ColumnView)DGV_INV).DeleteSelectedRows();
+					DGV_INV.DeleteSelectedRows();
 					CheckDGVCount();
 					UpdateTotal();
 					txtBarcode.Clear();
-					((Control)txtBarcode).Focus();
+					txtBarcode.Focus();
 					SoundHelper.BEEP(SoundHelper.BeepType.RefreshItems);
 				}
 			}
@@ -442,7 +442,7 @@ namespace DrataLio.Forms
 		{
 			try
 			{
-				((Control)btnAddProduct)?.Focus();
+				btnAddProduct?.Focus();
 			}
 			catch (Exception ex)
 			{
@@ -456,7 +456,7 @@ namespace DrataLio.Forms
 		{
 			try
 			{
-				((Control)btnAddProduct)?.Focus();
+				btnAddProduct?.Focus();
 			}
 			catch (Exception ex)
 			{
@@ -471,9 +471,9 @@ namespace DrataLio.Forms
 			try
 			{
 				// Shift+Enter adds the selected product. A plain Enter is left to the barcode box.
-				if ((Control.ModifierKeys & Keys.Shift) == Keys.Shift && e.KeyChar == '\r' && ((BaseView)DGV_INV).RowCount > 0)
+				if ((Control.ModifierKeys & Keys.Shift) == Keys.Shift && e.KeyChar == '\r' && DGV_INV.RowCount > 0)
 				{
-					((BaseButton)btnAddProduct).PerformClick();
+					btnAddProduct.PerformClick();
 				}
 			}
 			catch (Exception ex)
@@ -494,17 +494,17 @@ namespace DrataLio.Forms
 				{
 					return;
 				}
-				string text = ((Control)txtBarcode).Text?.Trim();
-				string text2 = cbxStores.Text?.Trim();
-				string text3 = cbxCurrency.Text?.Trim();
-				if (string.IsNullOrEmpty(text))
+				string barcode = txtBarcode.Text?.Trim();
+				string storeName = cbxStores.Text?.Trim();
+				string currencyName = cbxCurrency.Text?.Trim();
+				if (string.IsNullOrEmpty(barcode))
 				{
 					alert.goAlert("من فضلك ادخل باركود صحيح", "تحذير", frmAlertNotifications.enmType.warning);
 					txtBarcode.Clear();
-					((Control)txtBarcode).Focus();
+					txtBarcode.Focus();
 					return;
 				}
-				if (cbxStores.Items.Count == 0 || string.IsNullOrEmpty(text2))
+				if (cbxStores.Items.Count == 0 || string.IsNullOrEmpty(storeName))
 				{
 					alert.goAlert("من فضلك ادخل مخزن أولاً", "تحذير", frmAlertNotifications.enmType.warning);
 					txtBarcode.Clear();
@@ -512,7 +512,7 @@ namespace DrataLio.Forms
 					cbxStores.DroppedDown = true;
 					return;
 				}
-				if (string.IsNullOrEmpty(text3))
+				if (string.IsNullOrEmpty(currencyName))
 				{
 					alert.goAlert("من فضلك اختر عملة أولاً", "تحذير .. بيانات غير مكتملة", frmAlertNotifications.enmType.warning);
 					txtBarcode.Clear();
@@ -520,22 +520,22 @@ namespace DrataLio.Forms
 					cbxCurrency.DroppedDown = true;
 					return;
 				}
-				Dictionary<string, object> dictionary = new Dictionary<string, object> { { "@Barcode", text } };
+				Dictionary<string, object> dictionary = new Dictionary<string, object> { { "@Barcode", barcode } };
 				string sQLString = "SELECT Prod_ID FROM Products WHERE Prod_Barcode = @Barcode";
 				// The barcode is passed as a parameter. If several products share a barcode, only
 				// the first row returned is used.
 				DataTable dataTable = db.readDataV2(sQLString, dictionary);
 				if (dataTable.Rows.Count > 0)
 				{
-					int num = Convert.ToInt32(dataTable.Rows[0]["Prod_ID"]);
-					((BaseEdit)sl_Product).EditValue = num;
-					AddProd2Grid(num);
+					int prodID = Convert.ToInt32(dataTable.Rows[0]["Prod_ID"]);
+					sl_Product.EditValue = prodID;
+					AddProd2Grid(prodID);
 				}
 				else
 				{
 					alert.goAlert("من فضلك ادخل باركود صحيح", "تحذير", frmAlertNotifications.enmType.warning);
 					txtBarcode.Clear();
-					((Control)txtBarcode).Focus();
+					txtBarcode.Focus();
 				}
 			}
 			catch (Exception ex)
@@ -565,23 +565,23 @@ namespace DrataLio.Forms
 				ApplyINVDiscount();
 				// The discount percent comes from settings after ApplyINVDiscount runs, so that
 				// call is expected to set or confirm it. The order of these two lines matters.
-				decimal num = Properties.Settings.Default.DiscountPercent;
-				if (((BaseView)DGV_INV).DataRowCount > 0)
+				decimal discountPercent = Properties.Settings.Default.DiscountPercent;
+				if (DGV_INV.DataRowCount > 0)
 				{
-					for (int i = 0; i < ((BaseView)DGV_INV).DataRowCount; i++)
+					for (int i = 0; i < DGV_INV.DataRowCount; i++)
 					{
-						decimal num2 = Convert.ToDecimal(((ColumnView)DGV_INV).GetRowCellValue(i, "Qty"));
-						decimal num3 = Convert.ToDecimal(((ColumnView)DGV_INV).GetRowCellValue(i, "Price"));
+						decimal qty = Convert.ToDecimal(DGV_INV.GetRowCellValue(i, "Qty"));
+						decimal price = Convert.ToDecimal(DGV_INV.GetRowCellValue(i, "Price"));
 						// The discount is a percentage of the row's current Total, which already
 						// has any earlier row discount taken off. For example, a Total of 20 at 5%
 						// gives 1.00.
-						decimal value = Math.Round(Convert.ToDecimal(((ColumnView)DGV_INV).GetRowCellValue(i, "Total")) * (num / 100m), 2);
+						decimal discount = Math.Round(Convert.ToDecimal(DGV_INV.GetRowCellValue(i, "Total")) * (discountPercent / 100m), 2);
 						// The new Total starts again from quantity times price, so the new
 						// discount replaces the old one rather than adding to it. Continuing the
 						// example, 2 × 10 − 1.00 gives 19.00.
-						decimal value2 = Math.Round(num2 * num3 - value, 2);
-						((ColumnView)DGV_INV).SetRowCellValue(i, "Discount", value);
-						((ColumnView)DGV_INV).SetRowCellValue(i, "Total", value2);
+						decimal total = Math.Round(qty * price - discount, 2);
+						DGV_INV.SetRowCellValue(i, "Discount", discount);
+						DGV_INV.SetRowCellValue(i, "Total", total);
 					}
 				}
 				UpdateTotal();
@@ -676,10 +676,10 @@ namespace DrataLio.Forms
 					// empty space are ignored.
 					if (gridHitInfo.InRow || gridHitInfo.InRowCell)
 					{
-						object rowCellValue = ((ColumnView)gridView).GetRowCellValue(gridHitInfo.RowHandle, "ProdID");
+						object rowCellValue = gridView.GetRowCellValue(gridHitInfo.RowHandle, "ProdID");
 						if (rowCellValue != null)
 						{
-							((BaseEdit)sl_Product).EditValue = Convert.ToInt32(rowCellValue);
+							sl_Product.EditValue = Convert.ToInt32(rowCellValue);
 						}
 					}
 				}
@@ -698,17 +698,17 @@ namespace DrataLio.Forms
 				switch (e.KeyCode)
 				{
 				case Keys.F1:
-					((Control)txtBarcode).Focus();
-					((BaseEdit)txtBarcode).SelectAll();
+					txtBarcode.Focus();
+					txtBarcode.SelectAll();
 					SoundHelper.BEEP(SoundHelper.BeepType.FocusBarcode);
 					break;
 				case Keys.F2:
 					btnAddProduct_Click(null, null);
 					break;
 				case Keys.F5:
-					((RepositoryItemLookUpEditBase)sl_Product.Properties).DataSource = null;
+					sl_Product.Properties.DataSource = null;
 					fillSearchProd();
-					((PopupBaseEdit)sl_Product).ShowPopup();
+					sl_Product.ShowPopup();
 					SoundHelper.BEEP(SoundHelper.BeepType.RefreshItems);
 					alert.goAlert("تم تحديث قائمة المنتجات بنجاح", "تحديث قائمة المنتجات", frmAlertNotifications.enmType.info);
 					break;
