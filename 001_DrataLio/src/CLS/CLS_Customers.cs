@@ -215,9 +215,9 @@ namespace DrataLio.CLS
 
             if (isDateRange && toDate.HasValue)
             {
-                // Moves the To date to one tick before the next midnight, so BETWEEN includes the
-                // whole last day.
-                td = toDate.Value.Date.AddDays(1).AddTicks(-1);
+                // Moves the To date to the last SQL datetime value before the next midnight
+                // (3 ms earlier), so BETWEEN includes the whole last day.
+                td = toDate.Value.Date.AddDays(1).AddMilliseconds(-3);
             }
 
             // Try stored procedure first (preferred)

@@ -30,9 +30,10 @@ namespace DrataLio.Forms.Customers
         /// </summary>
         public void SetupDateRange(string customerName, DateTime fromDate, DateTime toDate)
         {
-            // Extends the end date to its last tick, so a range ending on day D includes every
-            // transaction stamped at any time on D rather than only those at midnight.
-            DateTime toDateInclusive = toDate.Date.AddDays(1).AddTicks(-1);
+            // Extends the end date to the last SQL datetime value of its day (3 ms before
+            // midnight), so a range ending on day D includes every transaction stamped at any
+            // time on D rather than only those at midnight.
+            DateTime toDateInclusive = toDate.Date.AddDays(1).AddMilliseconds(-3);
             ConfigureReport(customerName, "DATERANGE", fromDate.Date, toDateInclusive);
         }
 

@@ -250,9 +250,9 @@ namespace DrataLio.Forms.Others
             try
             {
                 DateTime from = dtpFrom.DateTime.Date;
-                // The end date is stretched to the last tick of its day so that orders timed later
-                // that day are included. A To of the 31st becomes 23:59:59.9999999 on the 31st.
-                DateTime to = dtpTo.DateTime.Date.AddDays(1).AddTicks(-1);
+                // The end date is stretched to the last SQL datetime value of its day so that orders
+                // timed later that day are included. A To of the 31st becomes 23:59:59.997 on the 31st.
+                DateTime to = dtpTo.DateTime.Date.AddDays(1).AddMilliseconds(-3);
                 string userName = sleUsers.Text?.Trim();
                 // The "all" row has User_ID 0 and the text shown as "الكل". Either one, or an
                 // empty box, sends DBNull so the stored procedure is not filtered by cashier. The

@@ -223,10 +223,10 @@ namespace DrataLio.Forms.Others
             try
             {
                 DateTime dateFrom = dtpFrom.DateTime.Date;
-                // Extends the end date to its last tick, so an order at any time on the chosen
-                // last day is included. For example, a last day picked at any hour becomes that
-                // day at 23:59:59.9999999.
-                DateTime dateTo = dtpTo.DateTime.Date.AddDays(1).AddTicks(-1); // till end of day
+                // Extends the end date to the last SQL datetime value of its day (3 ms before
+                // midnight), so an order at any time on the chosen last day is included. For
+                // example, a last day picked at any hour becomes that day at 23:59:59.997.
+                DateTime dateTo = dtpTo.DateTime.Date.AddDays(1).AddMilliseconds(-3); // till end of day
                 string userName = sleUsers.Text?.Trim();
                 
                 // The "all" entry has User_ID 0. Any of these checks sends DBNull, and then the

@@ -28,10 +28,10 @@ namespace DrataLio.Forms.Suppliers
 
         public void SetupDateRange(string supplierName, DateTime fromDate, DateTime toDate)
         {
-            // The end date is pushed to the last tick of its day so the whole day is included. For
-            // example, a toDate of 2/10 becomes 2/10 23:59:59.9999999, and the start stays at 2/1
-            // 00:00.
-            ConfigureReport(supplierName, "DATERANGE", fromDate.Date, toDate.Date.AddDays(1).AddTicks(-1));
+            // The end date is pushed to the last SQL datetime value of its day so the whole day is
+            // included. For example, a toDate of 2/10 becomes 2/10 23:59:59.997, and the start
+            // stays at 2/1 00:00.
+            ConfigureReport(supplierName, "DATERANGE", fromDate.Date, toDate.Date.AddDays(1).AddMilliseconds(-3));
         }
 
         /// <summary>
