@@ -23,9 +23,9 @@ namespace DrataLio.CLS
             {
                 if (source is TextBox tb)
                 {
-                    // The flag and the text check both clear the prompt; if the user actually
-                    // typed the prompt text, it is cleared on focus too.
-                    if (isWatermarkActive || tb.Text == prompt)
+                    // The prompt is cleared only while the flag is set and the box still shows
+                    // the prompt text.
+                    if (isWatermarkActive && tb.Text == prompt)
                     {
                         isWatermarkActive = false;
                         tb.Text = string.Empty;
