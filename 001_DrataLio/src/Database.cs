@@ -136,8 +136,8 @@ namespace DrataLio
         }
         /// <summary>
         /// With externalTransaction the command runs on that transaction's connection. The using
-        /// block still disposes that connection when it ends, so the caller's transaction cannot be
-        /// used afterwards.
+        /// block disposes only a connection created here, so the caller's transaction stays usable
+        /// afterwards.
         /// </summary>
         public DataTable readDataV2(string txtCommand, Dictionary<string, object> parameters = null, bool isStoredProcedure = false, SqlTransaction externalTransaction = null)
         {
@@ -147,7 +147,8 @@ namespace DrataLio
             {
                 // When no transaction is passed, a new connection is opened per call and disposed
                 // by the using block.
-                using (SqlConnection conn = externalTransaction?.Connection ?? new SqlConnection(getConnectionString()))
+                SqlConnection conn = externalTransaction?.Connection ?? new SqlConnection(getConnectionString());
+                using (externalTransaction == null ? conn : null)
                 {
                     if (conn.State != ConnectionState.Open)
                         conn.Open();
@@ -170,8 +171,8 @@ namespace DrataLio
                         }
                     }
 
-                    // The explicit close is skipped for an external transaction, but the enclosing
-                    // using disposes the connection either way.
+                    // The explicit close is skipped for an external transaction, and the enclosing
+                    // using disposes only a connection created here.
                     if (externalTransaction == null) conn.Close();
                 }
             }
@@ -322,7 +323,7 @@ namespace DrataLio
 
         /// <summary>
         /// Static variant: always uses its own connection and no transaction. Null values are
-        /// passed without DBNull conversion, and any failure shows a message box and returns null
+        /// sent as DBNull, and any failure shows a message box and returns null
         /// instead of throwing.
         /// </summary>
         public static async Task<DataTable> GetDataAsyncV2(string commandText, Dictionary<string, object> parameters = null, bool isStoredProcedure = false)
@@ -342,7 +343,7 @@ namespace DrataLio
                         {
                             foreach (var param in parameters)
                             {
-                                command.Parameters.AddWithValue(param.Key, param.Value);
+                                command.Parameters.AddWithValue(param.Key, param.Value ?? DBNull.Value);
                             }
                         }
 
