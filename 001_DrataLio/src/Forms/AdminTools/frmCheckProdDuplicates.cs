@@ -841,6 +841,7 @@ namespace DrataLio.Forms.AdminTools
                 }
 
                 var candidatesToDelete = new List<CLS_CheckProdDuplicates>();
+                var masterTargets = new List<(CLS_CheckProdDuplicates Master, int Count)>();
                 // LINQ GroupBy puts every row with a null key into one group, so those rows are
                 // treated as one duplicate group here. They are sent to the procedure with an
                 // empty key.
@@ -863,6 +864,8 @@ namespace DrataLio.Forms.AdminTools
                         // quantity is neither > 0 nor == 0.
                         var emptyDupes = duplicatesInGroup.Where(p => p.Prod_ID != master.Prod_ID && p.SalesCount == 0 && p.PurchaseCount == 0 && p.Prod_Qty == 0 && p.TotalStoreStock == 0);
                         candidatesToDelete.AddRange(emptyDupes);
+                        int emptyCount = emptyDupes.Count();
+                        if (emptyCount > 0) masterTargets.Add((master, emptyCount));
                     }
                 }
 
@@ -893,23 +896,22 @@ namespace DrataLio.Forms.AdminTools
 
                 await Task.Run(() =>
                 {
-                    // Each duplicate gets its own call, and @TargetProd_ID is the duplicate
-                    // itself. The per-group actions pass the row being kept instead. A call that
-                    // returns false is not counted and the loop goes on. An exception ends the
-                    // loop and skips the counter update below.
-                    foreach (var dupe in candidatesToDelete)
+                    // Each group gets one call, and @TargetProd_ID is the group's kept row, as in
+                    // the per-group actions. A call that returns false is not counted and the
+                    // loop goes on. An exception ends the loop and skips the counter update below.
+                    foreach (var target in masterTargets)
                     {
                         var parameters = new Dictionary<string, object>
                         {
-                            { "@TargetProd_ID", dupe.Prod_ID },
-                            { "@DuplicateGroupKey", dupe.DuplicateGroupKey ?? string.Empty },
+                            { "@TargetProd_ID", target.Master.Prod_ID },
+                            { "@DuplicateGroupKey", target.Master.DuplicateGroupKey ?? string.Empty },
                             { "@FilterField", rgFilterType.EditValue?.ToString() ?? "Prod_Name" },
                             { "@MergeMode", "DELETE_EMPTY" },
                             { "@UserName", currentUserName }
                         };
 
                         bool success = _db.excuteDataV2("sp_MergeDuplicateProducts", parameters, true);
-                        if (success) deletedCount++;
+                        if (success) deletedCount += target.Count;
                     }
                 });
 
