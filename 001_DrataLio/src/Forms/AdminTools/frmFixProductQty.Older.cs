@@ -392,7 +392,7 @@ namespace DrataLio.Forms.AdminTools
 
             // A store change reloads only in these modes. In the others the grid keeps the
             // previous store's rows until the next refresh or mode change.
-            if (chkDiffPriceQty.Checked || chkErrorQty.Checked || chkAll.Checked)
+            if (chkDiffPriceQty.Checked || chkErrorQty.Checked || chkAll.Checked || chkNegative.Checked || chkZero.Checked)
             {
                 await FillGRDAsync();
             }
@@ -680,24 +680,52 @@ namespace DrataLio.Forms.AdminTools
                     string updateUnitQuery = @"
                         UPDATE dbo.Products 
                         SET Sale_Price = Sale_PriceByTax, 
-                            Sale_PriceByTax = Sale_PriceByTax;
+                            Sale_PriceByTax = Sale_PriceByTax
+                        WHERE Prod_ID = {0};
 
                         UPDATE pu
                         SET pu.UnitSale_Price = p.Sale_PriceByTax,
                             pu.TotalSale_Price = p.Sale_PriceByTax
                         FROM dbo.Product_Unit pu
-                        INNER JOIN dbo.Products p ON pu.Prod_ID = p.Prod_ID;
+                        INNER JOIN dbo.Products p ON pu.Prod_ID = p.Prod_ID
+                        WHERE pu.Prod_ID = {0} AND pu.Unit_Name = {1};
 
                         INSERT INTO dbo.FixQtyLog (Prod_ID, Prod_Name, OldQty, NewQty, UserName, CaseType)
                         SELECT Prod_ID, Prod_Name, 0, 0, @UserName, 'DiffPrice'
-                        FROM dbo.Products;";
+                        FROM dbo.Products
+                        WHERE Prod_ID = {0};";
 
+                    string diffUser = SessionManager.UserName ?? "Admin";
                     var diffParams = new Dictionary<string, object>
                     {
-                        { "@UserName", SessionManager.UserName ?? "Admin" }
+                        { "@UserName", diffUser }
                     };
 
-                    await db.ExecuteDataAsync(updateUnitQuery, diffParams);
+                    System.Text.StringBuilder sbDiff = new System.Text.StringBuilder();
+                    int diffCount = 0;
+                    for (int i = 0; i < gridView1.DataRowCount; i++)
+                    {
+                        var diffIdObj = gridView1.GetRowCellValue(i, "Prod_ID");
+                        if (diffIdObj == null || diffIdObj == DBNull.Value || !Int32.TryParse(diffIdObj.ToString(), out int diffProdID))
+                            continue;
+
+                        sbDiff.AppendLine(string.Format(updateUnitQuery, $"@dId_{diffCount}", $"@dUnit_{diffCount}"));
+                        diffParams.Add($"@dId_{diffCount}", diffProdID);
+                        diffParams.Add($"@dUnit_{diffCount}", gridView1.GetRowCellValue(i, "Sale_UnitName")?.ToString() ?? string.Empty);
+                        diffCount++;
+
+                        if (diffCount >= 100)
+                        {
+                            await db.ExecuteDataAsync(sbDiff.ToString(), diffParams);
+                            sbDiff.Clear();
+                            diffParams.Clear();
+                            diffParams.Add("@UserName", diffUser);
+                            diffCount = 0;
+                        }
+                    }
+
+                    if (diffCount > 0)
+                        await db.ExecuteDataAsync(sbDiff.ToString(), diffParams);
 
                     _isLoading = false;
                     await FillGRDAsync();

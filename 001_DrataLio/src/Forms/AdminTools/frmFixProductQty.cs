@@ -455,14 +455,14 @@ namespace DrataLio.Forms.AdminTools
         }
 
         /// <summary>
-        /// A store change reloads only in the DiffPriceQty, ErrorQty and All modes. In the other
-        /// modes the grid keeps the previous store's rows until a refresh or a mode change.
+        /// A store change reloads in the DiffPriceQty, ErrorQty, All, Negative and Zero modes. In
+        /// DiffPrice mode the grid keeps its rows until a refresh or a mode change.
         /// </summary>
         private async void cbxStore_EditValueChanged(object sender, EventArgs e)
         {
             if (_suppressCheckboxEvents || _isLoading) return;
 
-            if (chkDiffPriceQty.Checked || chkErrorQty.Checked || chkAll.Checked)
+            if (chkDiffPriceQty.Checked || chkErrorQty.Checked || chkAll.Checked || chkNegative.Checked || chkZero.Checked)
             {
                 await FillGRDAsync();
             }
