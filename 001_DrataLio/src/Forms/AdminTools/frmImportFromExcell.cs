@@ -166,7 +166,9 @@ namespace DrataLio.Forms.AdminTools
                     dr["MaxDiscount"] = 0;
 
                     // Category mapping
-                    dr["MainGroup_ID"] = Convert.ToInt32(row.Cells["GROUPID"].Value ?? 0);
+                    if (!int.TryParse(row.Cells["GROUPID"].Value?.ToString(), out int groupId))
+                        groupId = 0;
+                    dr["MainGroup_ID"] = groupId;
                     dr["SubGroup_ID"] = 1;
 
                     // Unit handling
@@ -693,6 +695,8 @@ namespace DrataLio.Forms.AdminTools
             // Perform all save operations
             await SaveUnitsAsync();
             await SaveProductsAsync();
+            if (Convert.ToInt32(db.readData("SELECT COUNT(*) FROM Products").Rows[0][0]) == 0)
+                return;
             await SaveProductUnitsAsync();
             await SaveProductQtyAsync();
             await SaveFirstTermAsync();
@@ -1020,6 +1024,9 @@ namespace DrataLio.Forms.AdminTools
 
         // Clear Product_Qty
         await ClearTableIfExists("Product_Qty", "يوجد بيانات مضافة مسبقا", "Error Product_Qty");
+
+        // Clear Products_FirstTirm_Details
+        await ClearTableIfExists("Products_FirstTirm_Details", "يوجد بيانات مضافة مسبقا", "Error Products_FirstTirm_Details");
 
         // Clear Products_FirstTirm
         await ClearTableIfExists("Products_FirstTirm", "يوجد بيانات مضافة مسبقا", "Error Products_FirstTirm");
