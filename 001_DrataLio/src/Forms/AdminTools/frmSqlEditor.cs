@@ -105,7 +105,7 @@ namespace DrataLio.Forms.AdminTools
                         }
 
                         // ✅ Add captured info messages (even if RAISERROR or SELECT included)
-                        if (resultTable.Rows.Count == 0 && infoMessages.Any())
+                        if (infoMessages.Any())
                         {
                             foreach (var msg in infoMessages)
                             {
