@@ -207,7 +207,7 @@ namespace DrataLio.Forms.AdminTools
             {
                 foreach (var old in _remoteManifest.OldVersions)
                 {
-                    if (!_allRemoteVersions.Any(x => x.VersionText == old.VersionText || x.VersionCode == old.VersionCode))
+                    if (!_allRemoteVersions.Any(x => x.VersionText == old.VersionText || (!string.IsNullOrEmpty(old.VersionCode) && x.VersionCode == old.VersionCode)))
                         _allRemoteVersions.Add(old);
                 }
             }
@@ -354,7 +354,7 @@ namespace DrataLio.Forms.AdminTools
             }
 
             int cmp = CompareVersionsStatic(item.VersionText, item.VersionCode, _currentVersionString, null);
-            bool isNextTarget = _nextSequentialUpdate != null && (_nextSequentialUpdate.VersionText == item.VersionText || _nextSequentialUpdate.VersionCode == item.VersionCode);
+            bool isNextTarget = _nextSequentialUpdate != null && (_nextSequentialUpdate.VersionText == item.VersionText || (!string.IsNullOrEmpty(item.VersionCode) && _nextSequentialUpdate.VersionCode == item.VersionCode));
             bool isInstalledOrOlder = (cmp <= 0); // Installed or older
             bool isFutureSequential = (cmp > 0 && !isNextTarget); // Future version but not the immediate next step
 
@@ -997,7 +997,7 @@ namespace DrataLio.Forms.AdminTools
 
             if (TryGetElementProperty(element, out JsonElement verTextElement, "VersionText", "version_text", "Version", "version"))
             {
-                item.VersionText = verTextElement.GetString()?.Trim() ?? string.Empty;
+                item.VersionText = verTextElement.ValueKind == JsonValueKind.Number ? verTextElement.GetRawText() : verTextElement.GetString()?.Trim() ?? string.Empty;
             }
 
             if (string.IsNullOrEmpty(item.VersionText))
