@@ -536,7 +536,7 @@ namespace DrataLio.Forms.Currency
                     menu.Items.Add(
                     CLS_DxMenuAndCustomDrawer.CreateDxMenu(
                     "حذف العملة",
-                    (s, args) => { btnDelete_Click(s, args); },
+                    (s, args) => { gvCurrency_FocusedRowChanged(null, null); btnDelete_Click(s, args); },
                     Properties.Resources.Delete_32, true, true
                     ));
 
@@ -720,7 +720,7 @@ namespace DrataLio.Forms.Currency
                 btnEdit_Click(sender, e);
                 e.Handled = true;
             }
-            else if (e.KeyCode == Keys.Delete && btnDelete.Enabled)
+            else if (e.KeyCode == Keys.Delete && btnDelete.Enabled && !txtName.ContainsFocus && !nudFactor.ContainsFocus && !txtSimAmount.ContainsFocus)
             {
                 btnDelete_Click(sender, e);
                 e.Handled = true;

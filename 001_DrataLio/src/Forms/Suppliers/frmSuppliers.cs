@@ -90,7 +90,7 @@ namespace DrataLio.Forms.Suppliers
                     // Delete is ignored while an input field has focus, so the key still deletes
                     // text there instead of the supplier record.
                     if (btnDelete.Enabled && !txtName.Focused && !txtPhone.Focused &&
-                        !txtAddress.Focused && !txtNotes.Focused)
+                        !txtAddress.Focused && !txtNotes.Focused && !spnFirstTerm.ContainsFocus)
                     {
                         btnDelete_Click(sender, e);
                         e.Handled = true;
