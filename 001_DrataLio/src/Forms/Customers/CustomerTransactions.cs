@@ -31,6 +31,7 @@ namespace DrataLio.Forms.Customers
 
         private DataTable _tblTransactions = new DataTable();
         private bool _isLoading;
+        private bool _reloadPending;
 
         private int _selectedOrderId;
         private int _selectedReturnId;
@@ -237,9 +238,9 @@ namespace DrataLio.Forms.Customers
 
         public async System.Threading.Tasks.Task LoadCustomerTransactionsAsync()
         {
-            // A load started while another is running is dropped, not queued. For example, a date
-            // change made during a load does not trigger a second fetch.
-            if (_isLoading) return;
+            // A load started while another is running is queued once and runs when the current
+            // load finishes, so a date change made during a load still triggers a fetch.
+            if (_isLoading) { _reloadPending = true; return; }
 
             // EditValue can be empty when the user has typed text that matches no lookup row. In
             // that case the typed text is used as the customer name.
@@ -294,6 +295,11 @@ namespace DrataLio.Forms.Customers
             {
                 if (_progressBar != null) _progressBar.Visible = false;
                 _isLoading = false;
+                if (_reloadPending)
+                {
+                    _reloadPending = false;
+                    _ = LoadCustomerTransactionsAsync();
+                }
             }
         }
 
@@ -460,7 +466,7 @@ namespace DrataLio.Forms.Customers
                 e.Menu.Items.Add(editVoucherMenu);
 
                 // Export to Excel
-                DXMenuItem exportMenu = CLS_DxMenuAndCustomDrawer.CreateDxMenu("تصدير Excel", (s, args) => { ExportTransactionsToExcel(); }, imageCollection1?.Images[3], false, false);
+                DXMenuItem exportMenu = CLS_DxMenuAndCustomDrawer.CreateDxMenu("تصدير Excel", (s, args) => { if (clsFillData.CheckExcelExportPermission()) ExportTransactionsToExcel(); }, imageCollection1?.Images[3], false, false);
                 e.Menu.Items.Add(exportMenu);
             }
             catch (Exception ex)
@@ -787,7 +793,7 @@ namespace DrataLio.Forms.Customers
 
         private void btnExportExcel_Click(object sender, EventArgs e)
         {
-            // The permission check is made only on this button path.
+            // The permission check is made before every export path.
             if (!clsFillData.CheckExcelExportPermission())
             {
                 return;
@@ -823,7 +829,7 @@ namespace DrataLio.Forms.Customers
                 }
                 else if (e.Control && e.KeyCode == Keys.E)
                 {
-                    ExportTransactionsToExcel();
+                    if (clsFillData.CheckExcelExportPermission()) ExportTransactionsToExcel();
                     e.Handled = true;
                 }
                 else if (e.Control && e.KeyCode == Keys.N)
