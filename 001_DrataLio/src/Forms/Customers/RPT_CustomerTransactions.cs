@@ -190,8 +190,9 @@ namespace DrataLio.Forms.Customers
                         if (logoBytes != null && logoBytes.Length > 0)
                         {
                             using (MemoryStream ms = new MemoryStream(logoBytes))
+                            using (Image tmpLogo = Image.FromStream(ms))
                             {
-                                xrPictureBoxLogo.Image = Image.FromStream(ms);
+                                xrPictureBoxLogo.Image = new Bitmap(tmpLogo);
                             }
                         }
                     }
@@ -203,8 +204,9 @@ namespace DrataLio.Forms.Customers
                         if (qrBytes != null && qrBytes.Length > 0)
                         {
                             using (MemoryStream ms = new MemoryStream(qrBytes))
+                            using (Image tmpQr = Image.FromStream(ms))
                             {
-                                xrPictureBoxQR.Image = Image.FromStream(ms);
+                                xrPictureBoxQR.Image = new Bitmap(tmpQr);
                             }
                         }
                     }
