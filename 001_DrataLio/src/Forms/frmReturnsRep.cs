@@ -196,7 +196,7 @@ namespace DrataLio.Forms
             {
                 // Only right-clicks on data rows get the custom menu. Clicks on headers, the empty
                 // area and other spots are left alone.
-                if (e.HitInfo.HitTest != DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.Row)
+                if (!e.HitInfo.InRow)
                     return;
 
                 // إزالة قائمة النسخ الافتراضية
@@ -248,7 +248,7 @@ namespace DrataLio.Forms
         {
             try
             {
-                if (e.HitInfo.HitTest != DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.Row)
+                if (!e.HitInfo.InRow)
                     return;
 
                 DevExpress.Utils.Menu.DXMenuItem copyItem = null;

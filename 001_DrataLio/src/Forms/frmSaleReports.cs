@@ -423,7 +423,7 @@ namespace DrataLio.Forms
             {
                 // Only right-clicks on a data row get the custom menu. The footer-summary entry is
                 // removed from the stock menu.
-                if (e.HitInfo.HitTest != GridHitTest.Row) return;
+                if (!e.HitInfo.InRow) return;
 
                 DXMenuItem dismissItem = null;
                 foreach (DXMenuItem item in e.Menu.Items)
@@ -463,7 +463,7 @@ namespace DrataLio.Forms
         {
             try
             {
-                if (e.HitInfo.HitTest != GridHitTest.Row) return;
+                if (!e.HitInfo.InRow) return;
                 DXMenuItem dismissItem = null;
                 foreach (DXMenuItem item in e.Menu.Items)
                 {

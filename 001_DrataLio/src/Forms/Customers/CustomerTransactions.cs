@@ -425,7 +425,7 @@ namespace DrataLio.Forms.Customers
             {
                 // The menu is built only for clicks on data rows. Headers, the footer and empty
                 // space get the default menu.
-                if (e.HitInfo.HitTest != DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.Row)
+                if (!e.HitInfo.InRow)
                     return;
 
                 GridView view = sender as GridView;

@@ -77,7 +77,8 @@ namespace DrataLio.Forms.Customers
                         !txtName.Focused && 
                         !txtPhone.Focused && 
                         !txtAddress.Focused && 
-                        !txtNotes.Focused)
+                        !txtNotes.Focused &&
+                        !spnFirstTerm.ContainsFocus)
                     {
                         btnDelete_Click(sender, e);
                         e.Handled = true;
@@ -901,7 +902,7 @@ namespace DrataLio.Forms.Customers
             {
                 // A custom menu is shown only for right-clicks on rows. Headers, the footer and
                 // empty space keep the grid's default behaviour.
-                if (e.HitInfo.HitTest != DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.Row) return;
+                if (!e.HitInfo.InRow) return;
 
                 int customerId = 0;
                 if (e.HitInfo.RowHandle >= 0)

@@ -721,7 +721,7 @@ namespace DrataLio.Forms.Products
         {
             try
             {
-                if (e.HitInfo.HitTest != DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.Row) return;
+                if (!e.HitInfo.InRow) return;
 
                 // The id is captured when the menu opens, so each item acts on that product even
                 // if focus moves before it is clicked.

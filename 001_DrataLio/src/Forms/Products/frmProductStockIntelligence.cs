@@ -754,7 +754,7 @@ namespace DrataLio.Forms.Products
             {
                 // Only row hits open this menu; headers, the footer and empty space keep the
                 // grid's default behavior.
-                if (e.HitInfo.HitTest != GridHitTest.Row)
+                if (!e.HitInfo.InRow)
                     return;
 
                 if (sender is GridView view)

@@ -619,7 +619,7 @@ namespace DrataLio.Forms.Suppliers
             try
             {
                 // Only data rows get this menu. Other hit areas return without changing the menu.
-                if (e.HitInfo.HitTest != DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.Row)
+                if (!e.HitInfo.InRow)
                 {
                     return;
                 }

@@ -903,7 +903,7 @@ namespace DrataLio.Forms.Suppliers
             {
                 // The custom menu appears only when right-clicking a data row; headers, the footer
                 // and empty space get no menu.
-                if (e.HitInfo.HitTest != DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.Row) return;
+                if (!e.HitInfo.InRow) return;
 
                 int selectedSupplierId = 0;
                 if (e.HitInfo.RowHandle >= 0)
