@@ -23,6 +23,11 @@ namespace DrataLio.Forms.Expenses {
         /// </summary>
         string _customSummary = "";
 
+        /// <summary>
+        /// Date range of the last successful search, which _customSummary belongs to.
+        /// </summary>
+        DateTime _searchedFrom, _searchedTo;
+
         public frmExpenseReports() {
             InitializeComponent();
         }
@@ -75,6 +80,8 @@ namespace DrataLio.Forms.Expenses {
                     parts.Add(t.Currency + " = " + t.Total.ToString("#,##0.###"));
                 }
                 _customSummary = "Total   |   " + string.Join("   |   ", parts);
+                _searchedFrom = dateFrom.DateTime;
+                _searchedTo = dateTo.DateTime;
                 // Forces the footer to redraw so the new text shows.
                 GV_ExpenseReports.UpdateTotalSummary();
             }
@@ -97,13 +104,13 @@ namespace DrataLio.Forms.Expenses {
                     var query = ds.Queries["sp_Expense_GetByDate"]
                                     as StoredProcQuery;
                     if (query != null) {
-                        query.Parameters["@FromDate"].Value = dateFrom.DateTime.Date;
-                        query.Parameters["@ToDate"].Value = dateTo.DateTime.Date;
+                        query.Parameters["@FromDate"].Value = _searchedFrom.Date;
+                        query.Parameters["@ToDate"].Value = _searchedTo.Date;
                     }
                 }
                 report.xrLabelTitle.Text = "تقرير المصاريف من " +
-                    dateFrom.DateTime.ToString("yyyy/MM/dd") + " لغاية " +
-                    dateTo.DateTime.ToString("yyyy/MM/dd");
+                    _searchedFrom.ToString("yyyy/MM/dd") + " لغاية " +
+                    _searchedTo.ToString("yyyy/MM/dd");
                 if (!string.IsNullOrEmpty(_customSummary)) {
                     report.xrLabelTotalAmount.Text = _customSummary;
                 }

@@ -28,6 +28,10 @@ namespace DrataLio.Forms.Expenses
         /// Footer text drawn by the custom footer handler; an empty string means nothing is drawn.
         /// </summary>
         string _customSummary = "";
+        /// <summary>
+        /// Date range of the last successful query, which dtAllData and _customSummary belong to.
+        /// </summary>
+        DateTime _searchedFrom, _searchedTo;
 
         public frmExpenseReports()
         {
@@ -220,6 +224,8 @@ namespace DrataLio.Forms.Expenses
                 };
 
                 dtAllData = await db.GetDataAsync("sp_Expense_GetByDate", p);
+                _searchedFrom = dateFrom.DateTime;
+                _searchedTo = dateTo.DateTime;
                 // Re-applies the current lookup filters to the freshly loaded rows.
                 ApplyClientFilter();
             }
@@ -455,13 +461,13 @@ namespace DrataLio.Forms.Expenses
                         {
                             // Only the date range reaches the report's query; the type, account
                             // and currency filters are not passed.
-                            sq.Parameters["@FromDate"].Value = dateFrom.DateTime.Date;
-                            sq.Parameters["@ToDate"].Value = dateTo.DateTime.Date;
+                            sq.Parameters["@FromDate"].Value = _searchedFrom.Date;
+                            sq.Parameters["@ToDate"].Value = _searchedTo.Date;
                         }
                     }
 
                     // Customize report title
-                    report.xrLabelTitle.Text = $"تقرير المصروفات من {dateFrom.DateTime:yyyy/MM/dd} لغاية {dateTo.DateTime:yyyy/MM/dd}";
+                    report.xrLabelTitle.Text = $"تقرير المصروفات من {_searchedFrom:yyyy/MM/dd} لغاية {_searchedTo:yyyy/MM/dd}";
                     
                     // Set total base summary on report
                     if (!string.IsNullOrEmpty(_customSummary))
