@@ -433,17 +433,16 @@ namespace DrataLio.Forms.Expenses
             }
         }
 
-        private void btnReset_Click(object sender, EventArgs e)
+        private async void btnReset_Click(object sender, EventArgs e)
         {
             dateFrom.DateTime = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
             dateTo.DateTime = DateTime.Today;
             lupFilterType.EditValue = 0;
             lupFilterAccount.EditValue = 0;
             lupFilterCurrency.EditValue = 0;
-            // Does not re-query. The grid keeps the rows of the earlier date range while the
-            // editors show this month. Each lookup whose value changes also re-filters through
-            // Filter_EditValueChanged.
-            ApplyClientFilter();
+            // Re-queries so the grid shows the rows of this month's range. Each lookup whose
+            // value changes also re-filters through Filter_EditValueChanged.
+            await RunSearchAsync();
         }
 
         private void btnPrint_Click(object sender, EventArgs e)
