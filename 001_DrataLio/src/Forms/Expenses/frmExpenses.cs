@@ -478,7 +478,7 @@ namespace DrataLio.Forms.Expenses
             try
             {
                 // The menu appears only over data rows, not headers, the footer or empty space.
-                if (e.HitInfo.HitTest != GridHitTest.Row) return;
+                if (e.HitInfo.HitTest != GridHitTest.Row && e.HitInfo.HitTest != GridHitTest.RowCell) return;
 
                 DevExpress.Utils.Menu.DXPopupMenu dxMenu = new DevExpress.Utils.Menu.DXPopupMenu();
 
