@@ -447,8 +447,9 @@ namespace DrataLio.Forms.Invoices
                 detailsTable.Columns.Add("Total", typeof(decimal));
                 detailsTable.Columns.Add("LineNum", typeof(int));
 
-                // The cart-wide discount is spread over the lines in proportion to each line's raw
-                // total, rounded to 2 places; the last line takes whatever is left so the
+                // The cart-wide discount is spread over the lines in proportion to each line's
+                // total after its own discount, rounded to 2 places, and added to that line's own
+                // discount; the last line takes whatever is left so the
                 // allocated amounts add up exactly to the discount. Example: discount 10 over raw
                 // totals 30, 30, 40 (subtotal 100) gives 3.00, 3.00, then 4.00 for the last line.
                 decimal remainingSpecificDiscount = discountValueAmt;
@@ -465,22 +466,21 @@ namespace DrataLio.Forms.Invoices
                         // going negative when earlier rounded shares together exceed the discount.
                         if (i == _cartItems.Count - 1)
                         {
-                            allocatedDiscount = Math.Max(0, remainingSpecificDiscount);
+                            allocatedDiscount = item.Discount + Math.Max(0, remainingSpecificDiscount);
                         }
                         else
                         {
-                            // Proportions use Quantity * UnitPrice, while subTotals sums
-                            // LineTotal. If LineTotal already has a per-line discount taken off,
-                            // the shares can add up to more than the discount, and the last line
-                            // is then clamped to zero.
-                            allocatedDiscount = Math.Round(discountValueAmt * (rawLineTotal / subTotals), 2);
-                            remainingSpecificDiscount -= allocatedDiscount;
+                            // Proportions use LineTotal, matching subTotals, and the line's own
+                            // discount is kept on top of its share.
+                            decimal share = Math.Round(discountValueAmt * (item.LineTotal / subTotals), 2);
+                            remainingSpecificDiscount -= share;
+                            allocatedDiscount = item.Discount + share;
                         }
                     }
                     else
                     {
-                        // With no cart-wide discount (or a zero subtotal), each line keeps its own
-                        // per-line discount instead.
+                        // With no cart-wide discount (or a zero subtotal), each line keeps only its
+                        // own per-line discount.
                         allocatedDiscount = item.Discount;
                     }
 
@@ -698,9 +698,8 @@ namespace DrataLio.Forms.Invoices
                                      ConfirmDialogType.Warning,
                                      "لن يتم الخروج قبل تعليق أو تصفية الفاتورة الحالية") == DialogResult.Yes)
                 {
-                    // Blocks the UI thread on the async hold. This depends on its continuations
-                    // not needing this thread.
-                    HoldCurrentOrderAsync().GetAwaiter().GetResult();
+                    // The hold runs after FormClosing returns, without blocking the UI thread.
+                    this.BeginInvoke(new Action(async () => await HoldCurrentOrderAsync()));
                     e.Cancel = true;
                     return;
                 }
