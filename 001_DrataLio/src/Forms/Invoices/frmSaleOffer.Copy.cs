@@ -208,8 +208,7 @@ namespace DrataLio.Forms.Invoices
                 e.Handled = true;
                 e.SuppressKeyPress = true;
                 SoundHelper.BEEP(SoundHelper.BeepType.RefreshItems);
-                // Currencies are not reloaded; F5 also resets the customer to the first in the
-                // list.
+                // Currencies are not reloaded; the chosen customer is kept.
                 await LoadCustomersAsync();
                 await LoadProductsAsync();
                 _alert.goAlert("تم تحديث بيانات الزبائن والأصناف بنجاح", "تحديث", frmAlertNotifications.enmType.info);
@@ -335,7 +334,7 @@ namespace DrataLio.Forms.Invoices
 
                 // The first customer is pre-selected so a save cannot fail on an empty customer by
                 // default.
-                if (dt != null && dt.Rows.Count > 0)
+                if (dt != null && dt.Rows.Count > 0 && (slkCustomer.EditValue == null || slkCustomer.EditValue == DBNull.Value))
                 {
                     slkCustomer.EditValue = dt.Rows[0]["Cust_ID"];
                 }
@@ -451,6 +450,7 @@ namespace DrataLio.Forms.Invoices
                             Quantity = Convert.ToDecimal(r["Quantity"]),
                             UnitPrice = Convert.ToDecimal(r["UnitPrice"]),
                             DiscountAmount = r.Table.Columns.Contains("DiscountAmount") && r["DiscountAmount"] != DBNull.Value ? Convert.ToDecimal(r["DiscountAmount"]) : 0,
+                            TaxPercent = r.Table.Columns.Contains("TaxPercent") && r["TaxPercent"] != DBNull.Value ? Convert.ToDecimal(r["TaxPercent"]) : 0,
                             TaxAmount = r.Table.Columns.Contains("TaxAmount") && r["TaxAmount"] != DBNull.Value ? Convert.ToDecimal(r["TaxAmount"]) : 0,
                             UnitPriceWithTax = r.Table.Columns.Contains("UnitPriceWithTax") && r["UnitPriceWithTax"] != DBNull.Value ? Convert.ToDecimal(r["UnitPriceWithTax"]) : Convert.ToDecimal(r["UnitPrice"]),
                             LineTotal = Convert.ToDecimal(r["LineTotal"]),
@@ -1023,8 +1023,7 @@ namespace DrataLio.Forms.Invoices
 
             decimal taxAmt = 0;
             // TaxPercent takes precedence. When it is zero, a previously stored TaxAmount is kept
-            // as a fixed amount, so lines loaded from the database keep their tax even though
-            // TaxPercent is not read back into the item.
+            // as a fixed amount, so lines stored with only a tax amount keep their tax.
             if (item.TaxPercent > 0)
             {
                 taxAmt = Math.Round(afterDiscount * (item.TaxPercent / 100m), 2);

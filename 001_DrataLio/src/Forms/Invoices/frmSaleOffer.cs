@@ -221,8 +221,7 @@ namespace DrataLio.Forms.Invoices
                 e.Handled = true;
                 e.SuppressKeyPress = true;
                 SoundHelper.BEEP(SoundHelper.BeepType.RefreshItems);
-                // Reloading customers also reselects the first customer in the list, replacing the
-                // current choice.
+                // Reloading customers keeps the chosen customer.
                 await LoadCustomersAsync();
                 await LoadProductsAsync();
                 _alert.goAlert("تم تحديث بيانات الزبائن والأصناف بنجاح", "تحديث", frmAlertNotifications.enmType.info);
@@ -339,10 +338,10 @@ namespace DrataLio.Forms.Invoices
                 slkCustomer.Properties.DisplayMember = "Cust_Name";
                 slkCustomer.Properties.ValueMember = "Cust_ID";
 
-                if (dt != null && dt.Rows.Count > 0)
+                if (dt != null && dt.Rows.Count > 0 && (slkCustomer.EditValue == null || slkCustomer.EditValue == DBNull.Value))
                 {
-                    // The first customer by name becomes the default. LoadOfferAsync overrides it
-                    // for a saved offer.
+                    // The first customer by name becomes the default when none is chosen.
+                    // LoadOfferAsync overrides it for a saved offer.
                     slkCustomer.EditValue = dt.Rows[0]["Cust_ID"];
                 }
             }
