@@ -30,6 +30,8 @@ namespace DrataLio.Forms.Invoices
 
         private bool _isLoadingData = false;
         private bool _isUpdatingTotals = false;
+        // True when CurrentOfferId refers to an offer read from or written to the database.
+        private bool _isStoredOffer = false;
 
         #endregion
 
@@ -272,6 +274,7 @@ namespace DrataLio.Forms.Invoices
             try
             {
                 _isLoadingData = true;
+                _isStoredOffer = false;
                 CurrentOfferId = await GetNextOfferIdAsync();
                 txtOfferId.Text = CurrentOfferId.ToString();
 
@@ -303,10 +306,9 @@ namespace DrataLio.Forms.Invoices
         {
             try
             {
-                // MAX+1 is read outside any transaction, so two screens opening a new offer at the
-                // same moment can get the same number; the later save deletes and replaces the
-                // earlier offer with that id. If the query fails or the table is empty the method
-                // returns 1.
+                // MAX+1 is read outside any transaction, so the number is provisional; the first
+                // save takes a fresh number inside its transaction. If the query fails or the
+                // table is empty the method returns 1.
                 string sql = "SELECT ISNULL(MAX(OfferId), 0) + 1 FROM dbo.SaleOffers";
                 DataTable dt = await _db.GetDataAsync(sql, null, false, null);
                 if (dt != null && dt.Rows.Count > 0 && dt.Rows[0][0] != DBNull.Value)
@@ -400,6 +402,7 @@ namespace DrataLio.Forms.Invoices
             {
                 _isLoadingData = true;
                 CurrentOfferId = offerId;
+                _isStoredOffer = false;
 
                 var pId = new Dictionary<string, object> { { "@OfferId", offerId } };
                 string sql = "SELECT * FROM dbo.SaleOffers WHERE OfferId = @OfferId";
@@ -408,6 +411,7 @@ namespace DrataLio.Forms.Invoices
                 if (dt != null && dt.Rows.Count > 0)
                 {
                     DataRow row = dt.Rows[0];
+                    _isStoredOffer = true;
                     txtOfferId.Text = row["OfferId"].ToString();
                     dtpOfferDate.DateTime = row["OfferDate"] != DBNull.Value ? Convert.ToDateTime(row["OfferDate"]) : DateTime.Now;
                     dtpValidityDate.DateTime = row["ValidityDate"] != DBNull.Value ? Convert.ToDateTime(row["ValidityDate"]) : DateTime.Now.AddDays(15);
@@ -1244,6 +1248,15 @@ namespace DrataLio.Forms.Invoices
                     {
                         try
                         {
+                            // A new offer takes its number here, under a lock held until commit.
+                            if (!_isStoredOffer)
+                            {
+                                using (var cmdNext = new SqlCommand("SELECT ISNULL(MAX(OfferId), 0) + 1 FROM dbo.SaleOffers WITH (UPDLOCK, HOLDLOCK)", conn, tx))
+                                {
+                                    CurrentOfferId = Convert.ToInt32(await cmdNext.ExecuteScalarAsync());
+                                }
+                            }
+
                             var pOfferId = new Dictionary<string, object> { { "@OfferId", CurrentOfferId } };
 
                             // Save is delete-then-reinsert inside one transaction: details first,
@@ -1333,6 +1346,8 @@ namespace DrataLio.Forms.Invoices
                             }
 
                             tx.Commit();
+                            _isStoredOffer = true;
+                            txtOfferId.Text = CurrentOfferId.ToString();
                             _alert.goAlert("تم حفظ عرض السعر بنجاح", "نجاح", frmAlertNotifications.enmType.success);
                             SoundHelper.BEEP(SoundHelper.BeepType.SaveInvoice);
                             // Refreshes the badge, since the validity date may have been edited.

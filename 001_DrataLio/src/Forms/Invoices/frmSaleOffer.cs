@@ -39,6 +39,10 @@ namespace DrataLio.Forms.Invoices
         private readonly BindingList<CLS_SaleOffer> _itemList = new BindingList<CLS_SaleOffer>();
         private bool _isLoadingData = false;
         /// <summary>
+        /// True when CurrentOfferId refers to an offer read from or written to the database.
+        /// </summary>
+        private bool _isStoredOffer = false;
+        /// <summary>
         /// Set only while UpdateTotals runs, so grid handlers ignore changes made during it.
         /// </summary>
         private bool _isUpdatingTotals = false;
@@ -251,11 +255,12 @@ namespace DrataLio.Forms.Invoices
             if (e.KeyCode == Keys.Delete)
             {
                 int rowHandle = gridViewItems.FocusedRowHandle;
-                // The focused row handle is used as the index into _itemList. This matches the
-                // right line only while the view shows rows in list order.
-                if (rowHandle >= 0 && rowHandle < _itemList.Count)
+                // The focused row is looked up through the view, so the right line is removed
+                // whatever the sort order.
+                var focusedItem = gridViewItems.GetRow(rowHandle) as CLS_SaleOffer;
+                if (rowHandle >= 0 && focusedItem != null)
                 {
-                    _itemList.RemoveAt(rowHandle);
+                    _itemList.Remove(focusedItem);
                     // Renumbers the remaining lines before totals are refreshed.
                     ReorderLines();
                     UpdateTotals();
@@ -281,8 +286,9 @@ namespace DrataLio.Forms.Invoices
             try
             {
                 _isLoadingData = true;
-                // The number is MAX(OfferId) + 1 at this moment. Nothing is stored under it until
-                // the offer is saved.
+                _isStoredOffer = false;
+                // The number is MAX(OfferId) + 1 at this moment and is provisional. The first
+                // save takes a fresh number inside its transaction.
                 CurrentOfferId = await GetNextOfferIdAsync();
                 txtOfferId.Text = CurrentOfferId.ToString();
                 dtpOfferDate.DateTime = DateTime.Now;
@@ -405,6 +411,7 @@ namespace DrataLio.Forms.Invoices
             {
                 _isLoadingData = true;
                 CurrentOfferId = offerId;
+                _isStoredOffer = false;
 
                 // 1. رأس العرض
                 var pOffer = new Dictionary<string, object> { { "@OfferId", offerId } };
@@ -414,6 +421,7 @@ namespace DrataLio.Forms.Invoices
                 if (dtHeader != null && dtHeader.Rows.Count > 0)
                 {
                     DataRow r = dtHeader.Rows[0];
+                    _isStoredOffer = true;
                     txtOfferId.Text = r["OfferId"].ToString();
                     dtpOfferDate.DateTime = r["OfferDate"] != DBNull.Value ? Convert.ToDateTime(r["OfferDate"]) : DateTime.Now;
                     // A missing validity date falls back to 15 days from today, the same default
@@ -461,6 +469,7 @@ namespace DrataLio.Forms.Invoices
                             Quantity = Convert.ToDecimal(dr["Quantity"]),
                             UnitPrice = Convert.ToDecimal(dr["UnitPrice"]),
                             DiscountAmount = dr.Table.Columns.Contains("DiscountAmount") && dr["DiscountAmount"] != DBNull.Value ? Convert.ToDecimal(dr["DiscountAmount"]) : 0m,
+                            TaxPercent = dr.Table.Columns.Contains("TaxPercent") && dr["TaxPercent"] != DBNull.Value ? Convert.ToDecimal(dr["TaxPercent"]) : 0m,
                             TaxAmount = dr.Table.Columns.Contains("TaxAmount") && dr["TaxAmount"] != DBNull.Value ? Convert.ToDecimal(dr["TaxAmount"]) : 0m,
                             UnitPriceWithTax = dr.Table.Columns.Contains("UnitPriceWithTax") && dr["UnitPriceWithTax"] != DBNull.Value ? Convert.ToDecimal(dr["UnitPriceWithTax"]) : Convert.ToDecimal(dr["UnitPrice"]),
                             LineTotal = Convert.ToDecimal(dr["LineTotal"]),
@@ -1119,7 +1128,7 @@ namespace DrataLio.Forms.Invoices
 
                 if (confirm == DialogResult.Yes)
                 {
-                    // Removes by reference, whereas the Delete key removes by row handle.
+                    // Removes by reference, as the Delete key does.
                     _itemList.Remove(selectedItem);
                     ReorderLines();
                     UpdateTotals();
@@ -1247,6 +1256,15 @@ namespace DrataLio.Forms.Invoices
                     {
                         try
                         {
+                            // A new offer takes its number here, under a lock held until commit.
+                            if (!_isStoredOffer)
+                            {
+                                using (var cmdNext = new System.Data.SqlClient.SqlCommand("SELECT ISNULL(MAX(OfferId), 0) + 1 FROM dbo.SaleOffers WITH (UPDLOCK, HOLDLOCK)", conn, tx))
+                                {
+                                    CurrentOfferId = Convert.ToInt32(await cmdNext.ExecuteScalarAsync());
+                                }
+                            }
+
                             // Cleanup previous records
                             var pOfferId = new Dictionary<string, object> { { "@OfferId", CurrentOfferId } };
                             // A save rewrites the whole offer. Details are deleted first, then the
@@ -1335,6 +1353,8 @@ namespace DrataLio.Forms.Invoices
                             }
 
                             tx.Commit();
+                            _isStoredOffer = true;
+                            txtOfferId.Text = CurrentOfferId.ToString();
                             _alert.goAlert("تم حفظ عرض السعر بنجاح", "نجاح", frmAlertNotifications.enmType.success);
                             SoundHelper.BEEP(SoundHelper.BeepType.SaveInvoice);
                             UpdateStatusBadge();
