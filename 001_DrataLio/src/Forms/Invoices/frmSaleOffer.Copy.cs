@@ -1502,8 +1502,8 @@ namespace DrataLio.Forms.Invoices
         }
 
         /// <summary>
-        /// The two deletes run without a transaction; a failure between them leaves a header with
-        /// no lines. After success a new offer number is reserved.
+        /// The two deletes run in one transaction, so a failure leaves the offer and its lines in
+        /// place. After success a new offer number is reserved.
         /// </summary>
         private async System.Threading.Tasks.Task DeleteOfferAsync()
         {
@@ -1519,8 +1519,17 @@ namespace DrataLio.Forms.Invoices
                 if (res != DialogResult.Yes) return;
 
                 var p = new Dictionary<string, object> { { "@OfferId", CurrentOfferId } };
-                await _db.ExecuteDataAsync("DELETE FROM dbo.SaleOfferDetails WHERE OfferId = @OfferId", p, false, null);
-                await _db.ExecuteDataAsync("DELETE FROM dbo.SaleOffers WHERE OfferId = @OfferId", p, false, null);
+                await _db.ExecuteDataAsync(@"
+                    BEGIN TRY
+                        BEGIN TRANSACTION;
+                        DELETE FROM dbo.SaleOfferDetails WHERE OfferId = @OfferId;
+                        DELETE FROM dbo.SaleOffers WHERE OfferId = @OfferId;
+                        COMMIT TRANSACTION;
+                    END TRY
+                    BEGIN CATCH
+                        IF @@TRANCOUNT > 0 ROLLBACK TRANSACTION;
+                        THROW;
+                    END CATCH", p, false, null);
 
                 _alert.goAlert("تم حذف عرض السعر بنجاح", "تم الحذف", frmAlertNotifications.enmType.success);
                 await InitNewOfferAsync();

@@ -133,7 +133,7 @@ namespace DrataLio.Forms.Invoices
                 e.SuppressKeyPress = true;
                 PrintSelectedOffer();
             }
-            else if (e.KeyCode == Keys.Delete && gridViewOffers.IsFocusedView)
+            else if (e.KeyCode == Keys.Delete && gridViewOffers.IsFocusedView && gridOffers.ContainsFocus)
             {
                 e.Handled = true;
                 e.SuppressKeyPress = true;
@@ -290,7 +290,7 @@ namespace DrataLio.Forms.Invoices
                 }
                 else if (statusFilter == "منتهي")
                 {
-                    query += " AND (O.Status = 'Expired' OR (O.ValidityDate IS NOT NULL AND O.ValidityDate < CAST(GETDATE() AS DATE)))";
+                    query += " AND (O.Status IS NULL OR O.Status <> 'Converted') AND (O.Status = 'Expired' OR (O.ValidityDate IS NOT NULL AND O.ValidityDate < CAST(GETDATE() AS DATE)))";
                 }
                 else if (statusFilter == "مسودة")
                 {
@@ -533,10 +533,19 @@ namespace DrataLio.Forms.Invoices
 
                 var parameters = new System.Collections.Generic.Dictionary<string, object> { { "@OfferId", id } };
                 // Detail rows are removed before the header so that no detail row is left pointing
-                // at a deleted offer. The two statements run as separate calls, so a failure on
-                // the second leaves the offer without its details.
-                await _db.ExecuteDataAsync("DELETE FROM dbo.SaleOfferDetails WHERE OfferId = @OfferId", parameters);
-                await _db.ExecuteDataAsync("DELETE FROM dbo.SaleOffers WHERE OfferId = @OfferId", parameters);
+                // at a deleted offer. The two statements run in one transaction, so a failure on
+                // the second leaves the offer and its details in place.
+                await _db.ExecuteDataAsync(@"
+                    BEGIN TRY
+                        BEGIN TRANSACTION;
+                        DELETE FROM dbo.SaleOfferDetails WHERE OfferId = @OfferId;
+                        DELETE FROM dbo.SaleOffers WHERE OfferId = @OfferId;
+                        COMMIT TRANSACTION;
+                    END TRY
+                    BEGIN CATCH
+                        IF @@TRANCOUNT > 0 ROLLBACK TRANSACTION;
+                        THROW;
+                    END CATCH", parameters);
 
                 _alert.goAlert($"تم حذف عرض السعر #{id} بنجاح", "تم الحذف", frmAlertNotifications.enmType.success);
                 // Reloading refreshes both the grid and the KPI labels after the delete.

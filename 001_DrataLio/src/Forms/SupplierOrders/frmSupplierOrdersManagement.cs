@@ -212,7 +212,7 @@ namespace DrataLio.Forms.SupplierOrders
                 e.Handled = true;
                 PrintSelectedOrder();
             }
-            else if (e.KeyCode == Keys.Delete && gridViewOrders.IsFocusedView)
+            else if (e.KeyCode == Keys.Delete && gridViewOrders.IsFocusedView && gridOrders.ContainsFocus)
             {
                 e.Handled = true;
                 DeleteSelectedOrderAsync();
