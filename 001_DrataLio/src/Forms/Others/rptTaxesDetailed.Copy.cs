@@ -159,8 +159,9 @@ namespace DrataLio.Forms.Others
                         if (imageData.Length > 0)
                         {
                             using (System.IO.MemoryStream ms = new System.IO.MemoryStream(imageData))
+                            using (Image img = Image.FromStream(ms))
                             {
-                                picLogo.Image = Image.FromStream(ms);
+                                picLogo.Image = new Bitmap(img);
                             }
                         }
                     }
