@@ -542,12 +542,14 @@ namespace DrataLio.Forms.Others
             this.cellF_TotalBill.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([Total_Bill])")});
             this.cellF_TotalBill.Name = "cellF_TotalBill";
+            this.cellF_TotalBill.Summary = new DevExpress.XtraReports.UI.XRSummary() { Running = DevExpress.XtraReports.UI.SummaryRunning.Report };
             this.cellF_TotalBill.TextFormatString = "{0:N2}";
             this.cellF_TotalBill.Weight = 0.85D;
 
             this.cellF_TotalDiscount.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([Total_Discount])")});
             this.cellF_TotalDiscount.Name = "cellF_TotalDiscount";
+            this.cellF_TotalDiscount.Summary = new DevExpress.XtraReports.UI.XRSummary() { Running = DevExpress.XtraReports.UI.SummaryRunning.Report };
             this.cellF_TotalDiscount.TextFormatString = "{0:N2}";
             this.cellF_TotalDiscount.Weight = 0.75D;
 
@@ -555,6 +557,7 @@ namespace DrataLio.Forms.Others
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([Total_Tax])")});
             this.cellF_TotalTax.ForeColor = System.Drawing.Color.FromArgb(185, 28, 28);
             this.cellF_TotalTax.Name = "cellF_TotalTax";
+            this.cellF_TotalTax.Summary = new DevExpress.XtraReports.UI.XRSummary() { Running = DevExpress.XtraReports.UI.SummaryRunning.Report };
             this.cellF_TotalTax.StylePriority.UseForeColor = false;
             this.cellF_TotalTax.TextFormatString = "{0:N2}";
             this.cellF_TotalTax.Weight = 0.90D;
@@ -562,6 +565,7 @@ namespace DrataLio.Forms.Others
             this.cellF_TotalByTax.ExpressionBindings.AddRange(new DevExpress.XtraReports.UI.ExpressionBinding[] {
             new DevExpress.XtraReports.UI.ExpressionBinding("BeforePrint", "Text", "sumSum([Total_ByTax])")});
             this.cellF_TotalByTax.Name = "cellF_TotalByTax";
+            this.cellF_TotalByTax.Summary = new DevExpress.XtraReports.UI.XRSummary() { Running = DevExpress.XtraReports.UI.SummaryRunning.Report };
             this.cellF_TotalByTax.TextFormatString = "{0:N2}";
             this.cellF_TotalByTax.Weight = 1.00D;
 
