@@ -102,8 +102,9 @@ namespace DrataLio.Forms.Others
                         if (imgBytes.Length > 0)
                         {
                             using (System.IO.MemoryStream ms = new System.IO.MemoryStream(imgBytes))
+                            using (System.Drawing.Image img = System.Drawing.Image.FromStream(ms))
                             {
-                                picLogo.Image = System.Drawing.Image.FromStream(ms);
+                                picLogo.Image = new System.Drawing.Bitmap(img);
                             }
                         }
                     }
