@@ -166,8 +166,9 @@ namespace DrataLio.Forms.Others
                         if (logoBytes.Length > 0)
                         {
                             using (MemoryStream ms = new MemoryStream(logoBytes))
+                            using (Image tmpLogo = Image.FromStream(ms))
                             {
-                                picLogo.Image = Image.FromStream(ms);
+                                picLogo.Image = new Bitmap(tmpLogo);
                             }
                         }
                     }
