@@ -150,8 +150,9 @@ namespace DrataLio.Forms.Products
                             if (imgData != null && imgData.Length > 0)
                             {
                                 using (MemoryStream ms = new MemoryStream(imgData))
+                                using (Image img = Image.FromStream(ms))
                                 {
-                                    picCompanyLogo.Image = Image.FromStream(ms);
+                                    picCompanyLogo.Image = new Bitmap(img);
                                 }
                             }
                         }
