@@ -76,7 +76,10 @@ namespace DrataLio.Forms.Products
                             {
                                 using (System.IO.MemoryStream ms = new System.IO.MemoryStream(logoBytes))
                                 {
-                                    picCompanyLogo.Image = System.Drawing.Image.FromStream(ms);
+                                    using (System.Drawing.Image img = System.Drawing.Image.FromStream(ms))
+                                    {
+                                        picCompanyLogo.Image = new System.Drawing.Bitmap(img);
+                                    }
                                 }
                             }
                         }
