@@ -163,8 +163,9 @@ namespace DrataLio.Forms.Products
                             if (imgData != null && imgData.Length > 0)
                             {
                                 using (MemoryStream ms = new MemoryStream(imgData))
+                                using (System.Drawing.Image img = System.Drawing.Image.FromStream(ms))
                                 {
-                                    picCompanyLogo.Image = System.Drawing.Image.FromStream(ms);
+                                    picCompanyLogo.Image = new System.Drawing.Bitmap(img);
                                 }
                             }
                         }
