@@ -109,8 +109,9 @@ namespace DrataLio.Forms.Products
                             if (logoBytes != null && logoBytes.Length > 0)
                             {
                                 using (MemoryStream ms = new MemoryStream(logoBytes))
+                                using (Image img = Image.FromStream(ms))
                                 {
-                                    picCompanyLogo.Image = Image.FromStream(ms);
+                                    picCompanyLogo.Image = new Bitmap(img);
                                 }
                             }
                         }
