@@ -643,7 +643,7 @@ namespace DrataLio.Forms.Products
             // Single quotes are doubled because the text is placed inside quoted literals in a
             // DataView RowFilter expression. A lone quote would otherwise end the literal and make
             // the expression fail to parse.
-            string filterText = txtSearch.Text?.Trim().Replace("'", "''");
+            string filterText = EscapeLikeValue(txtSearch.Text?.Trim().Replace("'", "''"));
             string finalFilter = string.Empty;
 
             if (!string.IsNullOrEmpty(filterText))
@@ -673,6 +673,29 @@ namespace DrataLio.Forms.Products
                 var viewOver = new DataView(_dtOverStock) { RowFilter = finalFilter };
                 gcOverStock.DataSource = viewOver;
             }
+        }
+
+        /// <summary>
+        /// Wraps the LIKE wildcard and bracket characters in brackets so that a DataView RowFilter
+        /// treats them as plain text.
+        /// </summary>
+        private static string EscapeLikeValue(string value)
+        {
+            if (string.IsNullOrEmpty(value)) return value;
+
+            var sb = new System.Text.StringBuilder(value.Length);
+            foreach (char ch in value)
+            {
+                if (ch == '*' || ch == '%' || ch == '[' || ch == ']')
+                {
+                    sb.Append('[').Append(ch).Append(']');
+                }
+                else
+                {
+                    sb.Append(ch);
+                }
+            }
+            return sb.ToString();
         }
 
         // ==============================================================================
