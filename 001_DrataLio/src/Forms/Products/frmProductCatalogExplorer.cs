@@ -436,8 +436,8 @@ namespace DrataLio.Forms.Products
         }
 
         /// <summary>
-        /// Copies the selected currency's factor into txtFactor, the single source
-        /// LoadProductsAsync reads. If nothing is selected, the text is left unchanged.
+        /// Copies the selected currency's factor into txtFactor for display; LoadProductsAsync
+        /// reads it from the selected row. If nothing is selected, the text is left unchanged.
         /// </summary>
         private void UpdateCurrencyFactor()
         {
@@ -517,9 +517,12 @@ namespace DrataLio.Forms.Products
             {
                 // Parse currency factor
                 decimal factor = 1.000m;
-                // An unparsable, zero or negative factor falls back to 1, which shows prices
+                // The factor is read at full precision from the selected currency row, since
+                // txtFactor's text is rounded with "N3"; the text is parsed only when no row is
+                // selected. A missing, zero or negative factor falls back to 1, which shows prices
                 // unconverted rather than zeroed or sign-flipped.
-                if (decimal.TryParse(txtFactor.Text, out decimal parsedFactor) && parsedFactor > 0)
+                decimal parsedFactor = cbxCurrency.GetSelectedDataRow() is DataRowView drvFactor && drvFactor["Curr_Factor"] != DBNull.Value ? Convert.ToDecimal(drvFactor["Curr_Factor"]) : (decimal.TryParse(txtFactor.Text, out decimal parsed) ? parsed : 0m);
+                if (parsedFactor > 0)
                 {
                     factor = parsedFactor;
                 }

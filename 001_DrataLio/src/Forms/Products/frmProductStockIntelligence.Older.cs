@@ -85,9 +85,8 @@ namespace DrataLio.Forms.Products
 
             // أحداث التحكم
             btnRefresh.Click += async (s, e) => await LoadStockIntelligenceAsync();
-            // Only user changes after loading trigger a reload. UpdateCurrencyFactor must run
-            // first, because LoadStockIntelligenceAsync reads the factor from txtFactor, not from
-            // the combo.
+            // Only user changes after loading trigger a reload. UpdateCurrencyFactor runs first,
+            // so txtFactor shows the factor that LoadStockIntelligenceAsync reads from the combo.
             cbxCurrency.EditValueChanged += async (s, e) =>
             {
                 if (!_isInitializing)
@@ -503,19 +502,20 @@ namespace DrataLio.Forms.Products
         }
 
         /// <summary>
-        /// Reloads all three lists and the cards from the database using the factor currently shown
-        /// in txtFactor. The factor falls back to 1.0 when the text does not parse or is zero or
-        /// negative, so prices are never zeroed or sign-flipped by a bad factor.
+        /// Reloads all three lists and the cards from the database using the selected currency's
+        /// factor at full precision (txtFactor's text only when no currency is selected). The
+        /// factor falls back to 1.0 when it is missing, zero or negative, so prices are never
+        /// zeroed or sign-flipped by a bad factor.
         /// </summary>
         private async Task LoadStockIntelligenceAsync()
         {
             try
             {
                 decimal factor = 1.0m;
-                // txtFactor holds text formatted with "N3", which can include group separators
-                // such as "1,250.000". decimal.TryParse with the current culture's default number
-                // style accepts them.
-                if (decimal.TryParse(txtFactor.Text, out decimal f) && f > 0)
+                // txtFactor holds text rounded with "N3", so the factor is read from the selected
+                // currency row; the text is parsed only when no row is selected.
+                decimal f = cbxCurrency.GetSelectedDataRow() is DataRowView drvFactor && drvFactor["Curr_Factor"] != DBNull.Value ? Convert.ToDecimal(drvFactor["Curr_Factor"]) : (decimal.TryParse(txtFactor.Text, out decimal parsed) ? parsed : 0m);
+                if (f > 0)
                 {
                     factor = f;
                 }

@@ -140,8 +140,8 @@ namespace DrataLio.Forms.Products
             {
                 if (!_isInitializing)
                 {
-                    // The factor box must be updated before the reload, because the load reads the
-                    // factor from txtFactor's text.
+                    // The factor box is updated before the reload, so it shows the factor that the
+                    // load reads from the selected currency row.
                     UpdateCurrencyFactor();
                     await LoadStockIntelligenceAsync();
                 }
@@ -555,10 +555,12 @@ namespace DrataLio.Forms.Products
             {
                 decimal currentFactor;
                 // An unparsable, zero or negative factor falls back to 1, and prices then show
-                // unconverted. txtFactor holds "N3" text written from Curr_Factor. Formatting and
+                // unconverted. The factor is read at full precision from the selected currency
+                // row; txtFactor's "N3" text is parsed only when no row is selected. Formatting and
                 // parsing both use the current culture, so group separators such as the one in
                 // "1,500.000" round-trip.
-                if (!decimal.TryParse(this.txtFactor.Text, out decimal f) || f <= 0)
+                decimal f = this.cbxCurrency.GetSelectedDataRow() is DataRowView drvFactor && drvFactor["Curr_Factor"] != DBNull.Value ? Convert.ToDecimal(drvFactor["Curr_Factor"]) : (decimal.TryParse(this.txtFactor.Text, out decimal parsed) ? parsed : 0m);
+                if (f <= 0)
                 {
                     currentFactor = 1.000m;
                 }
@@ -988,7 +990,8 @@ namespace DrataLio.Forms.Products
                 // so that the factor passed to the report matches the one the rows were converted
                 // with.
                 decimal currentFactor;
-                if (!decimal.TryParse(this.txtFactor.Text, out decimal f) || f <= 0)
+                decimal f = this.cbxCurrency.GetSelectedDataRow() is DataRowView drvFactor && drvFactor["Curr_Factor"] != DBNull.Value ? Convert.ToDecimal(drvFactor["Curr_Factor"]) : (decimal.TryParse(this.txtFactor.Text, out decimal parsed) ? parsed : 0m);
+                if (f <= 0)
                 {
                     currentFactor = 1.000m;
                 }
