@@ -400,7 +400,9 @@ namespace DrataLio.Forms.Returns
             catch (Exception ex)
             {
                 Logger.LogException("ReturnsHelper", "GetNextReturnId", ex);
-                // Errors are logged and also yield 1.
+                // Inside a caller's transaction the error is passed on so the save rolls back.
+                if (trans != null) throw;
+                // Otherwise errors are logged and also yield 1.
                 return 1;
             }
         }
