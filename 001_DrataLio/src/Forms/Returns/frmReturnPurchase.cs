@@ -501,6 +501,12 @@ namespace DrataLio.Forms.Returns
                         string unitName = rows[0]["Sale_UnitName"].ToString();
                         decimal buyPrice = Convert.ToDecimal(rows[0]["Buy_Price"]);
 
+                        if (tglFromInvoice.IsOn && !_itemList.Any(x => x.ProdID == prodId && string.Equals(x.ProdUnit, unitName, StringComparison.OrdinalIgnoreCase)))
+                        {
+                            SoundHelper.BEEP(SoundHelper.BeepType.Error);
+                            _alert.goAlert($"الصنف ({prodName}) غير موجود في فاتورة المشتريات الأصلية", "تنبيه", frmAlertNotifications.enmType.warning);
+                            return;
+                        }
                         await AddProductToGridAsync(prodId, barcode, prodName, unitName, buyPrice, 1m, 99999m);
                         return;
                     }
@@ -537,6 +543,12 @@ namespace DrataLio.Forms.Returns
                         string unitName = row["Sale_UnitName"]?.ToString() ?? "قطعة";
                         decimal buyPrice = Convert.ToDecimal(row["Buy_Price"]);
 
+                        if (tglFromInvoice.IsOn && !_itemList.Any(x => x.ProdID == prodId && string.Equals(x.ProdUnit, unitName, StringComparison.OrdinalIgnoreCase)))
+                        {
+                            SoundHelper.BEEP(SoundHelper.BeepType.Error);
+                            _alert.goAlert($"الصنف ({prodName}) غير موجود في فاتورة المشتريات الأصلية", "تنبيه", frmAlertNotifications.enmType.warning);
+                            return;
+                        }
                         await AddProductToGridAsync(prodId, barcode, prodName, unitName, buyPrice, 1m, 99999m);
                         // The selection is cleared after adding, so the next Shift+Enter falls
                         // through to the barcode or grid-row path.

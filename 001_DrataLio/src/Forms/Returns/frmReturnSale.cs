@@ -511,8 +511,12 @@ namespace DrataLio.Forms.Returns
                         string unitName = rows[0]["Sale_UnitName"].ToString();
                         decimal price = Convert.ToDecimal(rows[0]["Sale_Price"]);
 
-                        // Scanned lines get 99999 as AvailableQty, so in from-invoice mode such a
-                        // line is only blocked once Qty would pass 99999.
+                        if (tglFromInvoice.IsOn && !_itemList.Any(x => x.ProdID == prodId && string.Equals(x.ProdUnit, unitName, StringComparison.OrdinalIgnoreCase)))
+                        {
+                            SoundHelper.BEEP(SoundHelper.BeepType.Error);
+                            _alert.goAlert($"الصنف ({prodName}) غير موجود في فاتورة المبيعات الأصلية", "تنبيه",frmAlertNotifications.enmType.warning);
+                            return;
+                        }
                         await AddProductToGridAsync(prodId, barcode, prodName, unitName, price, 1, 99999);
                         return;
                     }
@@ -543,6 +547,12 @@ namespace DrataLio.Forms.Returns
                         string unitName = row["Sale_UnitName"]?.ToString() ?? "قطعة";
                         decimal price = Convert.ToDecimal(row["Sale_Price"]);
 
+                        if (tglFromInvoice.IsOn && !_itemList.Any(x => x.ProdID == prodId && string.Equals(x.ProdUnit, unitName, StringComparison.OrdinalIgnoreCase)))
+                        {
+                            SoundHelper.BEEP(SoundHelper.BeepType.Error);
+                            _alert.goAlert($"الصنف ({prodName}) غير موجود في فاتورة المبيعات الأصلية", "تنبيه",frmAlertNotifications.enmType.warning);
+                            return;
+                        }
                         await AddProductToGridAsync(prodId, barcode, prodName, unitName, price, 1, 99999);
 
                         // Clearing the pick stops the next Shift+Enter from adding the same
