@@ -431,7 +431,10 @@ namespace DrataLio.Forms.Settings
                             // The previous image is disposed before it is replaced, so repeated
                             // loads do not hold on to old bitmaps.
                             picCompany.Image?.Dispose();
-                            picCompany.Image = Image.FromStream(ms);
+                            using (Image tmp = Image.FromStream(ms))
+                            {
+                                picCompany.Image = new Bitmap(tmp);
+                            }
                         }
                     }
 
@@ -440,7 +443,10 @@ namespace DrataLio.Forms.Settings
                         using (MemoryStream ms = new MemoryStream(qrBytes))
                         {
                             picQR.Image?.Dispose();
-                            picQR.Image = Image.FromStream(ms);
+                            using (Image tmp = Image.FromStream(ms))
+                            {
+                                picQR.Image = new Bitmap(tmp);
+                            }
                         }
                     }
                 }
@@ -594,7 +600,7 @@ namespace DrataLio.Forms.Settings
                     // load reads only Rows[0], so the table is handled as a single row.
                     query = @"UPDATE Company_Info 
                             SET Comp_Logo = @img1, Comp_Name = @Comp_Name, Comp_Address = @Comp_Address, 
-                                Comp_Phone1 = @Comp_Phone1, Comp_Phone2 = @Comp_Phone2, Bill_Caption = @Bill_Caption, Qr_Code = @img2";
+                                Comp_Phone1 = @Comp_Phone1, Comp_Phone2 = @Comp_Phone2, Qr_Code = @img2";
                 }
                 db.ExecuteData(query, p, false, null);
             }
