@@ -145,8 +145,9 @@ namespace DrataLio.Forms.Stock
                             if (logoData != null && logoData.Length > 0)
                             {
                                 using (MemoryStream ms = new MemoryStream(logoData))
+                                using (System.Drawing.Image srcImage = System.Drawing.Image.FromStream(ms))
                                 {
-                                    picCompanyLogo.Image = System.Drawing.Image.FromStream(ms);
+                                    picCompanyLogo.Image = new Bitmap(srcImage);
                                 }
                             }
                         }

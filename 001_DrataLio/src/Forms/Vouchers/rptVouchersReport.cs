@@ -58,8 +58,9 @@ namespace DrataLio.Forms.Vouchers
                         if (imgBytes.Length > 0)
                         {
                             using (System.IO.MemoryStream ms = new System.IO.MemoryStream(imgBytes))
+                            using (System.Drawing.Image img = System.Drawing.Image.FromStream(ms))
                             {
-                                picLogo.Image = System.Drawing.Image.FromStream(ms);
+                                picLogo.Image = new System.Drawing.Bitmap(img);
                             }
                         }
                     }
