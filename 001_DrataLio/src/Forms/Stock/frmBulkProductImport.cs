@@ -623,6 +623,9 @@ namespace DrataLio.Forms.Stock
 
             try
             {
+                btnExecuteImport.Enabled = false;
+                btnBrowse.Enabled = false;
+                btnClear.Enabled = false;
                 progressBar.Visible = true;
                 progressBar.Position = 0;
                 // The import has no per-row progress; the bar jumps from 0 to 100 when the call
@@ -706,6 +709,9 @@ namespace DrataLio.Forms.Stock
             finally
             {
                 progressBar.Visible = false;
+                btnBrowse.Enabled = true;
+                btnClear.Enabled = true;
+                UpdateKPIs();
             }
         }
 
