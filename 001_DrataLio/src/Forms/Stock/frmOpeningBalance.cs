@@ -892,6 +892,8 @@ namespace DrataLio.Forms.Stock
 
             try
             {
+                btnSaveDraft.Enabled = false;
+                btnPost.Enabled = false;
                 // These columns, in this order, make up the rows sent as the
                 // dbo.OpeningBalanceDetailType table-valued parameter. Only the entered quantity
                 // and the two prices go to the server; the computed totals, base quantity and unit
@@ -985,6 +987,14 @@ namespace DrataLio.Forms.Stock
             {
                 Logger.LogException("frmOpeningBalance", "SaveOpeningBalanceAsync", ex);
                 alert.goAlert("خطأ أثناء حفظ بضاعة أول المدة: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
+            }
+            finally
+            {
+                if (currentStatus != "POSTED")
+                {
+                    btnSaveDraft.Enabled = true;
+                    btnPost.Enabled = true;
+                }
             }
         }
 
