@@ -35,6 +35,8 @@ namespace DrataLio.Forms.Stock
         /// </summary>
         private string currentStatus = "DRAFT";
         private bool isInitializing = false;
+        private bool isSaving = false;
+        private object lastStoreValue;
 
         private System.ComponentModel.IContainer components = null;
         private PanelControl panelHeader;
@@ -374,6 +376,7 @@ namespace DrataLio.Forms.Stock
                 if (currentStocktakeID > 0)
                 {
                     await LoadStocktakeSessionAsync(currentStocktakeID);
+                    await LoadProductsForSelectedStoreAsync();
                 }
                 else
                 {
@@ -450,7 +453,7 @@ namespace DrataLio.Forms.Stock
 
         private async void slkStore_EditValueChanged(object sender, EventArgs e)
         {
-            if (isInitializing) return;
+            if (isInitializing) { lastStoreValue = slkStore.EditValue; return; }
 
             // Confirmation is asked only for an unsaved new session with items. A loaded session
             // is cleared without asking.
@@ -466,9 +469,13 @@ namespace DrataLio.Forms.Stock
                 );
                 if (res != DialogResult.Yes)
                 {
+                    isInitializing = true;
+                    slkStore.EditValue = lastStoreValue;
+                    isInitializing = false;
                     return;
                 }
             }
+            lastStoreValue = slkStore.EditValue;
             // Items are cleared because their system quantity and cost came from the previous
             // store's lookup.
             dtStocktakeItems.Clear();
@@ -853,6 +860,8 @@ namespace DrataLio.Forms.Stock
         /// </summary>
         private async Task SaveStocktakeAsync(bool isDraft)
         {
+            if (isSaving) return;
+            isSaving = true;
             try
             {
                 gridViewStocktake.CloseEditor();
@@ -993,6 +1002,10 @@ namespace DrataLio.Forms.Stock
             {
                 Logger.LogException(nameof(frmPhysicalStocktake), "SaveStocktakeAsync", ex);
                 alert.goAlert("فشلت عملية الحفظ: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
+            }
+            finally
+            {
+                isSaving = false;
             }
         }
 

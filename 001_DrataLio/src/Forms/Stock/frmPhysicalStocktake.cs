@@ -45,6 +45,8 @@ namespace DrataLio.Forms.Stock
         /// only after loading completes.
         /// </summary>
         private bool isInitializing = false;
+        private bool isSaving = false;
+        private object lastStoreValue;
         #endregion
 
         #region Constructors & Layout
@@ -349,8 +351,9 @@ namespace DrataLio.Forms.Stock
                 if (this.currentStocktakeID > 0)
                 {
                     // Load sets slkStore.EditValue while isInitializing is still true, so the
-                    // store handler does not reload products in this branch.
+                    // store handler does not reload products; they are loaded here instead.
                     await LoadStocktakeSessionAsync(this.currentStocktakeID);
+                    await LoadProductsForSelectedStoreAsync();
                 }
                 else
                 {
@@ -439,7 +442,7 @@ namespace DrataLio.Forms.Stock
         /// </summary>
         private async void slkStore_EditValueChanged(object sender, EventArgs e)
         {
-            if (isInitializing) return;
+            if (isInitializing) { lastStoreValue = this.slkStore.EditValue; return; }
             if (this.dtStocktakeItems.Rows.Count > 0 && this.currentStocktakeID == 0)
             {
                 if (DrataLio.Forms.frmConfirmDialog.ShowConfirmation(
@@ -449,9 +452,13 @@ namespace DrataLio.Forms.Stock
                     "نعم (Enter)", "إلغاء (Esc)",
                     DrataLio.Forms.ConfirmDialogType.Warning) != DialogResult.Yes)
                 {
+                    isInitializing = true;
+                    this.slkStore.EditValue = lastStoreValue;
+                    isInitializing = false;
                     return;
                 }
             }
+            lastStoreValue = this.slkStore.EditValue;
             // The clear happens before the await, so the grid is empty while the new store's
             // products load.
             this.dtStocktakeItems.Clear();
@@ -973,6 +980,8 @@ namespace DrataLio.Forms.Stock
         /// </summary>
         private async System.Threading.Tasks.Task SaveStocktakeAsync(bool isDraft)
         {
+            if (isSaving) return;
+            isSaving = true;
             try
             {
                 // Commit any open cell edit into dtStocktakeItems before the checks and before
@@ -1118,6 +1127,10 @@ namespace DrataLio.Forms.Stock
             {
                 Logger.LogException("frmPhysicalStocktake", "SaveStocktakeAsync", ex);
                 alert.goAlert("فشلت عملية الحفظ: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
+            }
+            finally
+            {
+                isSaving = false;
             }
         }
 
