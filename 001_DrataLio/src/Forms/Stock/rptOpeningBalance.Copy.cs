@@ -81,8 +81,9 @@ namespace DrataLio.Forms.Stock
                                 if (logoBytes.Length > 0)
                                 {
                                     using (var ms = new System.IO.MemoryStream(logoBytes))
+                                    using (var img = Image.FromStream(ms))
                                     {
-                                        picLogo.Image = Image.FromStream(ms);
+                                        picLogo.Image = new Bitmap(img);
                                     }
                                 }
                             }

@@ -74,8 +74,9 @@ namespace DrataLio.Forms.Stock
                             if (imgData.Length > 0)
                             {
                                 using (MemoryStream ms = new MemoryStream(imgData))
+                                using (System.Drawing.Image img = System.Drawing.Image.FromStream(ms))
                                 {
-                                    picLogo.Image = System.Drawing.Image.FromStream(ms);
+                                    picLogo.Image = new Bitmap(img);
                                 }
                             }
                         }
