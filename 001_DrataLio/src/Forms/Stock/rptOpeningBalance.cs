@@ -99,7 +99,10 @@ namespace DrataLio.Forms.Stock
                                 {
                                     using (MemoryStream ms = new MemoryStream(logoBytes))
                                     {
-                                        this.picLogo.Image = Image.FromStream(ms);
+                                        using (Image img = Image.FromStream(ms))
+                                        {
+                                            this.picLogo.Image = new Bitmap(img);
+                                        }
                                     }
                                 }
                             }

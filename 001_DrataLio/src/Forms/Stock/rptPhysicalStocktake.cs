@@ -70,8 +70,9 @@ namespace DrataLio.Forms.Stock
                             if (logoBytes.Length > 0)
                             {
                                 using (MemoryStream ms = new MemoryStream(logoBytes))
+                                using (Image img = Image.FromStream(ms))
                                 {
-                                    picLogo.Image = Image.FromStream(ms);
+                                    picLogo.Image = new Bitmap(img);
                                 }
                             }
                         }
