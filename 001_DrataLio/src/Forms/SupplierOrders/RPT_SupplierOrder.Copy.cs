@@ -138,8 +138,9 @@ namespace DrataLio.Forms.SupplierOrders
                             if (imgData != null && imgData.Length > 0)
                             {
                                 using (var ms = new System.IO.MemoryStream(imgData))
+                                using (var img = Image.FromStream(ms))
                                 {
-                                    picCompanyLogo.Image = Image.FromStream(ms);
+                                    picCompanyLogo.Image = new Bitmap(img);
                                 }
                             }
                         }
