@@ -79,7 +79,10 @@ namespace DrataLio.Forms.SupplierOrders
                             {
                                 using (MemoryStream ms = new MemoryStream(imgData))
                                 {
-                                    picCompanyLogo.Image = Image.FromStream(ms);
+                                    using (Image tmp = Image.FromStream(ms))
+                                    {
+                                        picCompanyLogo.Image = new Bitmap(tmp);
+                                    }
                                 }
                             }
                         }
