@@ -22,6 +22,8 @@ namespace DrataLio.Forms.SupplierOrders
         //  حفظ أمر الشراء في قاعدة البيانات
         // ══════════════════════════════════════════════════════════
         #region Data Provider (إدارة الحفظ في قاعدة البيانات)
+        private bool _isSaving;
+
         private async Task SaveOrderAsync()
         {
             // 1. التحقق من صحة البيانات الأساسية
@@ -42,6 +44,8 @@ namespace DrataLio.Forms.SupplierOrders
                 return;
             }
 
+            if (_isSaving) return;
+            _isSaving = true;
             try
             {
                 // 2. حساب الإجماليات
@@ -228,6 +232,10 @@ namespace DrataLio.Forms.SupplierOrders
             {
                 Logger.LogException("frmSupplierOrder", "SaveOrderAsync", ex);
                 _alert.goAlert($"فشل حفظ أمر الشراء: {ex.Message}", "خطأ", frmAlertNotifications.enmType.error);
+            }
+            finally
+            {
+                _isSaving = false;
             }
         }
         private void PrintCurrentOrder()
