@@ -684,7 +684,7 @@ namespace DrataLio.Forms.SupplierOrders
             this.colProdUnit.MaxWidth = 120;
             this.colProdUnit.MinWidth = 85;
             this.colProdUnit.Name = "colProdUnit";
-            this.colProdUnit.OptionsColumn.AllowFocus = false;
+            this.colProdUnit.OptionsColumn.AllowFocus = true;
             this.colProdUnit.Visible = true;
             this.colProdUnit.VisibleIndex = 3;
             this.colProdUnit.Width = 95;
