@@ -594,10 +594,9 @@ namespace DrataLio.Forms.SupplierOrders
 
         private void DeleteFocusedRow()
         {
-            // The focused row handle is used directly as an index into _itemList. This only
-            // matches while the grid shows rows in list order, with no sorting, grouping or
-            // filtering applied.
-            int idx = gridViewItems.FocusedRowHandle;
+            // The focused row handle is converted to its index in _itemList, so the removed item
+            // is the clicked one whatever sorting, grouping or filtering the grid shows.
+            int idx = gridViewItems.GetDataSourceRowIndex(gridViewItems.FocusedRowHandle);
             if (idx >= 0 && idx < _itemList.Count)
             {
                 _itemList.RemoveAt(idx);
@@ -622,7 +621,7 @@ namespace DrataLio.Forms.SupplierOrders
             // Returns early while a totals pass is running, so cell values written during that
             // pass do not start another recalculation of the same row.
             if (_isUpdatingTotals) return;
-            int row = e.RowHandle;
+            int row = gridViewItems.GetDataSourceRowIndex(e.RowHandle);
             if (row >= 0 && row < _itemList.Count)
             {
                 _itemList[row].Calculate();
