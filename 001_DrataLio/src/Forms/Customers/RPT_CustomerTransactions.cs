@@ -61,16 +61,16 @@ namespace DrataLio.Forms.Customers
                     { "@DateTo", toDate.HasValue ? (object)toDate.Value : DBNull.Value }
                 };
 
-                sourceTable = db.readDataV2("sp_RPT_CustomerTransactions", parameters, true, null);
+                sourceTable = db.GetData("sp_RPT_CustomerTransactions", parameters, true);
             }
             catch (Exception ex)
             {
-                // The error is logged and not rethrown, so the caller gets a report with no
-                // transactions instead of an exception.
+                // The error is logged and rethrown, so a failed query never yields a statement.
                 DrataLio.CLS.Logger.LogException("RPT_CustomerTransactions", "ExecuteSP", ex);
+                throw;
             }
 
-            // After a failed or empty query the report still renders, with no rows and all totals
+            // After an empty query the report still renders, with no rows and all totals
             // at 0.00.
             if (sourceTable == null) sourceTable = new DataTable();
 

@@ -60,16 +60,17 @@ namespace DrataLio.Forms.Suppliers
                     { "@DateTo", toDate.HasValue ? (object)toDate.Value : DBNull.Value }
                 };
 
-                dt = db.readDataV2("sp_RPT_SupplierTransactions", parameters, true);
+                dt = db.GetData("sp_RPT_SupplierTransactions", parameters, true);
             }
             catch (Exception ex) 
             { 
-                // Query errors are logged and not rethrown, so the caller always gets a report to
-                // show.
+                // Query errors are logged and rethrown, so a failed query never yields a
+                // statement.
                 Logger.LogException("RPT_SupplierTransactions", "ExecuteSP", ex);
+                throw;
             }
 
-            // If the query fails or returns nothing, an empty table is used instead. The report
+            // If the query returns nothing, an empty table is used instead. The report
             // then still renders, with zero totals and a settled status.
             if (dt == null)
             {
@@ -189,7 +190,7 @@ namespace DrataLio.Forms.Suppliers
                         {
                             using (MemoryStream ms = new MemoryStream(logoBytes))
                             {
-                                xrPictureBoxLogo.Image = Image.FromStream(ms);
+                                xrPictureBoxLogo.Image = new Bitmap(Image.FromStream(ms));
                             }
                         }
                     }
@@ -201,7 +202,7 @@ namespace DrataLio.Forms.Suppliers
                         {
                             using (MemoryStream ms = new MemoryStream(qrBytes))
                             {
-                                xrPictureBoxQR.Image = Image.FromStream(ms);
+                                xrPictureBoxQR.Image = new Bitmap(Image.FromStream(ms));
                             }
                         }
                     }
