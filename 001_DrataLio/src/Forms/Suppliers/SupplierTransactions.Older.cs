@@ -28,6 +28,7 @@ namespace DrataLio.Forms.Suppliers
 
         // Async & Concurrency Guards
         private bool _isLoading = false;
+        private bool _reloadPending = false;
         private int _selectedOrderId = 0;
         private int _selectedReturnId = 0;
         private int _selectedPvid = 0;
@@ -292,9 +293,9 @@ namespace DrataLio.Forms.Suppliers
 
         public async Task LoadSupplierTransactionsAsync()
         {
-            // A load that is already running makes any further request return at once; the request
-            // is dropped, not queued, and its filter values are not read later.
-            if (_isLoading) return;
+            // A load that is already running makes any further request return at once; one reload
+            // is queued, and the filter values are read when that reload starts.
+            if (_isLoading) { _reloadPending = true; return; }
 
             string supName = SlSupplier.EditValue?.ToString()?.Trim();
             // If EditValue is empty or still holds the prompt text, the typed text is used
@@ -373,6 +374,11 @@ namespace DrataLio.Forms.Suppliers
                 // failed, so the next request is accepted.
                 if (_progressBar != null) _progressBar.Visible = false;
                 _isLoading = false;
+                if (_reloadPending)
+                {
+                    _reloadPending = false;
+                    LoadSupplierTransactionsAsync();
+                }
             }
         }
 
@@ -578,7 +584,7 @@ namespace DrataLio.Forms.Suppliers
                 }
 
                 // The export entry is added for every row type.
-                contextMenu.Items.Add(CLS_DxMenuAndCustomDrawer.CreateDxMenu("تصدير إلى Excel", (s, args) => ExportTransactionsToExcel(), iconExcel));
+                contextMenu.Items.Add(CLS_DxMenuAndCustomDrawer.CreateDxMenu("تصدير إلى Excel", (s, args) => { if (clsFillData.CheckExcelExportPermission()) ExportTransactionsToExcel(); }, iconExcel));
 
                 // Anchor at exact current mouse pointer position on screen
                 Point screenPos = System.Windows.Forms.Control.MousePosition;

@@ -26,6 +26,7 @@ namespace DrataLio.Forms.Suppliers
         readonly Alert _alert = new Alert();
         DataTable _tblTransactions = new DataTable();
         private bool _isLoading = false;
+        private bool _reloadPending = false;
 
         // Selected Row Identifiers
         private int _selectedOrderId = 0;
@@ -350,9 +351,10 @@ namespace DrataLio.Forms.Suppliers
 
         public async Task LoadSupplierTransactionsAsync()
         {
-            // Calls made while a load is running return at once and are not queued. The flag is
-            // cleared in the finally block, so a failed load does not block later ones.
-            if (_isLoading) return;
+            // Calls made while a load is running queue one reload, which reads the filter values
+            // when it starts. The flag is cleared in the finally block, so a failed load does not
+            // block later ones.
+            if (_isLoading) { _reloadPending = true; return; }
 
             string supName = SlSupplier.EditValue?.ToString()?.Trim();
             if (string.IsNullOrEmpty(supName) || supName == SlSupplier.Properties.NullValuePrompt)
@@ -431,6 +433,11 @@ namespace DrataLio.Forms.Suppliers
                     _progressBar.Visible = false;
                 }
                 _isLoading = false;
+                if (_reloadPending)
+                {
+                    _reloadPending = false;
+                    LoadSupplierTransactionsAsync();
+                }
             }
         }
 
