@@ -701,9 +701,9 @@ namespace DrataLio.Forms.Suppliers
                 }
 
                 int preselectInvoiceId = 0;
-                // With linking requested, the identifiers are read again from the focused row,
-                // because Ctrl+N and the button can come after a different row was clicked.
-                if (linkSelectedInvoice && gvSupTrans.FocusedRowHandle >= 0)
+                // With linking requested, the focused row is read only when no order was recorded
+                // from the menu row, because the menu row may differ from the focused one.
+                if (linkSelectedInvoice && _selectedOrderId <= 0 && gvSupTrans.FocusedRowHandle >= 0)
                 {
                     ExtractSelectedRowIdentifiers(gvSupTrans.FocusedRowHandle);
                 }

@@ -676,7 +676,7 @@ namespace DrataLio.Forms.Suppliers
                 }
 
                 // Shared Export Item
-                dXPopupMenu.Items.Add(CLS.CLS_DxMenuAndCustomDrawer.CreateDxMenu("تصدير إلى Excel", (s, args) => ExportTransactionsToExcel(), imgExport, false, false));
+                dXPopupMenu.Items.Add(CLS.CLS_DxMenuAndCustomDrawer.CreateDxMenu("تصدير إلى Excel", (s, args) => { if (clsFillData.CheckExcelExportPermission()) ExportTransactionsToExcel(); }, imgExport, false, false));
 
                 // Convert screen position to control coordinates
                 Point p = Control.MousePosition;
@@ -874,9 +874,9 @@ namespace DrataLio.Forms.Suppliers
                 int linkedInvoiceId = 0;
                 if (linkSelectedInvoice)
                 {
-                    // The focused row is read again, because the menu row may differ from the
-                    // focused one when this is reached from Ctrl+N or the button.
-                    if (gvSupTrans.FocusedRowHandle >= 0)
+                    // The focused row is read only when no order was recorded from the menu row,
+                    // because the menu row may differ from the focused one.
+                    if (_selectedOrderId <= 0 && gvSupTrans.FocusedRowHandle >= 0)
                     {
                         ExtractSelectedRowIdentifiers(gvSupTrans.FocusedRowHandle);
                     }
