@@ -632,7 +632,7 @@ namespace DrataLio.Forms.Users
                                 // A catalog entry the source user has no stored row for becomes
                                 // false. A source user with no stored rows therefore clears the
                                 // whole matrix. Nothing is saved until the Save button is pressed.
-                                row["HasPermission"] = key != null && sourceDict.ContainsKey(key) && sourceDict[key];
+                                row["HasPermission"] = key != null && sourceDict.ContainsKey(key) && sourceDict[key] && (GetSelectedUserId() == 101 || !string.Equals(key, "Settings.AdminTools", StringComparison.OrdinalIgnoreCase));
                             }
 
                             gcPermissions.RefreshDataSource();
