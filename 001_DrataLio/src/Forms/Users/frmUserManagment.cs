@@ -178,8 +178,10 @@ namespace DrataLio.Forms.Users
             catch (Exception ex)
             {
                 Logger.LogException("frmUserManagment", "GenerateNextUserIdAsync", ex);
-                // If the lookup fails, the form still shows 101.
-                txtID.Text = "101";
+                // If the lookup fails, the ID is left empty and the form is reset to new mode.
+                txtID.Text = string.Empty;
+                ClearFormInputs(isNew: true);
+                alert.goAlert("حدث خطأ أثناء توليد رقم المستخدم الجديد: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
             }
         }
 
