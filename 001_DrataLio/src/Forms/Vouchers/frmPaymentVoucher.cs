@@ -33,6 +33,7 @@ namespace DrataLio.Forms.Vouchers
         private readonly Database _db = new Database();
         private readonly Alert _alert = new Alert();
         private int _userSafeId = 1;
+        private bool _isSaving;
 
         public frmPaymentVoucher() : this(enmMode.Add, 0)
         {
@@ -191,7 +192,11 @@ namespace DrataLio.Forms.Vouchers
                     balance = Convert.ToDecimal(row["TotalBalance"]);
                 txtSupplierBalance.Text = balance.ToString("N2");
                 if (!selected) tgsLinkInvoice.IsOn = false;
-                else if (tgsLinkInvoice.IsOn) FillSupplierInvoices(slSupplier.EditValue.ToString());
+                else if (tgsLinkInvoice.IsOn)
+                {
+                    slInvoice.EditValue = null;
+                    FillSupplierInvoices(slSupplier.EditValue.ToString());
+                }
             }
             catch (Exception ex)
             {
@@ -319,7 +324,8 @@ namespace DrataLio.Forms.Vouchers
 
         private async Task<bool> SaveVoucherAsync()
         {
-            if (!ValidateInputs()) return false;
+            if (_isSaving || !ValidateInputs()) return false;
+            _isSaving = true;
             btnSaveClose.Enabled = btnSaveNew.Enabled = btnUpdate.Enabled = false;
             try
             {
@@ -364,6 +370,7 @@ namespace DrataLio.Forms.Vouchers
             }
             finally
             {
+                _isSaving = false;
                 btnSaveClose.Enabled = btnSaveNew.Enabled = btnUpdate.Enabled = true;
             }
         }

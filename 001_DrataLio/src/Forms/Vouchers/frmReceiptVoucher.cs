@@ -30,6 +30,7 @@ namespace DrataLio.Forms.Vouchers
         private readonly Alert _alert = new Alert();
 
         private bool _isLoading = false;
+        private bool _isSaving = false;
         /// <summary>
         /// Used as the default safe when the user's row supplies none.
         /// </summary>
@@ -447,6 +448,7 @@ namespace DrataLio.Forms.Vouchers
                 // تحديث قائمة فواتير الزبون في حال كان خيار الربط مفعلاً
                 if (tgsLinkInvoice.IsOn)
                 {
+                    slInvoice.EditValue = null;
                     FillCustomerInvoices(custVal);
                 }
             }
@@ -586,6 +588,8 @@ namespace DrataLio.Forms.Vouchers
         {
             try
             {
+                // While an Edit-mode voucher loads, its stored amount and reason are kept.
+                if (_isLoading && _mode == enmMode.Edit) return;
                 // A null, non-numeric or non-positive value leaves the amount and reason as they
                 // are.
                 if (slInvoice.EditValue != null && int.TryParse(slInvoice.EditValue.ToString(), out int orderId) && orderId > 0)
@@ -721,7 +725,8 @@ namespace DrataLio.Forms.Vouchers
 
         private async Task<bool> SaveVoucherAsync()
         {
-            if (!ValidateInputs()) return false;
+            if (_isSaving || !ValidateInputs()) return false;
+            _isSaving = true;
 
             // The save buttons stay disabled across the await to stop a second submit. They are
             // re-enabled in finally whatever the outcome.
@@ -794,6 +799,7 @@ namespace DrataLio.Forms.Vouchers
             }
             finally
             {
+                _isSaving = false;
                 btnSaveClose.Enabled = true;
                 btnSaveNew.Enabled = true;
             }
