@@ -34,7 +34,7 @@ namespace DrataLio.Forms
                     using (new WebClient())
                     {
                         Process.Start("UpdaterPOS.exe");
-                        Close();
+                        Shown += (s, e) => Close();
                     }
                 }
             }
