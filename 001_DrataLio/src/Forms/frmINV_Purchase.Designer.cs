@@ -524,7 +524,7 @@ namespace DrataLio.Forms
                 decimal cost = Convert.ToDecimal(gridView.GetRowCellValue(visibleIndex, "Cost"));
                 decimal discount = Convert.ToDecimal(gridView.GetRowCellValue(visibleIndex, "Discount"));
 
-                decimal vatRate = spVat.Value / 100;
+                decimal vatRate = tgl_Vat.IsOn ? spVat.Value / 100 : 0m;
                 decimal taxValue = cost * vatRate;
                 decimal priceWithVat = cost + taxValue;
                 decimal total = priceWithVat * qty - discount;
