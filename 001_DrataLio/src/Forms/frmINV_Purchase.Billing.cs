@@ -786,7 +786,7 @@ namespace DrataLio.Forms
       try
       {
         // The menu is added only when the click lands on a data row.
-        if (e.HitInfo == null || e.HitInfo.HitTest != DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.Row)
+        if (e.HitInfo == null || !e.HitInfo.InRow)
         {
           return;
         }

@@ -407,9 +407,9 @@ namespace DrataLio.Forms
             try
             {
                 GridHitInfo hitInfo = e.HitInfo;
-                // The menu is built only when the hit test is RowGroupButton. Every other
+                // The menu is built only when the click is on a row. Every other
                 // right-click gets no delete items.
-                if (hitInfo == null || hitInfo.HitTest != GridHitTest.RowGroupButton)
+                if (hitInfo == null || !hitInfo.InRow)
                 {
                     return;
                 }

@@ -404,7 +404,7 @@ namespace DrataLio.Forms
             try
             {
                 // Validate that this is a row-specific menu
-                if (e.HitInfo == null || e.HitInfo.HitTest != GridHitTest.Row)
+                if (e.HitInfo == null || !e.HitInfo.InRow)
                     return;
 
                 // Unified delete row using factory:
