@@ -553,6 +553,13 @@ namespace DrataLio.Forms
         if (num <= 0)
           return;
 
+        // ApplyINVDiscount stops at a row with a zero or bad Qty or Cost; no discount is applied then.
+        for (int i = 0; i < num; ++i)
+        {
+          if (clsFillData.SafeDecimal(this.DGV_INV.GetRowCellValue(i, "Qty")) == 0 || clsFillData.SafeDecimal(this.DGV_INV.GetRowCellValue(i, "Cost")) == 0)
+            return;
+        }
+
         try
         {
           for (int i = 0; i < num; ++i)

@@ -43,11 +43,19 @@ public partial class frmINV_ReturnPurchase : DevExpress.XtraEditors.XtraForm
             // from the undiscounted total. For example, Qty 3 × Price 12.50 gives 37.50; at 10%
             // the discount is 3.75 and the new Total is 33.75.
             ApplyINVDiscount();
-            // ApplyINVDiscount can return early on an empty grid or a bad row. In that case the
-            // loop still runs over whatever rows are there, using the stored percent.
+            // ApplyINVDiscount can return early on an empty grid or a bad row. In that case no
+            // discount is applied.
             if (DGV_INV.DataRowCount == 0)
             {
                 return;
+            }
+
+            for (var i = 0; i < DGV_INV.DataRowCount; i++)
+            {
+                if (clsFillData.SafeDecimal(DGV_INV.GetRowCellValue(i, "Qty")) == 0 || clsFillData.SafeDecimal(DGV_INV.GetRowCellValue(i, "Price")) == 0)
+                {
+                    return;
+                }
             }
 
             for (var i = 0; i < DGV_INV.DataRowCount; i++)
@@ -634,7 +642,7 @@ public partial class frmINV_ReturnPurchase : DevExpress.XtraEditors.XtraForm
             {
                 Fill_Invoice();
             }
-            else
+            else if (!isOn)
             {
                 // Setting PUR_INV to null raises its EditValueChanged. With the flag open, that
                 // handler sees empty text and turns this toggle off again.

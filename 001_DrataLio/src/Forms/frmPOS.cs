@@ -300,6 +300,14 @@ namespace DrataLio.Forms
             // Apply any existing invoice-level discount first
             ApplyINVDiscount();
 
+            // ApplyINVDiscount stops at a row with a bad or non-positive Qty or Price; no discount
+            // is applied then.
+            for (int row = 0; row < GRD_INV.DataRowCount; row++)
+            {
+                if (!TryGetDecimal(row, "Qty", out decimal rowQty) || rowQty <= 0 || !TryGetDecimal(row, "Price", out decimal rowPrice) || rowPrice <= 0)
+                    return;
+            }
+
             // If grid is empty, just update total and exit
             if (GRD_INV.DataRowCount == 0)
             {
