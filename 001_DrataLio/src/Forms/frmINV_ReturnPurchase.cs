@@ -263,7 +263,10 @@ namespace DrataLio.Forms
                 }
 
                 // Currency and factor come only from the first detail row, so all lines of one
-                // return are taken to share one currency.
+                // return are taken to share one currency. The list is bound first, as a selection
+                // made before binding is lost.
+                if (cbxCurrency.DataSource == null)
+                    FillCurrnecy();
                 cbxCurrency.SelectedValue = Convert.ToInt32(dt.Rows[0]["CurrID"]);
                 CurrFac.EditValue = Convert.ToDecimal(dt.Rows[0]["Fact"]);
 
@@ -498,12 +501,19 @@ namespace DrataLio.Forms
                     return;
                 }
 
+                object prevCurr = cbxCurrency.SelectedValue;
+                object prevFac = CurrFac.EditValue;
                 cbxCurrency.DataSource = dt;
                 cbxCurrency.DisplayMember = "Curr_Name";
                 cbxCurrency.ValueMember = "Curr_ID";
+                if (IsEditMode && prevCurr != null)
+                {
+                    cbxCurrency.SelectedValue = prevCurr;
+                    CurrFac.EditValue = prevFac;
+                }
 
-                // With no invoice selected it returns right after binding, so the selection and
-                // CurrFac keep their earlier values.
+                // With no invoice selected it returns right after binding, so an edited return
+                // keeps the currency chosen before the rebinding.
                 if (PUR_INV.EditValue == null || string.IsNullOrWhiteSpace(PUR_INV.EditValue.ToString()))
                 {
                     return;
@@ -753,13 +763,14 @@ namespace DrataLio.Forms
 
                 // Compares unit names with case-sensitive equality, unlike GetBuyPriceBYUnit,
                 // which ignores case. When the names differ, the price is divided by the QtyInMain
-                // stored for the product's own buy unit, not for UNIT. A missing or zero factor
+                // of the buy unit and multiplied by that of UNIT. A missing or zero factor
                 // leaves the full Buy_Price unchanged.
                 if (mainUnit != UNIT)
                 {
                     decimal qtyInMain = GetQtyInMain_Local(PID, mainUnit, trans);
-                    if (qtyInMain > 0)
-                        buyPrice = buyPrice / qtyInMain;
+                    decimal qtyInUnit = GetQtyInMain_Local(PID, UNIT, trans);
+                    if (qtyInMain > 0 && qtyInUnit > 0)
+                        buyPrice = buyPrice / qtyInMain * qtyInUnit;
                 }
 
                 return buyPrice;

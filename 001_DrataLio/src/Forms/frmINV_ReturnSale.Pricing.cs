@@ -499,8 +499,9 @@ namespace DrataLio.Forms
 
         /// <summary>
         /// Returns the buy price for one unit of UNIT. When the buy unit is not UNIT, the price is
-        /// divided by the buy unit's QtyInMain. For example, a buy price of 120 for a unit holding
-        /// 12 gives 10. A missing product or an error returns 0.
+        /// divided by the buy unit's QtyInMain and multiplied by UNIT's. For example, a buy price
+        /// of 120 for a unit holding 12 gives 10 for a piece. A missing product or an error
+        /// returns 0.
         /// </summary>
         private decimal GetProductCostByUnit_Local(int PID, string UNIT, SqlTransaction trans)
         {
@@ -518,10 +519,11 @@ namespace DrataLio.Forms
                 if (buyUnit != UNIT)
                 {
                     decimal qtyInBuyUnit = GetQtyInMain_Local(PID, buyUnit, trans);
+                    decimal qtyInUnit = GetQtyInMain_Local(PID, UNIT, trans);
                     // A QtyInMain of 0, which is also what a missing unit row returns, leaves the
                     // price undivided instead of dividing by zero.
-                    if (qtyInBuyUnit > 0)
-                        buyPrice /= qtyInBuyUnit;
+                    if (qtyInBuyUnit > 0 && qtyInUnit > 0)
+                        buyPrice = buyPrice / qtyInBuyUnit * qtyInUnit;
                 }
                 return buyPrice;
             }
