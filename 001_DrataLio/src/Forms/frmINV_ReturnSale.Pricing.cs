@@ -26,9 +26,18 @@ namespace DrataLio.Forms
                 {
                     return;
                 }
+                object prevCurr = cbxCurrency.SelectedValue;
+                object prevFac = CurrFac.EditValue;
                 cbxCurrency.DataSource = dt;
                 cbxCurrency.DisplayMember = "Curr_Name";
                 cbxCurrency.ValueMember = "Curr_ID";
+                // Rebinding resets the selection, so an edited return gets its currency and
+                // factor back.
+                if (IsEditMode && prevCurr != null)
+                {
+                    cbxCurrency.SelectedValue = prevCurr;
+                    CurrFac.EditValue = prevFac;
+                }
                 // Without a parsable invoice id the currency list is filled but neither selected
                 // nor enabled.
                 if (SLE_INV.EditValue == null || !int.TryParse(SLE_INV.EditValue.ToString(), out int invId))

@@ -10,6 +10,7 @@ using System.Data;
 using System.Data.SqlClient;
 using System.Diagnostics;
 using System.Linq;
+using System.Threading.Tasks;
 
 using System.Windows.Forms;
 using DevExpress.Data.Filtering;
@@ -186,8 +187,7 @@ namespace DrataLio.Forms
                 if (IsEditMode == true)
                 {
                     // LoadReturnDetails is async void and is not awaited, so it runs alongside the
-                    // lookups below. The grid, currency and factor may still be loading when
-                    // FillSearchProd reads CurrFac.
+                    // lookups below. FillSearchProd waits for it to finish before reading CurrFac.
                     LoadReturnDetails();
                     int RETorID = this.EditInvoiceID;
                     Logger.Info($"this.EditInvoiceID : {EditInvoiceID}");
@@ -241,6 +241,7 @@ namespace DrataLio.Forms
 
                 // تحميل قائمة العملات وتحديث الجريد
                 FillCurrnecy(); // تحميل قائمة العملات
+                await returnDetailsTask;
                 FillSearchProd(); // تحميل الأصناف
 
             }
@@ -256,8 +257,12 @@ namespace DrataLio.Forms
             }
         }
 
+        private Task returnDetailsTask = Task.FromResult(true);
+
         public async void LoadReturnDetails()
         {
+            var loaded = new TaskCompletionSource<bool>();
+            returnDetailsTask = loaded.Task;
             try
             {
                 // تعرف المتغيرات داخل الدالة
@@ -292,7 +297,10 @@ namespace DrataLio.Forms
                 DataTable dt = await db.ReadDataAsyncV2(query, parameters, false);
 
                 // Currency and factor come from the first detail row only. A return with no detail
-                // rows throws here, which the catch below reports as a load error.
+                // rows throws here, which the catch below reports as a load error. The list is
+                // bound first, as a selection made before binding is lost.
+                if (cbxCurrency.DataSource == null)
+                    FillCurrnecy();
                 cbxCurrency.SelectedValue = Convert.ToInt32(dt.Rows[0]["CurrID"]);
                 CurrFac.EditValue = Convert.ToDecimal(dt.Rows[0]["Fact"]);
                 var data = dt.ToList<CLS_RETSALEINV>();
@@ -318,6 +326,10 @@ namespace DrataLio.Forms
             {
                 Logger.LogException(nameof(frmINV_ReturnSale), nameof(LoadReturnDetails), ex);
                 alert.goAlert("حدث خطأ أثناء تحميل تفاصيل المرتجع", "خطأ", frmAlertNotifications.enmType.error);
+            }
+            finally
+            {
+                loaded.TrySetResult(true);
             }
         }
         /// <summary>
