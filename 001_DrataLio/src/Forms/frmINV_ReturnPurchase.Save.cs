@@ -226,10 +226,11 @@ namespace DrataLio.Forms
             }
             catch (FormatException fex)
             {
-                // A bad number in the factor or setting is only reported, not rethrown, so the
-                // save still commits with stock adjusted and no cash booked.
+                // A bad number in the factor or setting is reported and rethrown, so the caller
+                // rolls the return back.
                 Logger.Log("❌ ReturnMoneytoSafe >> FormatException: " + fex.Message, "");
                 alert.goAlert("خطأ في تحويل القيم الرقمية: " + fex.Message, "خطأ", frmAlertNotifications.enmType.error);
+                throw;
             }
             catch (Exception ex)
             {
@@ -398,8 +399,8 @@ namespace DrataLio.Forms
                             $"⚠️ Stock adjustment failed for Return Purchase | Prod_ID={prodID} | RetOrder_ID={invID}",
                             ""
                         );
-                        // Throwing here is caught by this method's own handler below, which does
-                        // not rethrow, so the caller still commits.
+                        // Throwing here is caught by this method's own handler below, which
+                        // rethrows it, so the caller rolls back.
                         throw new ApplicationException($"Failed to adjust stock for product #{prodID}");
                     }
                 }
@@ -413,10 +414,11 @@ namespace DrataLio.Forms
             }
             catch (Exception ex)
             {
-                // Every exception stops here and is not rethrown, so AddReturnInv commits whatever
-                // parts already ran and then closes the form.
+                // Every exception is rethrown, so AddReturnInv rolls back the parts that already
+                // ran.
                 Logger.LogException("frmINV_ReturnPurchase", "insertAndUpdate", ex);
                 alert.goAlert("فشل حفظ بيانات المرتجع.", "خطأ", frmAlertNotifications.enmType.error);
+                throw;
             }
         }
         /// <summary>

@@ -750,6 +750,7 @@ namespace DrataLio.Forms
             {
                 Logger.Error("DeductMoneyFromSafe FormatException >> " + fe.Message);
                 alert.goAlert("فشل خصم المبلغ من الخزنة بسبب خطأ في التنسيق: " + fe.Message, "خطأ في التنسيق", frmAlertNotifications.enmType.error);
+                throw;
             }
             catch (Exception ex)
             {
