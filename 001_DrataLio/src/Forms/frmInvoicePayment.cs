@@ -523,9 +523,9 @@ namespace DrataLio.Forms
             }
             else
             {
-                // In debt mode the raw spin value is returned, in whichever currency the toggle is
-                // showing at that moment.
-                PaidAmount = spinPaid.Value;
+                // In debt mode the spin value is returned, converted to the primary currency when
+                // the toggle is showing the secondary one.
+                PaidAmount = _showingSecondary ? ConvertToPrimary(spinPaid.Value) : spinPaid.Value;
             }
             // A ticked box counts only while it is visible, so debt mode and the PayByVisa setting
             // both disable card payment.
