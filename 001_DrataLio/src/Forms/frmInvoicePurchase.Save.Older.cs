@@ -215,7 +215,7 @@ namespace DrataLio.Forms
                 decimal grandTotal = _itemList.Sum(i => i.Total);
                 int currId = Convert.ToInt32(cbxCurrency.EditValue);
                 decimal currFactor = 1.0m;
-                decimal.TryParse(txtCurrFactor.Text, out currFactor);
+                if (!decimal.TryParse(txtCurrFactor.Text, out currFactor)) currFactor = 1.0m;
                 string currName = cbxCurrency.Text;
 
                 // Only an edited credit invoice passes its previously paid amount to the payment
@@ -333,7 +333,7 @@ namespace DrataLio.Forms
             int storeId = Convert.ToInt32(cbxStores.EditValue);
             string storeName = cbxStores.Text;
             int currId = Convert.ToInt32(cbxCurrency.EditValue);
-            decimal currFactor = 1.0m; decimal.TryParse(txtCurrFactor.Text, out currFactor);
+            decimal currFactor = 1.0m; if (!decimal.TryParse(txtCurrFactor.Text, out currFactor)) currFactor = 1.0m;
             decimal grandTax = _itemList.Sum(i => i.TaxValue * i.Qty);
             string isTaxText = tglVat.IsOn ? "نعم" : "لا";
             string userName = SessionManager.UserName ?? Environment.UserName ?? "Admin";
