@@ -329,7 +329,7 @@ namespace DrataLio.Forms
                 decimal grandTotal = _itemList.Sum(i => i.Total);
                 int currentCurrId = Convert.ToInt32(cbxCurrency.EditValue);
                 decimal currentFactor = 1m;
-                decimal.TryParse(txtCurrFactor.Text, out currentFactor);
+                if (decimal.TryParse(txtCurrFactor.Text, out decimal parsedFactor)) currentFactor = parsedFactor;
 
                 // Get selected main currency name for payment dialog
                 string mainCurrSymbol = cbxCurrency.Text;
@@ -470,7 +470,7 @@ namespace DrataLio.Forms
             string storeName = cbxStores.Text;
             int currId = Convert.ToInt32(cbxCurrency.EditValue);
             decimal currFactor = 1m;
-            decimal.TryParse(txtCurrFactor.Text, out currFactor);
+            if (decimal.TryParse(txtCurrFactor.Text, out decimal parsedFactor)) currFactor = parsedFactor;
 
             decimal grandTax = _itemList.Sum(i => i.TaxValue * i.Qty);
             string isTaxText = (tglVat.IsOn) ? "نعم" : "لا";
