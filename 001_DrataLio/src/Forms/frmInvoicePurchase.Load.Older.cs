@@ -140,6 +140,9 @@ namespace DrataLio.Forms
         // معرّف حساب المورد النقدي
         private int _cashSupplierId = -1;
 
+        // True only when the cash supplier was found by its name
+        private bool _cashSupplierByName = false;
+
 
         #region Constructor
 
@@ -621,12 +624,13 @@ namespace DrataLio.Forms
                                 name.IndexOf("CASH", StringComparison.OrdinalIgnoreCase) >= 0)
                             {
                                 _cashSupplierId = Convert.ToInt32(row["Sup_ID"]);
+                                _cashSupplierByName = true;
                                 break;
                             }
                         }
                         // With no matching name, the first supplier in name order is treated as
                         // the cash supplier. So any table with rows always gives a positive id,
-                        // and on a credit invoice that supplier is hidden.
+                        // but only a supplier found by name is hidden on a credit invoice.
                         if (_cashSupplierId == -1)
                         {
                             _cashSupplierId = Convert.ToInt32(_dtSuppliers.Rows[0]["Sup_ID"]);
@@ -641,7 +645,7 @@ namespace DrataLio.Forms
                     object currentEditValue = cbxSupplier.EditValue;
                     
                     DataView dv = new DataView(_dtSuppliers);
-                    if (filterOutCash && _cashSupplierId > 0)
+                    if (filterOutCash && _cashSupplierId > 0 && _cashSupplierByName)
                     {
                         // The id is formatted straight into the filter expression. This works
                         // because it is an int taken from the table.
@@ -657,7 +661,7 @@ namespace DrataLio.Forms
                     {
                         // In credit mode the cash supplier is not in the view, so the selection is
                         // cleared and a real credit supplier has to be picked.
-                        if (filterOutCash && selectedId == _cashSupplierId)
+                        if (filterOutCash && _cashSupplierByName && selectedId == _cashSupplierId)
                         {
                             // Clear it to prompt user to select an actual credit supplier
                             cbxSupplier.EditValue = null;

@@ -28,7 +28,7 @@ namespace DrataLio.Forms
                     // saved against it. So a cash-supplier selection is cleared and the user has
                     // to choose a named supplier.
                     LoadSuppliers(includeCashSupplier: true);
-                    if (cbxSupplier.EditValue != null && Convert.ToInt32(cbxSupplier.EditValue) == _cashSupplierId)
+                    if (_cashSupplierByName && cbxSupplier.EditValue != null && Convert.ToInt32(cbxSupplier.EditValue) == _cashSupplierId)
                     {
                         cbxSupplier.EditValue = null;
                     }
@@ -203,7 +203,7 @@ namespace DrataLio.Forms
                 int validSupId = Convert.ToInt32(cbxSupplier.EditValue);
                 // A credit invoice leaves an amount owed, so it must name a real supplier, not the
                 // cash supplier.
-                if (isCredit && validSupId == _cashSupplierId)
+                if (isCredit && _cashSupplierByName && validSupId == _cashSupplierId)
                 {
                     _alert.goAlert("لا يمكن حفظ فاتورة آجل باسم مورد نقدي. يرجى اختيار مورد محدد.", "تحذير", frmAlertNotifications.enmType.warning);
                     cbxSupplier.Focus();

@@ -533,11 +533,6 @@ namespace DrataLio.Forms
                         }
                     }
 
-                    if (_cashSupplierId == -1)
-                    {
-                        _cashSupplierId = Convert.ToInt32(_dtSuppliers.Rows[0]["Sup_ID"]);
-                    }
-
                     // Preserve current selection safely
                     var currentSupVal = cbxSupplier.EditValue;
 
@@ -555,9 +550,10 @@ namespace DrataLio.Forms
                     cbxSupplier.Properties.DisplayMember = "Sup_Name";
                     cbxSupplier.Properties.ValueMember = "Sup_ID";
 
-                    if (forceSelectCash && _cashSupplierId > 0)
+                    if (forceSelectCash)
                     {
-                        cbxSupplier.EditValue = _cashSupplierId;
+                        // With no cash supplier the first supplier is the default, as below.
+                        cbxSupplier.EditValue = _cashSupplierId > 0 ? (object)_cashSupplierId : _dtSuppliers.Rows[0]["Sup_ID"];
                     }
                     else
                     {
