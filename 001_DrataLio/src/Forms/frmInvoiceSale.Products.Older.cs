@@ -332,10 +332,10 @@ namespace DrataLio.Forms
                             baseProdPrice = (wholesalePriceBase * qtyInMain) > 0 ? (wholesalePriceBase * qtyInMain) : retailPriceBase;
                             break;
                         case 3: // Cost
-                            // The cost price is divided by QtyInMain, so 120 with QtyInMain 12
-                            // gives 10. QtyInMain was forced to at least 1 above, so this never
-                            // divides by zero.
-                            baseProdPrice = buyPrice / qtyInMain;
+                            // The cost price is scaled up by QtyInMain, so 10 with QtyInMain 12
+                            // gives 120. QtyInMain was forced to at least 1 above, so this never
+                            // goes below the base cost.
+                            baseProdPrice = buyPrice * qtyInMain;
                             break;
                         default: // Retail
                             baseProdPrice = retailPriceBase;
