@@ -13,6 +13,8 @@ namespace DrataLio.Forms
 {
     public partial class frmInvoiceSale : XtraForm
     {
+        private readonly System.Threading.SemaphoreSlim _barcodeLock = new System.Threading.SemaphoreSlim(1, 1);
+
         // Quantity Smart Unit Conversion
         private decimal GetProductSmallUnitQty(int prodId, string unitName, decimal qty)
         {
@@ -563,10 +565,12 @@ namespace DrataLio.Forms
                 e.Handled = true;
                 e.SuppressKeyPress = true;
 
-                await ProcessBarcodeAsync(scanned);
-                // The box is cleared only after processing ends, so the scanned text stays visible
-                // while the lookup runs.
+                // The box is cleared before the lookup so the next scan starts empty. Scans are
+                // processed one at a time.
                 txtBarcode.Clear();
+                await _barcodeLock.WaitAsync();
+                try { await ProcessBarcodeAsync(scanned); }
+                finally { _barcodeLock.Release(); }
                 txtBarcode.Focus();
             }
         }

@@ -9,6 +9,8 @@ namespace DrataLio.Forms
 {
     public partial class frmInvoiceSale : DevExpress.XtraEditors.XtraForm
     {
+        private readonly System.Threading.SemaphoreSlim _barcodeLock = new System.Threading.SemaphoreSlim(1, 1);
+
         private void LoadProducts()
         {
             try
@@ -330,9 +332,9 @@ namespace DrataLio.Forms
                             basePrice = (saleGomla * qtyInMain) > 0 ? (saleGomla * qtyInMain) : unitSale;
                             break;
                         case 3: // Purchase
-                            // Example: Buy_Price 60 with QtyInMain 12 gives 5. QtyInMain was
-                            // forced to at least 1 above, so this can't divide by zero.
-                            basePrice = buyPrice / qtyInMain;
+                            // Example: Buy_Price 5 with QtyInMain 12 gives 60. QtyInMain was
+                            // forced to at least 1 above.
+                            basePrice = buyPrice * qtyInMain;
                             break;
                         default: // 1=Retail, 4=MaintenanceSale
                             basePrice = unitSale;
@@ -538,10 +540,18 @@ namespace DrataLio.Forms
                 // behaves as usual.
                 e.Handled = true;
                 e.SuppressKeyPress = true;
-                await ProcessBarcodeAsync(barcode);
-                // The box is cleared and focused only after the lookup and add finish, whether the
-                // add succeeded or not, ready for the next scan.
+                // The box is cleared before the lookup so the next scan starts empty. Scans are
+                // processed one at a time, and focus returns after the lookup and add finish.
                 txtBarcode.Clear();
+                await _barcodeLock.WaitAsync();
+                try
+                {
+                    await ProcessBarcodeAsync(barcode);
+                }
+                finally
+                {
+                    _barcodeLock.Release();
+                }
                 txtBarcode.Focus();
             }
         }

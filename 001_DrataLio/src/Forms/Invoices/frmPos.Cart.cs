@@ -271,10 +271,9 @@ namespace DrataLio.Forms.Invoices
                             basePrice = saleGomla > 0 ? saleGomla * qtyInMain : unitSale;
                             break;
                         case 3: // توزيع (تكلفة شراء)
-                            // Distribution sells at purchase cost, divided by QtyInMain, e.g.
-                            // Buy_Price 60 / 12 = 5.00 per unit. QtyInMain was forced to at least
-                            // 1 above, so this division never divides by zero.
-                            basePrice = buyPrice / qtyInMain;
+                            // Distribution sells at purchase cost, scaled up by QtyInMain like
+                            // wholesale, e.g. Buy_Price 5 × 12 = 60.00 per box.
+                            basePrice = buyPrice * qtyInMain;
                             break;
                         case 1: // بيع
                         case 4: // صالة
