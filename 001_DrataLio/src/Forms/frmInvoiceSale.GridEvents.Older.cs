@@ -467,7 +467,7 @@ namespace DrataLio.Forms
             if (_isLoadingData) return;
 
             // التحقق من أن الفاتورة آجلة وأن العميل المختار هو العميل النقدي
-            if (tglIsCredit.IsOn && _cashCustomerId > 0 && cbxCustomer.EditValue != null && Convert.ToInt32(cbxCustomer.EditValue) == _cashCustomerId)
+            if (tglIsCredit.IsOn && _cashCustomerId > 0 && cbxCustomer.EditValue != null && cbxCustomer.EditValue != DBNull.Value && Convert.ToInt32(cbxCustomer.EditValue) == _cashCustomerId)
             {
                 _alert.goAlert("لا يمكن اختيار العميل النقدي في الفواتير الآجلة!", "تنبيه", frmAlertNotifications.enmType.warning);
                 cbxCustomer.EditValue = null;

@@ -481,7 +481,7 @@ namespace DrataLio.Forms
             if (_isLoadingData) return;
 
             // Prevent selecting Cash Customer in Credit Invoices
-            if (tglIsCredit.IsOn && _cashCustomerId > 0 && cbxCustomer.EditValue != null && Convert.ToInt32(cbxCustomer.EditValue) == _cashCustomerId)
+            if (tglIsCredit.IsOn && _cashCustomerId > 0 && cbxCustomer.EditValue != null && cbxCustomer.EditValue != DBNull.Value && Convert.ToInt32(cbxCustomer.EditValue) == _cashCustomerId)
             {
                 _alert.goAlert("لا يمكن اختيار الزبون النقدي في الفواتير الآجلة!", "تنبيه", frmAlertNotifications.enmType.warning);
                 cbxCustomer.EditValue = null;
