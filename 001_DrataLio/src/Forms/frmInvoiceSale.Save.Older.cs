@@ -253,12 +253,16 @@ namespace DrataLio.Forms
                 {
                     // The customer is matched by name, not by stored id. If two customers share a
                     // name, the first row returned is used. If no customer matches, the selection
-                    // is left unchanged.
+                    // is cleared.
                     string qCust = "SELECT TOP 1 Cust_ID FROM Customers WHERE Cust_Name = @name";
                     var dtCust = _db.GetData(qCust, new Dictionary<string, object> { { "@name", custName } });
                     if (dtCust != null && dtCust.Rows.Count > 0)
                     {
                         cbxCustomer.EditValue = dtCust.Rows[0]["Cust_ID"];
+                    }
+                    else
+                    {
+                        cbxCustomer.EditValue = null;
                     }
                 }
 
