@@ -694,12 +694,11 @@ namespace DrataLio.Forms
 
                 int orderId = 0;
                 // In edit mode the stored invoice is deleted, passing the paid amount it was
-                // loaded with, and then saved again under the same ID. If the delete succeeds and
-                // the save fails, the old rows are already gone.
+                // loaded with, and then saved again under the same ID, both inside the save
+                // transaction of SaveInvoiceToDatabaseAsync.
                 if (IsEditMode)
                 {
                     orderId = Convert.ToInt32(txtInvoiceId.Text);
-                    DeleteInvoiceFromDb(orderId, _loadedPaidAmount);
                 }
                 else
                 {

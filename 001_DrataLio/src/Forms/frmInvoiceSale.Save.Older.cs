@@ -105,6 +105,13 @@ namespace DrataLio.Forms
                     {
                         try
                         {
+                            if (IsEditMode)
+                            {
+                                var delTable = _db.excuteDataV4("sp_DeleteSaleOrder", new Dictionary<string, object> { { "@OrderID", orderId }, { "@PaidAmount", _loadedPaidAmount }, { "@ResponsibleSafeId", GetCurrentUserSafeId() }, { "@IsCredit", tglIsCredit.IsOn }, { "@IsVAT", tglVat.IsOn } }, conn, transaction, CommandType.StoredProcedure) as DataTable;
+                                if (delTable == null || !delTable.Columns.Contains("Success") || Convert.ToInt32(delTable.Rows[0]["Success"]) != 1)
+                                    throw new System.ApplicationException("فشل حفظ الفاتورة في قاعدة البيانات");
+                            }
+
                             // The procedure runs on the same connection and transaction, so its
                             // writes stay uncommitted until the result row is checked.
                             var resultTable = _db.excuteDataV4("sp_InsertSaleOrder", parameters, conn, transaction, CommandType.StoredProcedure) as DataTable;

@@ -76,10 +76,10 @@ namespace DrataLio.Forms
                 {
                     orderId = Convert.ToInt32(txtInvoiceId.Text);
 
-                    // The stored invoice is removed through sp_DeleteSaleOrder before the insert
-                    // below. The insert then reuses the same ID. The paid amount passed in is the
-                    // one captured when the invoice was loaded, not the one just entered.
-                    DeleteInvoiceFromDb(orderId, _loadedPaidAmount);
+                    // The stored invoice is removed through sp_DeleteSaleOrder inside the insert
+                    // transaction in SaveInvoiceToDatabaseAsync. The insert then reuses the same ID.
+                    // The paid amount passed in is the one captured when the invoice was loaded,
+                    // not the one just entered.
                 }
                 else
                 {
@@ -304,6 +304,31 @@ namespace DrataLio.Forms
                     {
                         try
                         {
+                            if (IsEditMode)
+                            {
+                                var delResultParam = new SqlParameter("@Result", System.Data.SqlDbType.Bit)
+                                {
+                                    Direction = System.Data.ParameterDirection.Output
+                                };
+                                var delParams = new Dictionary<string, object>
+                                {
+                                    { "@OrderID", orderId },
+                                    { "@PaidAmount", _loadedPaidAmount },
+                                    { "@ResponsibleSafeId", GetCurrentUserSafeId() },
+                                    { "@IsCredit", tglIsCredit.IsOn },
+                                    { "@IsVAT", tglVat.IsOn },
+                                    { "@Result", delResultParam }
+                                };
+                                var delTable = _db.excuteDataV4("sp_DeleteSaleOrder", delParams, conn, trans, CommandType.StoredProcedure) as DataTable;
+                                bool deleted = (delTable != null && delTable.Rows.Count > 0 && delTable.Columns.Contains("Success"))
+                                    ? Convert.ToInt32(delTable.Rows[0]["Success"]) == 1
+                                    : delResultParam.Value == null || delResultParam.Value == DBNull.Value || Convert.ToBoolean(delResultParam.Value);
+                                if (!deleted)
+                                {
+                                    throw new ApplicationException("فشل حفظ الفاتورة في قاعدة البيانات");
+                                }
+                            }
+
                             var resultTable = _db.excuteDataV4("sp_InsertSaleOrder", queryParams, conn, trans, CommandType.StoredProcedure) as DataTable;
 
                             if (resultTable != null && resultTable.Rows.Count > 0)
