@@ -669,6 +669,7 @@ namespace DrataLio.Forms
             {
                 Logger.LogException("frmPOS", nameof(InsertPOSHeader), ex); // Log exception
                 alert.goAlert("فشل حفظ رأس الفاتورة: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
+                throw;
             }
         }
 
@@ -758,6 +759,7 @@ namespace DrataLio.Forms
             {
                 Logger.LogException("frmPOS", nameof(InsertPOSDetails), ex);
                 alert.goAlert("فشل حفظ تفاصيل الفاتورة: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
+                throw;
             }
         }
 
@@ -787,6 +789,7 @@ namespace DrataLio.Forms
             {
                 Logger.LogException("frmPOS", nameof(UpdatePOSStockQty), ex);
                 alert.goAlert("فشل تحديث الكمية في المخزون: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
+                throw;
             }
         }
 
@@ -824,6 +827,7 @@ namespace DrataLio.Forms
             {
                 Logger.LogException("frmPOS", nameof(InsertPOSProfit), ex); // Log exception
                 alert.goAlert("فشل حفظ بيانات الربح: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
+                throw;
             }
         }
 
