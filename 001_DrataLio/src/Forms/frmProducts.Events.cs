@@ -16,6 +16,9 @@ namespace DrataLio.Forms
 {
     public partial class frmProducts : Form
     {
+        // Sub group id of the product being loaded, applied once its main group's list arrives.
+        private int _pendingSubGroupId;
+
         /// <summary>
         /// Loads one product by id into the form and switches the buttons to edit mode. When no row
         /// matches, it shows an info alert and leaves the controls as they were. Errors are logged
@@ -105,6 +108,7 @@ namespace DrataLio.Forms
                 {
                     // Changing the main group reloads the sub group list and resets its selection,
                     // so the main group must be set before the sub group below.
+                    _pendingSubGroupId = clsFillData.SafeInt(row["SubGroupID"]);
                     cbxMainGroup.EditValue = mainGroupId;
                 }
 
@@ -492,9 +496,12 @@ namespace DrataLio.Forms
                     // The old selection is cleared before the new list is used, so no sub group
                     // from the previous main group remains selected.
                     cbxSubGroup.EditValue = null;
+                    int pendingSubId = _pendingSubGroupId;
+                    _pendingSubGroupId = 0;
                     if (dtSub != null && dtSub.Rows.Count > 0)
                     {
-                        cbxSubGroup.EditValue = 1;
+                        DataRow[] match = pendingSubId > 0 ? dtSub.Select("Group_ID = " + pendingSubId) : new DataRow[0];
+                        cbxSubGroup.EditValue = match.Length > 0 ? match[0]["Group_ID"] : dtSub.Rows[0]["Group_ID"];
                     }
                     else
                     {
