@@ -58,14 +58,15 @@ namespace DrataLio.Forms
 
                         // ✅ تحميل الصورة الجديدة
                         using (FileStream fs = new FileStream(imagePath, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
-                        using (var ms = new MemoryStream())
                         {
+                            // The MemoryStream stays undisposed because the image reads from it
+                            // for its whole lifetime.
+                            var ms = new MemoryStream();
                             fs.CopyTo(ms);
                             ms.Position = 0;
 
-                            // The MemoryStream is disposed after this; Image.FromStream formally
-                            // needs its stream kept open for the image's lifetime, so this relies
-                            // on the decoder having fully read it.
+                            // Image.FromStream needs its stream kept open for the image's
+                            // lifetime, so the MemoryStream is left open here.
                             picProd.EditValue = Image.FromStream(ms);
                         }
 
