@@ -162,17 +162,17 @@ namespace DrataLio.Forms
         private void cbxUNT_SelectedValueChanged(object sender, EventArgs e)
         {
             DevExpress.XtraEditors.ComboBoxEdit cmb = (DevExpress.XtraEditors.ComboBoxEdit)sender;
-            string UNT_Name = cmb.EditValue.ToString();
+            string UNT_Name = Convert.ToString(cmb.EditValue);
             GRD_INV.SetFocusedRowCellValue("Unit_Name", UNT_Name);
             int Prod_ID = Convert.ToInt32(GRD_INV.GetFocusedRowCellValue("ProdID"));
-            int Prod_QTY = Convert.ToInt32(GRD_INV.GetFocusedRowCellValue("Col_Prod_QTY"));
+            int Prod_QTY = Convert.ToInt32(GRD_INV.GetFocusedRowCellValue("Qty"));
 
             if (!string.IsNullOrEmpty(UNT_Name))
             {
                 decimal Unit_Price = clsFillData.GetPriceByUnit(Prod_ID, UNT_Name, 1);
                 decimal TOT = Unit_Price * Prod_QTY;
                 GRD_INV.SetFocusedRowCellValue("Price", Unit_Price);
-                GRD_INV.SetFocusedRowCellValue("col_Tot", TOT);
+                GRD_INV.SetFocusedRowCellValue("Total", TOT);
             }
             else
             {
@@ -183,7 +183,7 @@ namespace DrataLio.Forms
         private void cbxUNT_Leave(object sender, EventArgs e)
         {
             DevExpress.XtraEditors.ComboBoxEdit cmb = (DevExpress.XtraEditors.ComboBoxEdit)sender;
-            string UNT_Name = cmb.EditValue.ToString();
+            string UNT_Name = Convert.ToString(cmb.EditValue);
             int Prod_ID = Convert.ToInt32(GRD_INV.GetFocusedRowCellValue("ProdID"));
             if (UNT_Name == string.Empty)
             {
