@@ -497,12 +497,12 @@ namespace DrataLio.Forms
 
             int groupid = clsFillData.GetGroupID(groupname);
             GRD_Sub_Group.DataSource = db.readData("Select * from Items_SupGroup where MainGroupID = " + groupid + string.Empty, string.Empty);
-            DGV_Items.DataSource = db.readData("SELECT TOP (50) Prod_ID,Prod_Name,Prod_Qty,Prod_Barcode,ROUND((Sale_PriceByTax / Currency.Curr_Factor),2) as Sale_PriceByTax,Items_Group.Group_Name as 'MainGroup_Name',Items_SupGroup.Group_Name,Prod_Img FROM dbo.Products,Items_SupGroup,Items_Group,Currency where Products.SubGroup_ID = Items_SupGroup.Group_ID and Products.MainGroup_ID = Items_Group.Group_ID and Items_SupGroup.Group_Name = '" + groupname?.Replace("'", "''") + "' and Currency.Curr_ID = " + cbxCurrency.SelectedValue?.ToString() + " order by Prod_Name", string.Empty);
+            DGV_Items.DataSource = db.readData("SELECT TOP (50) Prod_ID,Prod_Name,Prod_Qty,Prod_Barcode,ROUND((Sale_PriceByTax * Currency.Curr_Factor),2) as Sale_PriceByTax,Items_Group.Group_Name as 'MainGroup_Name',Items_SupGroup.Group_Name,Prod_Img FROM dbo.Products,Items_SupGroup,Items_Group,Currency where Products.SubGroup_ID = Items_SupGroup.Group_ID and Products.MainGroup_ID = Items_Group.Group_ID and Items_Group.Group_Name = '" + groupname?.Replace("'", "''") + "' and Currency.Curr_ID = " + cbxCurrency.SelectedValue?.ToString() + " order by Prod_Name", string.Empty);
         }
 
         private void ViewSubGRP_ItemClick(object sender, TileViewItemClickEventArgs e)
         {
-            DGV_Items.DataSource = db.readData("SELECT TOP (50) Prod_ID,Prod_Name,Prod_Qty,Prod_Barcode,ROUND((Sale_PriceByTax / Currency.Curr_Factor),2) as Sale_PriceByTax,Items_Group.Group_Name as 'MainGroup_Name',Items_SupGroup.Group_Name FROM dbo.Products,Items_SupGroup,Items_Group,Currency where Products.SubGroup_ID = Items_SupGroup.Group_ID and Products.MainGroup_ID = Items_Group.Group_ID and Items_Group.Group_Name = '" + e.Item.Text?.Replace("'", "''") + "' and Currency.Curr_ID = " + cbxCurrency.SelectedValue?.ToString() + " order by Prod_Name", string.Empty);
+            DGV_Items.DataSource = db.readData("SELECT TOP (50) Prod_ID,Prod_Name,Prod_Qty,Prod_Barcode,ROUND((Sale_PriceByTax * Currency.Curr_Factor),2) as Sale_PriceByTax,Items_Group.Group_Name as 'MainGroup_Name',Items_SupGroup.Group_Name FROM dbo.Products,Items_SupGroup,Items_Group,Currency where Products.SubGroup_ID = Items_SupGroup.Group_ID and Products.MainGroup_ID = Items_Group.Group_ID and Items_SupGroup.Group_Name = '" + e.Item.Text?.Replace("'", "''") + "' and Currency.Curr_ID = " + cbxCurrency.SelectedValue?.ToString() + " order by Prod_Name", string.Empty);
         }
 
         private void chkVat_CheckedChanged(object sender, EventArgs e)
