@@ -13,6 +13,7 @@ namespace DrataLio.Forms
     {
         private Database db = new Database();
         private Alert alert = new Alert();
+        private int fillCheckedVersion;
 
         public frmUsersPermitions()
         {
@@ -145,6 +146,7 @@ namespace DrataLio.Forms
 
         private async void FillChecked()
         {
+            int version = ++fillCheckedVersion;
             try
             {
                 var tableCheckboxMapping = new Dictionary<string, Dictionary<string, CheckBox>>
@@ -190,6 +192,11 @@ namespace DrataLio.Forms
         };
 
                 DataTable dt = await db.GetDataAsync(query, parameters);
+
+                if (version != fillCheckedVersion)
+                {
+                    return;
+                }
 
                 if (dt != null)
                 {

@@ -19,6 +19,7 @@ namespace DrataLio.Forms.Users
         /// </summary>
         private int _initialUserId = 0;
         private DataTable _dtPermissions;
+        private int _loadVersion;
 
         #region طبقة الترجمة والأيقونات للوحدات
         private static readonly Dictionary<string, string> ModuleArabicTitles = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase)
@@ -243,6 +244,7 @@ namespace DrataLio.Forms.Users
 
         private async System.Threading.Tasks.Task LoadSelectedUserPermissionsAsync()
         {
+            int version = ++_loadVersion;
             // With no valid selection, the method returns before the matrix is reset, so the grid
             // keeps whatever it showed before.
             if (cbxUsers.SelectedValue == null || !int.TryParse(cbxUsers.SelectedValue.ToString(), out int userId) || userId <= 0)
@@ -287,6 +289,7 @@ namespace DrataLio.Forms.Users
 
                 // جلب صلاحيات المستخدم المخزنة في قاعدة البيانات
                 DataTable dtUserTable = await db.GetDataAsync("SELECT TableName, PermissionName, HasPermission FROM UserPermissions WHERE UserID = @userId", new Dictionary<string, object> { { "@userId", userId } });
+                if (version != _loadVersion) return;
 
                 if (dtUserTable != null && dtUserTable.Rows.Count > 0)
                 {
