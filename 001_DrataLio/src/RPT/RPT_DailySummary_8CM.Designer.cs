@@ -105,6 +105,7 @@ namespace DrataLio.RPT
             DevExpress.XtraReports.UI.XRSummary xrTotDebtSummary = new DevExpress.XtraReports.UI.XRSummary();
             DevExpress.XtraReports.UI.XRSummary xrTotOutSummary = new DevExpress.XtraReports.UI.XRSummary();
             DevExpress.XtraReports.UI.XRSummary xrSummary2 = new DevExpress.XtraReports.UI.XRSummary();
+            DevExpress.XtraReports.UI.XRSummary xrTotNetSummary = new DevExpress.XtraReports.UI.XRSummary();
             DevExpress.DataAccess.Sql.StoredProcQuery sqlDataSource1_StoredQuery = new DevExpress.DataAccess.Sql.StoredProcQuery();
             DevExpress.DataAccess.Sql.QueryParameter queryParameter1 = new DevExpress.DataAccess.Sql.QueryParameter();
             DevExpress.DataAccess.Sql.QueryParameter queryParameter2 = new DevExpress.DataAccess.Sql.QueryParameter();
@@ -823,6 +824,8 @@ namespace DrataLio.RPT
             this.lblGrandNetVal.StylePriority.UseFont = false;
             this.lblGrandNetVal.StylePriority.UseForeColor = false;
             this.lblGrandNetVal.StylePriority.UseTextAlignment = false;
+            xrTotNetSummary.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+            this.lblGrandNetVal.Summary = xrTotNetSummary;
             this.lblGrandNetVal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleLeft;
             this.lblGrandNetVal.TextFormatString = "{0:N2}";
             // 

@@ -39,6 +39,8 @@ namespace DrataLio.RPT
             DevExpress.XtraReports.UI.XRSummary xrSummary10 = new DevExpress.XtraReports.UI.XRSummary();
             DevExpress.XtraReports.UI.XRSummary xrSummary11 = new DevExpress.XtraReports.UI.XRSummary();
             DevExpress.XtraReports.UI.XRSummary xrSummary12 = new DevExpress.XtraReports.UI.XRSummary();
+            DevExpress.XtraReports.UI.XRSummary xrSummary13 = new DevExpress.XtraReports.UI.XRSummary();
+            DevExpress.XtraReports.UI.XRSummary xrSummary14 = new DevExpress.XtraReports.UI.XRSummary();
             
             DevExpress.DataAccess.Sql.StoredProcQuery storedProcQuery1 = new DevExpress.DataAccess.Sql.StoredProcQuery();
             DevExpress.DataAccess.Sql.QueryParameter queryParameter1 = new DevExpress.DataAccess.Sql.QueryParameter();
@@ -952,6 +954,8 @@ namespace DrataLio.RPT
             this.lblTotDebtVal.StylePriority.UseFont = false;
             this.lblTotDebtVal.StylePriority.UseForeColor = false;
             this.lblTotDebtVal.StylePriority.UseTextAlignment = false;
+            xrSummary14.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+            this.lblTotDebtVal.Summary = xrSummary14;
             this.lblTotDebtVal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.lblTotDebtVal.TextFormatString = "{0:N2}";
 
@@ -982,6 +986,8 @@ namespace DrataLio.RPT
             this.lblGrandNetVal.StylePriority.UseFont = false;
             this.lblGrandNetVal.StylePriority.UseForeColor = false;
             this.lblGrandNetVal.StylePriority.UseTextAlignment = false;
+            xrSummary13.Running = DevExpress.XtraReports.UI.SummaryRunning.Report;
+            this.lblGrandNetVal.Summary = xrSummary13;
             this.lblGrandNetVal.TextAlignment = DevExpress.XtraPrinting.TextAlignment.MiddleRight;
             this.lblGrandNetVal.TextFormatString = "{0:N2}";
 
