@@ -42,7 +42,7 @@ namespace DrataLio
             {
                 // Every call builds a new SqlDataConnection under the given name from those four
                 // values.
-                return new DevExpress.DataAccess.Sql.SqlDataConnection(connectionName, new DevExpress.DataAccess.ConnectionParameters.MsSqlConnectionParameters(SRV, datab, usr, pwd, DevExpress.DataAccess.ConnectionParameters.MsSqlAuthorizationType.Windows));
+                return new DevExpress.DataAccess.Sql.SqlDataConnection(connectionName, new DevExpress.DataAccess.ConnectionParameters.MsSqlConnectionParameters(SRV, datab, usr, pwd, string.IsNullOrEmpty(usr) ? DevExpress.DataAccess.ConnectionParameters.MsSqlAuthorizationType.Windows : DevExpress.DataAccess.ConnectionParameters.MsSqlAuthorizationType.SqlServer));
             }
 
 
@@ -1417,7 +1417,7 @@ namespace DrataLio
                 if (connection == null)
                 {
                     connection = new SqlConnection(Database.getConnectionString());
-                    await connection.OpenAsync().ConfigureAwait(false);
+                    await connection.OpenAsync().ConfigureAwait(true);
                     ownsConnection = true;
                 }
 
@@ -1426,7 +1426,7 @@ namespace DrataLio
 
                 // Reads with the caller's connection and transaction, so it sees uncommitted
                 // changes made earlier in that transaction.
-                var dt = await db.ReadDataAsyncV3(query, param, false, connection, transaction).ConfigureAwait(false);
+                var dt = await db.ReadDataAsyncV3(query, param, false, connection, transaction).ConfigureAwait(true);
 
                 if (ownsConnection)
                     connection.Dispose();
@@ -1569,29 +1569,31 @@ namespace DrataLio
 
                 if (dt.Rows.Count > 0)
                 {
-                    // Only the first matching payment row is used. If several cash rows share the
-                    // same Others and Safe_Type, only that first amount is reversed in
-                    // Safe_Balance, while the DELETE below removes all of them.
-                    RetMoney = Convert.ToDecimal(dt.Rows[0]["Safe_Money"]);
-                    SFID = Convert.ToInt32(dt.Rows[0]["Safe_ID"]);
-
                     // Update safe balance (+ for CashOut, - for Insert)
                     string updateQuery = $@"
                         UPDATE Safe_Balance 
                         SET Safe_money = Safe_money {(strType == "مرتجع مبيعات" ? "+ @RetMoney " : "- @RetMoney ")}
                         WHERE Safe_ID = @SFID";
 
-                    var updateParams = new Dictionary<string, object>
-            {
-                { "@RetMoney", RetMoney },
-                { "@SFID", SFID }
-            };
+                    // Every matching payment row is reversed in its safe, since the DELETE below
+                    // removes all of them.
+                    foreach (DataRow payRow in dt.Rows)
+                    {
+                        RetMoney = Convert.ToDecimal(payRow["Safe_Money"]);
+                        SFID = Convert.ToInt32(payRow["Safe_ID"]);
 
-                    // Deleting a sale return puts the refunded cash back into the safe (+).
-                    // Deleting a purchase return removes the cash received from the supplier (−).
-                    // Only the exact text "مرتجع مبيعات" selects the + branch and the CashOut
-                    // table.
-                    await db.ExecuteDataAsyncV3(updateQuery, updateParams, false, connection, transaction);
+                        var updateParams = new Dictionary<string, object>
+                        {
+                            { "@RetMoney", RetMoney },
+                            { "@SFID", SFID }
+                        };
+
+                        // Deleting a sale return puts the refunded cash back into the safe (+).
+                        // Deleting a purchase return removes the cash received from the supplier (−).
+                        // Only the exact text "مرتجع مبيعات" selects the + branch and the CashOut
+                        // table.
+                        await db.ExecuteDataAsyncV3(updateQuery, updateParams, false, connection, transaction);
+                    }
 
                     // Delete the payment record
                     string queryDelete = strType == "مرتجع مبيعات"
@@ -1610,10 +1612,11 @@ namespace DrataLio
             }
             catch (Exception ex)
             {
-                // Errors are logged and shown but not rethrown. DeleteReturnOrder therefore goes
-                // on to DelRetAndDetails and Commit after a failure here.
+                // Errors are logged, shown and rethrown, so DeleteReturnOrder rolls back after a
+                // failure here.
                 Logger.LogException(nameof(clsFillData), nameof(ApplyPayments), ex);
                 alert.goAlert("حدث خطأ غير متوقع: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
+                throw;
             }
         }
 
@@ -1632,13 +1635,14 @@ namespace DrataLio
                 // Then delete the return header
                 string returnQuery = "DELETE FROM Returns WHERE RetOrder_ID = @RetID";
 
-                await db.ExecuteDataAsyncV3(detailsQuery, parameters, false, connection, transaction).ConfigureAwait(false);
-                await db.ExecuteDataAsyncV3(returnQuery, parameters, false, connection, transaction).ConfigureAwait(false);
+                await db.ExecuteDataAsyncV3(detailsQuery, parameters, false, connection, transaction).ConfigureAwait(true);
+                await db.ExecuteDataAsyncV3(returnQuery, parameters, false, connection, transaction).ConfigureAwait(true);
             }
             catch (Exception ex)
             {
                 Logger.LogException(nameof(clsFillData), nameof(DelRetAndDetails), ex);
                 alert.goAlert("حدث خطأ غير متوقع: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
+                throw;
             }
         }
 
@@ -1707,7 +1711,7 @@ namespace DrataLio
         {
             using (var connection = new SqlConnection(Database.getConnectionString()))
             {
-                await connection.OpenAsync().ConfigureAwait(false);
+                await connection.OpenAsync().ConfigureAwait(true);
                 using (var tx = connection.BeginTransaction())
                 {
                     try
@@ -1730,7 +1734,7 @@ namespace DrataLio
         {
             using (var connection = new SqlConnection(Database.getConnectionString()))
             {
-                await connection.OpenAsync().ConfigureAwait(false);
+                await connection.OpenAsync().ConfigureAwait(true);
                 using (var tx = connection.BeginTransaction())
                 {
                     try
@@ -1752,7 +1756,7 @@ namespace DrataLio
         {
             using (SqlConnection connection = new SqlConnection(Database.getConnectionString()))
             {
-                await connection.OpenAsync().ConfigureAwait(false);
+                await connection.OpenAsync().ConfigureAwait(true);
 
                 using (SqlTransaction transaction = connection.BeginTransaction())
                 {
@@ -1762,7 +1766,7 @@ namespace DrataLio
                         // an error inside GetReturnType. In that case neither flag below is set
                         // and the routine under step 3 runs.
                         string strType = await GetReturnType(RetID, connection, transaction)
-                            .ConfigureAwait(false);
+                            .ConfigureAwait(true);
 
                         // --- SALE OR PURCHASE TYPE VALIDATION ---
                         bool isSale = !string.IsNullOrWhiteSpace(strType) &&
@@ -1801,7 +1805,7 @@ namespace DrataLio
                         // 3) UNKNOWN TYPE — use the legacy routine
                         // ==========================================================
                         if (!(await ApplyReturnQTY(RetID, connection, transaction)
-                            .ConfigureAwait(false)))
+                            .ConfigureAwait(true)))
                         {
                             // Reached only when the type text contains neither "مبيعات" nor
                             // "مشتريات". Stock, payments and rows are then reversed step by step
@@ -1814,14 +1818,13 @@ namespace DrataLio
                             return;
                         }
 
-                        // Runs only after the stock reversal succeeded. ApplyPayments does not
-                        // rethrow, so a payment failure does not stop the delete and commit that
-                        // follow.
+                        // Runs only after the stock reversal succeeded. ApplyPayments rethrows,
+                        // so a payment failure stops the delete and commit that follow.
                         await ApplyPayments(RetID, connection, transaction)
-                            .ConfigureAwait(false);
+                            .ConfigureAwait(true);
 
                         await DelRetAndDetails(RetID, connection, transaction)
-                            .ConfigureAwait(false);
+                            .ConfigureAwait(true);
                         transaction.Commit();
                     }
                     catch (Exception ex)
@@ -1879,9 +1882,8 @@ namespace DrataLio
         {
             try
             {
-                // Only the first Customers_Paid row is read, not a sum. GetSaleOrderCredits sums
-                // every row for the same order.
-                string query = "SELECT Paid_Money FROM Customers_Paid WHERE Order_ID = @OrderID";
+                // Every Customers_Paid row for the order is summed, as in GetSaleOrderCredits.
+                string query = "SELECT ISNULL(SUM(Paid_Money), 0) AS Paid_Money FROM Customers_Paid WHERE Order_ID = @OrderID";
                 var parameters = new Dictionary<string, object> { { "@OrderID", orderId } };
 
                 var dbResult = db.readDataV3(query, parameters, false, tx);
@@ -2415,7 +2417,8 @@ namespace DrataLio
         {
             try
             {
-                string query = "SELECT Paid_Money FROM Suppliers_Paid WHERE Order_ID = @OrderID";
+                // Every Suppliers_Paid row for the order is summed, as GetSaleOrderPayment does.
+                string query = "SELECT ISNULL(SUM(Paid_Money), 0) AS Paid_Money FROM Suppliers_Paid WHERE Order_ID = @OrderID";
                 var parameters = new Dictionary<string, object> { { "@OrderID", orderId } };
                 var (dt, _) = db.readDataV3(query, parameters, false, tx);
                 if (dt != null && dt.Rows.Count > 0 && dt.Columns.Contains("Paid_Money") &&
