@@ -177,11 +177,14 @@ namespace DrataLio
                         {
                             dgvProducts.FirstDisplayedScrollingRowIndex = dgvProducts.Rows.Count - 1;
                         }));
-                        // After every load the last grid row is selected and removed. The removal
-                        // raises RowsRemoved, which recomputes the cards.
-                        dgvProducts.Rows[dgvProducts.Rows.Count - 1].Selected = true;
-                        int rowIndex = dgvProducts.SelectedRows[0].Index;
-                        dgvProducts.Rows.RemoveAt(rowIndex);
+                        // After every load the last grid row is selected and removed when all its
+                        // cells are empty. The removal raises RowsRemoved, which recomputes the cards.
+                        if (dgvProducts.Rows[dgvProducts.Rows.Count - 1].Cells.Cast<DataGridViewCell>().All(c => Convert.ToString(c.Value).Trim() == string.Empty))
+                        {
+                            dgvProducts.Rows[dgvProducts.Rows.Count - 1].Selected = true;
+                            int rowIndex = dgvProducts.SelectedRows[0].Index;
+                            dgvProducts.Rows.RemoveAt(rowIndex);
+                        }
 
                     }
 
@@ -336,12 +339,13 @@ namespace DrataLio
                 // حفظ الفاتورة الرئيسية
                 db.excuteData($"insert into Products_FirstTirm ([Order_ID],[Order_Date],[Store_ID]) values({OrderID},'{sdate}',{StoreID})", string.Empty);
 
+                calcTotalBill();
                 // حفظ تفاصيل الفاتورة
 
                 for (int i = 0; i < dgvProducts.Rows.Count; i++)
                 {
                     int ProdID = Convert.ToInt32(dgvProducts.Rows[i].Cells[0].Value);
-                    int Barcode = Convert.ToInt32(dgvProducts.Rows[i].Cells[2].Value);
+                    string Barcode = Convert.ToString(dgvProducts.Rows[i].Cells[2].Value);
                     decimal Qty = Convert.ToDecimal(dgvProducts.Rows[i].Cells[3].Value);
                     decimal Price = Convert.ToDecimal(dgvProducts.Rows[i].Cells[4].Value);
                     decimal RowsItem = Qty * Price;
@@ -349,7 +353,7 @@ namespace DrataLio
                     // calcTotalBill last set it.
                     decimal totalBill = Convert.ToDecimal(lblTotal.Text);
                     db.excuteData(
-                        $"INSERT INTO [dbo].[Products_FirstTirm_Details] VALUES({OrderID},{StoreID},{ProdID},'{Barcode}',{Qty},{Price},'{sdate}','{stime}','{SqlText(DrataLio.Properties.Settings.Default.UserName)}',{RowsItem},{totalBill})",
+                        $"INSERT INTO [dbo].[Products_FirstTirm_Details] VALUES({OrderID},{StoreID},{ProdID},'{SqlText(Barcode)}',{Qty},{Price},'{sdate}','{stime}','{SqlText(DrataLio.Properties.Settings.Default.UserName)}',{RowsItem},{totalBill})",
                         string.Empty);
 
                     // Rows[0] throws if the product ID has no row in Products. Detail rows already
