@@ -69,7 +69,7 @@ namespace DrataLio
                 // literal, for example O'Neil becomes O''Neil.
                 tbl = db.readData("select (CONVERT(VARCHAR(10),Sale_Date,111)) as day,sum(Total / Curr_Factor) as Total from Sale_Details where Sale_Date is not null and CONVERT(VARCHAR(10),Sale_Date,111) between '" + date1 + "' and '" + date2 + "' and User_Name = '" + cbxUsers.Text.Replace("'", "''") + "' group by (CONVERT(VARCHAR(10),Sale_Date,111)) order by (CONVERT(VARCHAR(10),Sale_Date,111)) asc", "");
             }
-            if (tbl.Rows.Count > 0) { getChart(tbl, ""); }
+            getChart(tbl, "");
         }
 
         /// <summary>
@@ -146,7 +146,7 @@ namespace DrataLio
             {
                 tbl = db.readData("select (CONVERT(VARCHAR(10),Sale_Date,111)) as day,sum(Total / Curr_Factor) as Total from Sale_Details where Sale_Date is not null and CONVERT(VARCHAR(10),Sale_Date,111) between '" + date1 + "' and '" + date2 + "' and User_Name = '" + cbxUsers.Text.Replace("'", "''") + "' group by (CONVERT(VARCHAR(10),Sale_Date,111)) order by (CONVERT(VARCHAR(10),Sale_Date,111)) asc", "");
             }
-            if (tbl.Rows.Count > 0) { getChart(tbl, ""); }
+            getChart(tbl, "");
         }
 
         private void btnDaily_Click(object sender, EventArgs e)
@@ -162,7 +162,7 @@ namespace DrataLio
             {
                 tbl = db.readData("select (CONVERT(VARCHAR(10),Sale_Date,111)) as day,sum(Total / Curr_Factor) as Total from Sale_Details where Sale_Date is not null and CONVERT(VARCHAR(10),Sale_Date,111) between '" + date1 + "' and '" + date2 + "' and User_Name = '" + cbxUsers.Text.Replace("'", "''") + "' group by (CONVERT(VARCHAR(10),Sale_Date,111)) order by (CONVERT(VARCHAR(10),Sale_Date,111)) asc", "");
             }
-            if (tbl.Rows.Count > 0) { getChart(tbl, ""); }
+            getChart(tbl, "");
         }
 
         private void btnWeekly_Click(object sender, EventArgs e)
@@ -182,7 +182,7 @@ namespace DrataLio
                 tbl = db.readData("select DATEDIFF(WEEK,'" + date1 + "',CONVERT(VARCHAR(10),Sale_Date,111)) as weekNumber, sum(Total / Curr_Factor) as Total from Sale_Details where Sale_Date is not null and CONVERT(date,Sale_Date,111) between '" + date1 + "' and '" + date2 + "' and User_Name = '" + cbxUsers.Text.Replace("'", "''") + "' group by DATEDIFF(WEEK,'" + date1 + "',CONVERT(VARCHAR(10),Sale_Date,111)) order by DATEDIFF(WEEK,'" + date1 + "',CONVERT(VARCHAR(10),Sale_Date,111)) asc", "");
             }
             // The label becomes the week prefix followed by the week number.
-            if (tbl.Rows.Count > 0) { getChart(tbl, "الاسبوع  "); }
+            getChart(tbl, "الاسبوع  ");
         }
 
         private void btnMonthly_Click(object sender, EventArgs e)
@@ -214,8 +214,7 @@ namespace DrataLio
                 int tot = Convert.ToInt32(row[2]);
                 newTable.Rows.Add(m, tot);
             }
-            // This checks the rebuilt table, which has one row per row in tbl.
-            if (newTable.Rows.Count > 0) { getChart(newTable, ""); }
+            getChart(newTable, "");
         }
 
         private void btnYearly_Click(object sender, EventArgs e)
@@ -232,7 +231,7 @@ namespace DrataLio
                 tbl = db.readData("select year(CONVERT(VARCHAR(10),Sale_Date,111)) as year, sum(Total / Curr_Factor) as Total from Sale_Details where Sale_Date is not null and CONVERT(date,Sale_Date,111) between '" + date1 + "' and '" + date2 + "' and User_Name = '" + cbxUsers.Text.Replace("'", "''") + "' group by year(CONVERT(VARCHAR(10),Sale_Date,111)) order by year(CONVERT(VARCHAR(10),Sale_Date,111)) asc", "");
             }
             // Column 0 is the year, so labels read as the prefix followed by the year.
-            if (tbl.Rows.Count > 0) { getChart(tbl, "سنة  "); }
+            getChart(tbl, "سنة  ");
         }
 
         /// <summary>
@@ -246,7 +245,7 @@ namespace DrataLio
                 tbl.Clear();
                 // Uses date1 and date2 from the last refresh, not a fresh read of the pickers.
                 tbl = db.readData("select (CONVERT(VARCHAR(10),Sale_Date,111)) as day,sum(Total / Curr_Factor) as Total from Sale_Details where Sale_Date is not null and CONVERT(VARCHAR(10),Sale_Date,111) between '" + date1 + "' and '" + date2 + "' group by (CONVERT(VARCHAR(10),Sale_Date,111)) order by (CONVERT(VARCHAR(10),Sale_Date,111)) asc", "");
-                if (tbl.Rows.Count > 0) { getChart(tbl, ""); }
+                getChart(tbl, "");
             }
         }
 
@@ -259,8 +258,8 @@ namespace DrataLio
             tbl.Clear();
             // The range and grouping are always daily here, whatever grouping button was pressed
             // last.
-            tbl = db.readData("select (CONVERT(VARCHAR(10),Sale_Date,111)) as day,sum(Total / Curr_Factor) as Total from Sale_Details where Sale_Date is not null and CONVERT(VARCHAR(10),Sale_Date,111) between '" + date1 + "' and '" + date2 + "' and User_Name = '" + cbxUsers.SelectedText.Replace("'", "''") + "' group by (CONVERT(VARCHAR(10),Sale_Date,111)) order by (CONVERT(VARCHAR(10),Sale_Date,111)) asc", "");
-            if (tbl.Rows.Count > 0) { getChart(tbl, ""); }
+            tbl = db.readData("select (CONVERT(VARCHAR(10),Sale_Date,111)) as day,sum(Total / Curr_Factor) as Total from Sale_Details where Sale_Date is not null and CONVERT(VARCHAR(10),Sale_Date,111) between '" + date1 + "' and '" + date2 + "' and User_Name = '" + cbxUsers.GetItemText(cbxUsers.SelectedItem).Replace("'", "''") + "' group by (CONVERT(VARCHAR(10),Sale_Date,111)) order by (CONVERT(VARCHAR(10),Sale_Date,111)) asc", "");
+            getChart(tbl, "");
         }
 
         private void simpleButton1_Click(object sender, EventArgs e)
