@@ -485,6 +485,22 @@ namespace DrataLio.Tests
         });
 
         [Fact]
+        public void Statement_up_to_today_leaves_out_a_receipt_dated_tomorrow() => Ui.Run(async () =>
+        {
+            string name = Unique("زبون حد الفترة");
+            AddCustomer(name);
+            foreach (var (day, money) in new[] { (DateTime.Today, 10m), (DateTime.Today.AddDays(1), 25m) })
+                db.GetData("dbo.sp_ReceiptVoucher_Save", new Dictionary<string, object>
+                {
+                    { "@Mode", "ADD" }, { "@CustName", name }, { "@User", "admin" }, { "@Date", day.ToString("yyyy/MM/dd") },
+                    { "@MoneyBase", money }, { "@CurrID", 1 }, { "@CurrFactor", 1m }, { "@SafeID", 1 }
+                }, true);
+
+            DataTable lines = await CLS.CLS_Customers.GetCustomerTransactionsDataTableAsync(name, true, DateTime.Today, DateTime.Today);
+            Assert.Equal(new[] { 10m }, lines.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Credit"])));
+        });
+
+        [Fact]
         public void Todays_transactions_and_the_period_summary_show_a_receipt_voucher() => Ui.Run(async () =>
         {
             frmMain main = await StartTests.LoginAsAdmin();
