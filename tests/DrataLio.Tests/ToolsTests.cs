@@ -110,6 +110,22 @@ namespace DrataLio.Tests
             await Ui.Until(() => grid.DataSource is DataTable t && t.Select("Prod_ID = " + sold).Length == 1 && t.Select("Prod_ID = " + broken).Length == 1);
         });
 
+        [Fact]
+        public void Quantity_fix_of_negative_stock_reloads_the_list_when_another_store_is_chosen() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            int prod = AddProduct(Uniq("صنف "), 4, 2, 3);
+            int store = Count("SELECT ISNULL(MAX(Store_ID), 0) + 1 FROM Stores");
+            Q("INSERT INTO Stores (Store_ID, Store_Name) VALUES (@p0, @p1); UPDATE Product_Qty SET Qty = -2 WHERE Prod_ID = @p2; SELECT 1", store, Uniq("مخزن "), prod);
+
+            var form = await Ui.OpenFromPanel<Forms.AdminTools.frmFixProductQty>(main, "btnFixProductQty_Click");
+            var view = Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(form, "gridView1");
+            await Ui.Until(() => view.LocateByValue("Prod_ID", prod) >= 0);   // negative in store 1
+            Ui.Get<LookUpEdit>(form, "cbxStore").EditValue = store;           // nothing is negative in the new store
+            await Ui.Until(() => view.LocateByValue("Prod_ID", prod) < 0);
+            form.Close();
+        });
+
         /// <summary>
         /// Fixing one product in the card/stores conflict view with the card's quantity first deletes its duplicated
         /// store rows through a CTE (as fixing all of that view does), then gives the store the card's quantity.
