@@ -221,6 +221,27 @@ namespace DrataLio.Tests
         });
 
         [Fact]
+        public void Receipt_linked_to_an_invoice_opened_for_editing_keeps_its_saved_amount() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            string name = Unique("زبون سند مربوط");
+            int custId = AddCustomer(name);
+            int orderId = CreditSale(custId, name, 100);
+            int rv = Convert.ToInt32(db.GetData("dbo.sp_ReceiptVoucher_Save", new Dictionary<string, object>
+            {
+                { "@Mode", "ADD" }, { "@OrderID", orderId }, { "@CustName", name }, { "@User", "admin" }, { "@Date", DateTime.Today.ToString("yyyy/MM/dd") },
+                { "@MoneyBase", 40m }, { "@Reason", "دفعة أولى" }, { "@CurrID", 1 }, { "@CurrFactor", 1m }, { "@SafeID", 1 }
+            }, true).Rows[0]["RV_ID"]);
+
+            var edit = new Forms.Vouchers.frmReceiptVoucher(Forms.Vouchers.frmReceiptVoucher.enmMode.Edit, rv);
+            edit.Show();
+            Assert.Equal(orderId, Convert.ToInt32(Ui.Get<SearchLookUpEdit>(edit, "slInvoice").EditValue));
+            Assert.Equal(40m, Ui.Get<SpinEdit>(edit, "spnMoneyBase").Value);
+            Assert.Equal("دفعة أولى", Ui.Get<TextEdit>(edit, "txtReason").Text);
+            edit.Close();
+        });
+
+        [Fact]
         public void Payment_voucher_opened_for_editing_is_updated_then_deleted_and_the_safe_follows() => Ui.Run(async () =>
         {
             frmMain main = await StartTests.LoginAsAdmin();
