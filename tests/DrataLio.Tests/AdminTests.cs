@@ -214,6 +214,28 @@ namespace DrataLio.Tests
         });
 
         [Fact]
+        public void Saving_the_company_details_keeps_the_bill_caption_the_screen_does_not_show() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            string oldCaption = Convert.ToString(Scalar("SELECT TOP 1 Bill_Caption FROM Company_Info"));
+            string caption = Unique("شكراً ");
+            var db = new Database();
+            db.ExecuteData("UPDATE Company_Info SET Bill_Caption = @c", new Dictionary<string, object> { { "@c", caption } }, false);
+            try
+            {
+                await Ui.Call(main, "btnOpen_frmGeneralSettings_ItemClick", null, null);
+                var form = Open<Forms.Settings.frmGeneralSettingsModern>(main);
+                await Ui.Call(form, "SaveCompanyDetailsToDB");
+                form.Close();
+                Assert.Equal(caption, Convert.ToString(Scalar("SELECT TOP 1 Bill_Caption FROM Company_Info")));
+            }
+            finally
+            {
+                db.ExecuteData("UPDATE Company_Info SET Bill_Caption = @c", new Dictionary<string, object> { { "@c", oldCaption } }, false);
+            }
+        });
+
+        [Fact]
         public void Employee_gets_an_advance_and_his_salary_is_paid_net_of_it_once_a_month() => Ui.Run(async () =>
         {
             frmMain main = await StartTests.LoginAsAdmin();
