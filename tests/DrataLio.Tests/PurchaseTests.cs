@@ -200,6 +200,47 @@ namespace DrataLio.Tests
             Assert.Equal(safeBefore + 8m, Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1"));
         });
         [Fact]
+        public void Purchase_return_from_invoice_refuses_a_scan_of_what_was_already_returned() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            int prod = NewProduct("rp2", 0, 4, 9);
+            int sup = NewSupplier();
+            TopUpSafe(100);
+            string barcode = Scalar("SELECT Prod_Barcode FROM Products WHERE Prod_ID = @p0", prod).ToString();
+            await Ui.Call(main, "btn_INV_PURCHASE_ItemClick", null, null);
+            var inv = main.MdiChildren.OfType<frmInvoicePurchase>().Last();
+            Ui.Get<DevExpress.XtraEditors.SearchLookUpEdit>(inv, "cbxSupplier").EditValue = sup;
+            for (int i = 0; i < 2; i++) await Ui.Call(inv, "ProcessBarcodeAsync", barcode);
+            Ui.PayWhenAsked();
+            await Ui.Call(inv, "SaveAndPayAsync");
+            int buy = Convert.ToInt32(Scalar("SELECT MAX(BuyOrder_ID) FROM Buy WHERE Sup_ID = @p0", sup));
+
+            await Ui.Call(main, "btn_RetPurchase_ItemClick", null, null);
+            var form = main.MdiChildren.OfType<Forms.Returns.frmReturnPurchase>().Last();
+            var items = Ui.Get<System.ComponentModel.BindingList<CLS.CLS_RETPURINV>>(form, "_itemList");
+            var products = Ui.Get<DevExpress.XtraEditors.SearchLookUpEdit>(form, "slkProduct");
+            await Ui.Until(() => !Ui.Get<bool>(form, "_isLoadingData"));
+            for (int round = 0; round < 2; round++)
+            {
+                Ui.Get<DevExpress.XtraEditors.SearchLookUpEdit>(form, "cbxSupplier").EditValue = sup;
+                Ui.Get<DevExpress.XtraEditors.ToggleSwitch>(form, "tglFromInvoice").IsOn = true;
+                Ui.Get<DevExpress.XtraEditors.SearchLookUpEdit>(form, "slkOriginInvoice").EditValue = buy;
+                if (round == 0)
+                {
+                    // the whole invoice goes back
+                    await Ui.Until(() => items.Count == 1);
+                    await Ui.Call(form, "SaveReturnInvoiceAsync");
+                    await Ui.Until(() => items.Count == 0);
+                }
+            }
+            // the invoice has nothing left to return, so scanning its product adds no line
+            await Ui.Until(() => products.Properties.DataSource is DataTable t && t.Rows.Count == 1);
+            await Task.Delay(500);
+            await Ui.Call(form, "ProcessBarcodeAsync", barcode);
+            Assert.Empty(items);
+            Assert.Equal(0m, Dec("SELECT SUM(Qty) FROM Product_Qty WHERE Prod_ID = @p0 AND Store_ID = 1", prod));
+        });
+        [Fact]
         public void Supplier_order_saved_printed_and_converted_becomes_a_purchase_invoice() => Ui.Run(async () =>
         {
             frmMain main = await StartTests.LoginAsAdmin();
