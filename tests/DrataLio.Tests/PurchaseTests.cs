@@ -241,6 +241,26 @@ namespace DrataLio.Tests
             Assert.Equal(0m, Dec("SELECT SUM(Qty) FROM Product_Qty WHERE Prod_ID = @p0 AND Store_ID = 1", prod));
         });
         [Fact]
+        public void Supplier_order_save_clicked_twice_saves_one_order() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            int prod = NewProduct("so2", 0, 3, 9);
+            int sup = NewSupplier();
+            string barcode = Scalar("SELECT Prod_Barcode FROM Products WHERE Prod_ID = @p0", prod).ToString();
+            await Ui.Call(main, "btnOpen_frmSupplyOrderCashier_ItemClick", null, null);
+            var order = main.MdiChildren.OfType<Forms.SupplierOrders.frmSupplierOrder>().Last();
+            await Ui.Until(() => !Ui.Get<bool>(order, "_isLoadingData") && Ui.Get<DevExpress.XtraEditors.SearchLookUpEdit>(order, "cbxSupplier").Properties.DataSource != null);
+            Ui.Get<DevExpress.XtraEditors.SearchLookUpEdit>(order, "cbxSupplier").EditValue = sup;
+            await Ui.Call(order, "AddProductByBarcodeAsync", barcode);
+            var save = Ui.Get<DevExpress.XtraEditors.SimpleButton>(order, "btnSaveOrder");
+            await Ui.Call(save, "OnClick", EventArgs.Empty);
+            await Ui.Call(save, "OnClick", EventArgs.Empty);
+            var items = Ui.Get<System.ComponentModel.BindingList<CLS.CLS_SupplierOrderItem>>(order, "_itemList");
+            await Ui.Until(() => items.Count == 0);
+            await Task.Delay(500);
+            Assert.Equal(1m, Dec("SELECT COUNT(*) FROM SupplierOrders WHERE SupplierId = @p0", sup));
+        });
+        [Fact]
         public void Supplier_order_saved_printed_and_converted_becomes_a_purchase_invoice() => Ui.Run(async () =>
         {
             frmMain main = await StartTests.LoginAsAdmin();
