@@ -92,6 +92,24 @@ namespace DrataLio.Tests
         });
 
         [Fact]
+        public void Sale_invoice_without_profit_prices_a_carton_at_its_pieces_cost() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            string a = Uniq("NP");
+            int pa = AddProduct(a, 24, 5, 8);
+            Q("INSERT INTO Product_Unit (Prod_ID, Unit_ID, Unit_Name, QtyInMain, UnitSale_Price, TotalSale_Price) VALUES (@p0, NULL, N'كرتونة', 12, 90, 90)", pa);
+            Q("UPDATE Products SET Sale_UnitName = N'كرتونة' WHERE Prod_ID = @p0", pa);
+
+            var inv = await OpenSaleInvoice(main);
+            await FillInvoice(inv, a);
+            var view = Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(inv, "gridViewItems");
+            Assert.Equal(90m, view.GetRowCellValue(0, "Price"));
+            Ui.Get<DevExpress.XtraEditors.RadioGroup>(inv, "rgSaleType").EditValue = 3;   // without profit: 12 pieces at 5
+            await Ui.Until(() => !(view.GetRowCellValue(0, "Price") is decimal p && p == 90m));
+            Assert.Equal(60m, view.GetRowCellValue(0, "Price"));
+        });
+
+        [Fact]
         public void Sale_invoice_in_the_second_currency_stores_system_currency_money() => Ui.Run(async () =>
         {
             frmMain main = await StartTests.LoginAsAdmin();
