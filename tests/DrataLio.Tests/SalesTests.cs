@@ -523,6 +523,32 @@ namespace DrataLio.Tests
         });
 
         [Fact]
+        public void Two_new_sale_offers_opened_together_are_both_kept() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            string a = Uniq("OC"), b = Uniq("OD");
+            AddProduct(a, 10, 4, 6); AddProduct(b, 10, 10, 15);
+            int cust = AddCustomer(Uniq("زبون"));
+            await Ui.Call(main, "barbtn_SaleOffers_ItemClick", null, null);
+            var mgmt = main.MdiChildren.OfType<Forms.Invoices.frmSaleOffersManagement>().Single();
+            await Ui.Call(mgmt, "OpenNewOffer");
+            await Ui.Call(mgmt, "OpenNewOffer");                    // a second station opens a new offer at the same time
+            var offers = main.MdiChildren.OfType<Forms.Invoices.frmSaleOffer>().ToList();
+            await Ui.Until(() => offers.All(o => o.CurrentOfferId > 0 && !Ui.Get<bool>(o, "_isLoadingData")));
+            Assert.Equal(offers[0].CurrentOfferId, offers[1].CurrentOfferId);
+
+            await Ui.Call(offers[0], "AddProductByBarcodeAsync", a);
+            await Ui.Call(offers[1], "AddProductByBarcodeAsync", b);
+            foreach (var o in offers) Ui.Get<DevExpress.XtraEditors.BaseEdit>(o, "slkCustomer").EditValue = cust;
+            Assert.True(await offers[0].SaveOfferAsync());
+            Assert.True(await offers[1].SaveOfferAsync());
+
+            Assert.NotEqual(offers[0].CurrentOfferId, offers[1].CurrentOfferId);
+            Assert.Equal(6m, Dec("SELECT TotalAmount FROM SaleOffers WHERE OfferId = @p0", offers[0].CurrentOfferId));
+            Assert.Equal(15m, Dec("SELECT TotalAmount FROM SaleOffers WHERE OfferId = @p0", offers[1].CurrentOfferId));
+        });
+
+        [Fact]
         public void Profit_report_and_sale_graph_show_a_new_sale() => Ui.Run(async () =>
         {
             frmMain main = await StartTests.LoginAsAdmin();
