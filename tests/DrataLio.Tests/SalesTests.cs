@@ -549,6 +549,29 @@ namespace DrataLio.Tests
         });
 
         [Fact]
+        public void Sale_offer_delete_key_removes_the_focused_line_of_a_sorted_grid() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            string a = Uniq("OE"), b = Uniq("OF");
+            AddProduct(a, 10, 4, 6); AddProduct(b, 10, 10, 15);
+            await Ui.Call(main, "barbtn_SaleOffers_ItemClick", null, null);
+            await Ui.Call(main.MdiChildren.OfType<Forms.Invoices.frmSaleOffersManagement>().Single(), "OpenNewOffer");
+            var offer = main.MdiChildren.OfType<Forms.Invoices.frmSaleOffer>().Single();
+            await Ui.Until(() => offer.CurrentOfferId > 0 && !Ui.Get<bool>(offer, "_isLoadingData"));
+            await Ui.Call(offer, "AddProductByBarcodeAsync", a);
+            await Ui.Call(offer, "AddProductByBarcodeAsync", b);
+
+            var view = Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(offer, "gridViewItems");
+            view.Columns["LineNumber"].SortOrder = DevExpress.Data.ColumnSortOrder.Descending;   // the user sorts by line number
+            view.FocusedRowHandle = 0;                                                          // the top row: b
+            Assert.Equal(b, view.GetRowCellValue(0, "ProductName"));
+            await Ui.Call(offer, "gridViewItems_KeyDown", view, new KeyEventArgs(Keys.Delete));
+
+            var items = Ui.Get<System.ComponentModel.BindingList<CLS.CLS_SaleOffer>>(offer, "_itemList");
+            Assert.Equal(new[] { a }, items.Select(x => x.ProductName));
+        });
+
+        [Fact]
         public void Profit_report_and_sale_graph_show_a_new_sale() => Ui.Run(async () =>
         {
             frmMain main = await StartTests.LoginAsAdmin();
