@@ -223,5 +223,35 @@ namespace DrataLio.Tests
             Assert.Equal(6m, Dec("SELECT SUM(Paid_Money) FROM Suppliers_Paid WHERE Order_ID = @p0", inv));
             Assert.Equal(94m, Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1"));
         });
+
+        [Fact]
+        public void Credit_purchase_paid_in_the_second_currency_books_the_paid_part_in_the_first() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            string a = Uniq("PC");
+            AddProduct(a, 0, 5, 9);
+            int sup = AddSupplier();
+            TopUpSafe(100);
+            decimal safe = Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1");
+
+            await Ui.Call(main, "btn_INV_PURCHASE_ItemClick", null, null);
+            var form = main.MdiChildren.OfType<frmInvoicePurchase>().Last();
+            Ui.Get<DevExpress.XtraEditors.ToggleSwitch>(form, "tglIsCredit").IsOn = true;
+            Ui.Get<DevExpress.XtraEditors.SearchLookUpEdit>(form, "cbxSupplier").EditValue = sup;
+            for (int i = 0; i < 2; i++) await Ui.Call(form, "ProcessBarcodeAsync", a);           // 2 x 5 dollars, on credit
+            Ui.When<frmInvoicePayment>(pay =>
+            {
+                Ui.Get<DevExpress.XtraEditors.ToggleSwitch>(pay, "tglCurrency").IsOn = true;   // typed in pounds
+                Ui.Get<DevExpress.XtraEditors.SpinEdit>(pay, "spinPaid").Value = 179000m;      // 2 dollars
+                Ui.Get<DevExpress.XtraEditors.SimpleButton>(pay, "btnConfirm").PerformClick();
+                return Task.CompletedTask;
+            });
+            await Ui.Call(form, "SaveAndPayAsync");
+
+            int inv = (int)Dec("SELECT MAX(BuyOrder_ID) FROM Buy WHERE Sup_ID = @p0", sup);
+            Assert.Equal(2m, Dec("SELECT SUM(Paid_Money) FROM Suppliers_Paid WHERE Order_ID = @p0", inv));
+            Assert.Equal(8m, Dec("SELECT SUM(Remaining_Money) FROM Suppliers_Money WHERE BuyOrder_ID = @p0 AND Sup_ID = @p1", inv, sup));
+            Assert.Equal(safe - 2m, Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1"));
+        });
     }
 }
