@@ -460,6 +460,31 @@ namespace DrataLio.Tests
             Assert.True(Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1") > safe);
         });
         [Fact]
+        public void Older_purchase_return_screen_opens_a_saved_return_in_its_own_currency_and_rate() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            int prod = NewProduct("orc", 10, 4, 9);
+            int sup = NewSupplier();
+            await Ui.Call(main, "btnOpen_frmINV_ReturnPurchase_ItemClick", null, null);
+            var form = main.MdiChildren.OfType<frmINV_ReturnPurchase>().Last();
+            await Ui.Until(() => form.cbxCurrency.Items.Count > 0 && form.cbxSupplier.Items.Count > 0 && form.cbxStores.Items.Count > 0);
+            Ui.Get<DevExpress.XtraEditors.TextEdit>(form, "txtBarcode").Text = Scalar("SELECT Prod_Barcode FROM Products WHERE Prod_ID = @p0", prod).ToString();
+            await Ui.Call(form, "txtBarcode_KeyPress", null, new KeyPressEventArgs('\r'));
+            form.cbxSupplier.SelectedValue = sup;
+            Ui.PayWhenAsked();
+            await Ui.Call(form, "btnPay_Click");
+            int ret = Convert.ToInt32(Scalar("SELECT MAX(RetOrder_ID) FROM Returns_Details WHERE Prod_ID = @p0", prod));
+            db.GetData("UPDATE Returns_Details SET Curr_ID = 2, Curr_Factor = 80000 WHERE RetOrder_ID = @p0", new Dictionary<string, object> { { "@p0", ret } }, false);   // pounds at an earlier rate
+
+            var edit = new frmINV_ReturnPurchase { IsEditMode = true, EditInvoiceID = ret, MdiParent = main };
+            edit.Show();
+            await Ui.Until(() => Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(edit, "DGV_INV").DataRowCount == 1
+                && Ui.Get<DevExpress.XtraEditors.SearchLookUpEdit>(edit, "sl_Product").Properties.DataSource != null);
+            await Task.Delay(500);
+            Assert.Equal(2, Convert.ToInt32(edit.cbxCurrency.SelectedValue));
+            Assert.Equal(80000m, Convert.ToDecimal(Ui.Get<DevExpress.XtraEditors.TextEdit>(edit, "CurrFac").EditValue));
+        });
+        [Fact]
         public void Oldest_return_screen_titles_the_invoice_kind_and_records_a_line_capped_at_the_sold_quantity() => Ui.Run(async () =>
         {
             frmMain main = await StartTests.LoginAsAdmin();
