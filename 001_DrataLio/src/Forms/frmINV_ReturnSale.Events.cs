@@ -515,8 +515,9 @@ namespace DrataLio.Forms
                     BPAS = "NO";
                 }
 
-                // Invoice mode forces the price-type toggle on and hides it, and shows the invoice
-                // picker; turning invoice mode off reverses both.
+                // Invoice mode turns the price-type toggle off and hides it, so lines keep the
+                // invoice's own prices, and shows the invoice picker; turning invoice mode off
+                // reverses both.
                 tglPriceType.IsOn = !isEnabled;
                 tglPriceType.Visible = !isEnabled;
                 lblSiNV.Visible = isEnabled;
