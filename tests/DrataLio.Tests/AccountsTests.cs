@@ -221,6 +221,27 @@ namespace DrataLio.Tests
         });
 
         [Fact]
+        public void Receipt_linked_to_an_invoice_opened_for_editing_keeps_its_saved_amount() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            string name = Unique("زبون سند مربوط");
+            int custId = AddCustomer(name);
+            int orderId = CreditSale(custId, name, 100);
+            int rv = Convert.ToInt32(db.GetData("dbo.sp_ReceiptVoucher_Save", new Dictionary<string, object>
+            {
+                { "@Mode", "ADD" }, { "@OrderID", orderId }, { "@CustName", name }, { "@User", "admin" }, { "@Date", DateTime.Today.ToString("yyyy/MM/dd") },
+                { "@MoneyBase", 40m }, { "@Reason", "دفعة أولى" }, { "@CurrID", 1 }, { "@CurrFactor", 1m }, { "@SafeID", 1 }
+            }, true).Rows[0]["RV_ID"]);
+
+            var edit = new Forms.Vouchers.frmReceiptVoucher(Forms.Vouchers.frmReceiptVoucher.enmMode.Edit, rv);
+            edit.Show();
+            Assert.Equal(orderId, Convert.ToInt32(Ui.Get<SearchLookUpEdit>(edit, "slInvoice").EditValue));
+            Assert.Equal(40m, Ui.Get<SpinEdit>(edit, "spnMoneyBase").Value);
+            Assert.Equal("دفعة أولى", Ui.Get<TextEdit>(edit, "txtReason").Text);
+            edit.Close();
+        });
+
+        [Fact]
         public void Payment_voucher_opened_for_editing_is_updated_then_deleted_and_the_safe_follows() => Ui.Run(async () =>
         {
             frmMain main = await StartTests.LoginAsAdmin();
@@ -482,6 +503,22 @@ namespace DrataLio.Tests
             var printed = DevExpress.XtraReports.UI.XtraReport.LastCreated.GetRenderedLines();
             Assert.Contains(printed, l => l.Contains("130.00"));
             Assert.Contains(printed, l => l.Contains("90.00"));
+        });
+
+        [Fact]
+        public void Statement_up_to_today_leaves_out_a_receipt_dated_tomorrow() => Ui.Run(async () =>
+        {
+            string name = Unique("زبون حد الفترة");
+            AddCustomer(name);
+            foreach (var (day, money) in new[] { (DateTime.Today, 10m), (DateTime.Today.AddDays(1), 25m) })
+                db.GetData("dbo.sp_ReceiptVoucher_Save", new Dictionary<string, object>
+                {
+                    { "@Mode", "ADD" }, { "@CustName", name }, { "@User", "admin" }, { "@Date", day.ToString("yyyy/MM/dd") },
+                    { "@MoneyBase", money }, { "@CurrID", 1 }, { "@CurrFactor", 1m }, { "@SafeID", 1 }
+                }, true);
+
+            DataTable lines = await CLS.CLS_Customers.GetCustomerTransactionsDataTableAsync(name, true, DateTime.Today, DateTime.Today);
+            Assert.Equal(new[] { 10m }, lines.Rows.Cast<DataRow>().Select(r => Convert.ToDecimal(r["Credit"])));
         });
 
         [Fact]

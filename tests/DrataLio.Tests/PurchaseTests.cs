@@ -200,6 +200,67 @@ namespace DrataLio.Tests
             Assert.Equal(safeBefore + 8m, Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1"));
         });
         [Fact]
+        public void Purchase_return_from_invoice_refuses_a_scan_of_what_was_already_returned() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            int prod = NewProduct("rp2", 0, 4, 9);
+            int sup = NewSupplier();
+            TopUpSafe(100);
+            string barcode = Scalar("SELECT Prod_Barcode FROM Products WHERE Prod_ID = @p0", prod).ToString();
+            await Ui.Call(main, "btn_INV_PURCHASE_ItemClick", null, null);
+            var inv = main.MdiChildren.OfType<frmInvoicePurchase>().Last();
+            Ui.Get<DevExpress.XtraEditors.SearchLookUpEdit>(inv, "cbxSupplier").EditValue = sup;
+            for (int i = 0; i < 2; i++) await Ui.Call(inv, "ProcessBarcodeAsync", barcode);
+            Ui.PayWhenAsked();
+            await Ui.Call(inv, "SaveAndPayAsync");
+            int buy = Convert.ToInt32(Scalar("SELECT MAX(BuyOrder_ID) FROM Buy WHERE Sup_ID = @p0", sup));
+
+            await Ui.Call(main, "btn_RetPurchase_ItemClick", null, null);
+            var form = main.MdiChildren.OfType<Forms.Returns.frmReturnPurchase>().Last();
+            var items = Ui.Get<System.ComponentModel.BindingList<CLS.CLS_RETPURINV>>(form, "_itemList");
+            var products = Ui.Get<DevExpress.XtraEditors.SearchLookUpEdit>(form, "slkProduct");
+            await Ui.Until(() => !Ui.Get<bool>(form, "_isLoadingData"));
+            for (int round = 0; round < 2; round++)
+            {
+                Ui.Get<DevExpress.XtraEditors.SearchLookUpEdit>(form, "cbxSupplier").EditValue = sup;
+                Ui.Get<DevExpress.XtraEditors.ToggleSwitch>(form, "tglFromInvoice").IsOn = true;
+                Ui.Get<DevExpress.XtraEditors.SearchLookUpEdit>(form, "slkOriginInvoice").EditValue = buy;
+                if (round == 0)
+                {
+                    // the whole invoice goes back
+                    await Ui.Until(() => items.Count == 1);
+                    await Ui.Call(form, "SaveReturnInvoiceAsync");
+                    await Ui.Until(() => items.Count == 0);
+                }
+            }
+            // the invoice has nothing left to return, so scanning its product adds no line
+            await Ui.Until(() => products.Properties.DataSource is DataTable t && t.Rows.Count == 1);
+            await Task.Delay(500);
+            await Ui.Call(form, "ProcessBarcodeAsync", barcode);
+            Assert.Empty(items);
+            Assert.Equal(0m, Dec("SELECT SUM(Qty) FROM Product_Qty WHERE Prod_ID = @p0 AND Store_ID = 1", prod));
+        });
+        [Fact]
+        public void Supplier_order_save_clicked_twice_saves_one_order() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            int prod = NewProduct("so2", 0, 3, 9);
+            int sup = NewSupplier();
+            string barcode = Scalar("SELECT Prod_Barcode FROM Products WHERE Prod_ID = @p0", prod).ToString();
+            await Ui.Call(main, "btnOpen_frmSupplyOrderCashier_ItemClick", null, null);
+            var order = main.MdiChildren.OfType<Forms.SupplierOrders.frmSupplierOrder>().Last();
+            await Ui.Until(() => !Ui.Get<bool>(order, "_isLoadingData") && Ui.Get<DevExpress.XtraEditors.SearchLookUpEdit>(order, "cbxSupplier").Properties.DataSource != null);
+            Ui.Get<DevExpress.XtraEditors.SearchLookUpEdit>(order, "cbxSupplier").EditValue = sup;
+            await Ui.Call(order, "AddProductByBarcodeAsync", barcode);
+            var save = Ui.Get<DevExpress.XtraEditors.SimpleButton>(order, "btnSaveOrder");
+            await Ui.Call(save, "OnClick", EventArgs.Empty);
+            await Ui.Call(save, "OnClick", EventArgs.Empty);
+            var items = Ui.Get<System.ComponentModel.BindingList<CLS.CLS_SupplierOrderItem>>(order, "_itemList");
+            await Ui.Until(() => items.Count == 0);
+            await Task.Delay(500);
+            Assert.Equal(1m, Dec("SELECT COUNT(*) FROM SupplierOrders WHERE SupplierId = @p0", sup));
+        });
+        [Fact]
         public void Supplier_order_saved_printed_and_converted_becomes_a_purchase_invoice() => Ui.Run(async () =>
         {
             frmMain main = await StartTests.LoginAsAdmin();
@@ -397,6 +458,31 @@ namespace DrataLio.Tests
             Assert.Equal(1m, Dec("SELECT SUM(Ret_Qty) FROM Returns_Details WHERE Prod_ID = @p0 AND Sup_Name IS NOT NULL", prod));
             Assert.Equal(9m, Dec("SELECT SUM(Qty) FROM Product_Qty WHERE Prod_ID = @p0 AND Store_ID = 1", prod));
             Assert.True(Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1") > safe);
+        });
+        [Fact]
+        public void Older_purchase_return_screen_opens_a_saved_return_in_its_own_currency_and_rate() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            int prod = NewProduct("orc", 10, 4, 9);
+            int sup = NewSupplier();
+            await Ui.Call(main, "btnOpen_frmINV_ReturnPurchase_ItemClick", null, null);
+            var form = main.MdiChildren.OfType<frmINV_ReturnPurchase>().Last();
+            await Ui.Until(() => form.cbxCurrency.Items.Count > 0 && form.cbxSupplier.Items.Count > 0 && form.cbxStores.Items.Count > 0);
+            Ui.Get<DevExpress.XtraEditors.TextEdit>(form, "txtBarcode").Text = Scalar("SELECT Prod_Barcode FROM Products WHERE Prod_ID = @p0", prod).ToString();
+            await Ui.Call(form, "txtBarcode_KeyPress", null, new KeyPressEventArgs('\r'));
+            form.cbxSupplier.SelectedValue = sup;
+            Ui.PayWhenAsked();
+            await Ui.Call(form, "btnPay_Click");
+            int ret = Convert.ToInt32(Scalar("SELECT MAX(RetOrder_ID) FROM Returns_Details WHERE Prod_ID = @p0", prod));
+            db.GetData("UPDATE Returns_Details SET Curr_ID = 2, Curr_Factor = 80000 WHERE RetOrder_ID = @p0", new Dictionary<string, object> { { "@p0", ret } }, false);   // pounds at an earlier rate
+
+            var edit = new frmINV_ReturnPurchase { IsEditMode = true, EditInvoiceID = ret, MdiParent = main };
+            edit.Show();
+            await Ui.Until(() => Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(edit, "DGV_INV").DataRowCount == 1
+                && Ui.Get<DevExpress.XtraEditors.SearchLookUpEdit>(edit, "sl_Product").Properties.DataSource != null);
+            await Task.Delay(500);
+            Assert.Equal(2, Convert.ToInt32(edit.cbxCurrency.SelectedValue));
+            Assert.Equal(80000m, Convert.ToDecimal(Ui.Get<DevExpress.XtraEditors.TextEdit>(edit, "CurrFac").EditValue));
         });
         [Fact]
         public void Oldest_return_screen_titles_the_invoice_kind_and_records_a_line_capped_at_the_sold_quantity() => Ui.Run(async () =>

@@ -92,6 +92,24 @@ namespace DrataLio.Tests
         });
 
         [Fact]
+        public void Sale_invoice_without_profit_prices_a_carton_at_its_pieces_cost() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            string a = Uniq("NP");
+            int pa = AddProduct(a, 24, 5, 8);
+            Q("INSERT INTO Product_Unit (Prod_ID, Unit_ID, Unit_Name, QtyInMain, UnitSale_Price, TotalSale_Price) VALUES (@p0, NULL, N'كرتونة', 12, 90, 90)", pa);
+            Q("UPDATE Products SET Sale_UnitName = N'كرتونة' WHERE Prod_ID = @p0", pa);
+
+            var inv = await OpenSaleInvoice(main);
+            await FillInvoice(inv, a);
+            var view = Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(inv, "gridViewItems");
+            Assert.Equal(90m, view.GetRowCellValue(0, "Price"));
+            Ui.Get<DevExpress.XtraEditors.RadioGroup>(inv, "rgSaleType").EditValue = 3;   // without profit: 12 pieces at 5
+            await Ui.Until(() => !(view.GetRowCellValue(0, "Price") is decimal p && p == 90m));
+            Assert.Equal(60m, view.GetRowCellValue(0, "Price"));
+        });
+
+        [Fact]
         public void Sale_invoice_in_the_second_currency_stores_system_currency_money() => Ui.Run(async () =>
         {
             frmMain main = await StartTests.LoginAsAdmin();
@@ -502,6 +520,55 @@ namespace DrataLio.Tests
             var st = Q("SELECT Status, ConvertedSaleInvoiceId FROM SaleOffers WHERE OfferId = @p0", offerId).Rows[0];
             Assert.Equal("Converted", st["Status"]);
             Assert.Equal(id, Convert.ToInt32(st["ConvertedSaleInvoiceId"]));
+        });
+
+        [Fact]
+        public void Two_new_sale_offers_opened_together_are_both_kept() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            string a = Uniq("OC"), b = Uniq("OD");
+            AddProduct(a, 10, 4, 6); AddProduct(b, 10, 10, 15);
+            int cust = AddCustomer(Uniq("زبون"));
+            await Ui.Call(main, "barbtn_SaleOffers_ItemClick", null, null);
+            var mgmt = main.MdiChildren.OfType<Forms.Invoices.frmSaleOffersManagement>().Single();
+            await Ui.Call(mgmt, "OpenNewOffer");
+            await Ui.Call(mgmt, "OpenNewOffer");                    // a second station opens a new offer at the same time
+            var offers = main.MdiChildren.OfType<Forms.Invoices.frmSaleOffer>().ToList();
+            await Ui.Until(() => offers.All(o => o.CurrentOfferId > 0 && !Ui.Get<bool>(o, "_isLoadingData")));
+            Assert.Equal(offers[0].CurrentOfferId, offers[1].CurrentOfferId);
+
+            await Ui.Call(offers[0], "AddProductByBarcodeAsync", a);
+            await Ui.Call(offers[1], "AddProductByBarcodeAsync", b);
+            foreach (var o in offers) Ui.Get<DevExpress.XtraEditors.BaseEdit>(o, "slkCustomer").EditValue = cust;
+            Assert.True(await offers[0].SaveOfferAsync());
+            Assert.True(await offers[1].SaveOfferAsync());
+
+            Assert.NotEqual(offers[0].CurrentOfferId, offers[1].CurrentOfferId);
+            Assert.Equal(6m, Dec("SELECT TotalAmount FROM SaleOffers WHERE OfferId = @p0", offers[0].CurrentOfferId));
+            Assert.Equal(15m, Dec("SELECT TotalAmount FROM SaleOffers WHERE OfferId = @p0", offers[1].CurrentOfferId));
+        });
+
+        [Fact]
+        public void Sale_offer_delete_key_removes_the_focused_line_of_a_sorted_grid() => Ui.Run(async () =>
+        {
+            frmMain main = await StartTests.LoginAsAdmin();
+            string a = Uniq("OE"), b = Uniq("OF");
+            AddProduct(a, 10, 4, 6); AddProduct(b, 10, 10, 15);
+            await Ui.Call(main, "barbtn_SaleOffers_ItemClick", null, null);
+            await Ui.Call(main.MdiChildren.OfType<Forms.Invoices.frmSaleOffersManagement>().Single(), "OpenNewOffer");
+            var offer = main.MdiChildren.OfType<Forms.Invoices.frmSaleOffer>().Single();
+            await Ui.Until(() => offer.CurrentOfferId > 0 && !Ui.Get<bool>(offer, "_isLoadingData"));
+            await Ui.Call(offer, "AddProductByBarcodeAsync", a);
+            await Ui.Call(offer, "AddProductByBarcodeAsync", b);
+
+            var view = Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(offer, "gridViewItems");
+            view.Columns["LineNumber"].SortOrder = DevExpress.Data.ColumnSortOrder.Descending;   // the user sorts by line number
+            view.FocusedRowHandle = 0;                                                          // the top row: b
+            Assert.Equal(b, view.GetRowCellValue(0, "ProductName"));
+            await Ui.Call(offer, "gridViewItems_KeyDown", view, new KeyEventArgs(Keys.Delete));
+
+            var items = Ui.Get<System.ComponentModel.BindingList<CLS.CLS_SaleOffer>>(offer, "_itemList");
+            Assert.Equal(new[] { a }, items.Select(x => x.ProductName));
         });
 
         [Fact]

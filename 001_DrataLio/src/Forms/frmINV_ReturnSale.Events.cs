@@ -145,6 +145,14 @@ namespace DrataLio.Forms
                 // percentage on top of it.
                 ApplyINVDiscount();
 
+                // ApplyINVDiscount stops at a row with a zero or bad Qty or Price; no discount is
+                // applied then.
+                for (int i = 0; i < DGV_INV.DataRowCount; i++)
+                {
+                    if (clsFillData.SafeDecimal(DGV_INV.GetRowCellValue(i, "Qty")) == 0 || clsFillData.SafeDecimal(DGV_INV.GetRowCellValue(i, "Price")) == 0)
+                        return;
+                }
+
                 // Apply discount to invoice details
                 if (DGV_INV.DataRowCount > 0)
                 {
@@ -404,7 +412,7 @@ namespace DrataLio.Forms
             try
             {
                 // Validate that this is a row-specific menu
-                if (e.HitInfo == null || e.HitInfo.HitTest != GridHitTest.Row)
+                if (e.HitInfo == null || !e.HitInfo.InRow)
                     return;
 
                 // Unified delete row using factory:
@@ -507,8 +515,9 @@ namespace DrataLio.Forms
                     BPAS = "NO";
                 }
 
-                // Invoice mode forces the price-type toggle on and hides it, and shows the invoice
-                // picker; turning invoice mode off reverses both.
+                // Invoice mode turns the price-type toggle off and hides it, so lines keep the
+                // invoice's own prices, and shows the invoice picker; turning invoice mode off
+                // reverses both.
                 tglPriceType.IsOn = !isEnabled;
                 tglPriceType.Visible = !isEnabled;
                 lblSiNV.Visible = isEnabled;

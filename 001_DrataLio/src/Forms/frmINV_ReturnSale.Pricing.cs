@@ -26,9 +26,18 @@ namespace DrataLio.Forms
                 {
                     return;
                 }
+                object prevCurr = cbxCurrency.SelectedValue;
+                object prevFac = CurrFac.EditValue;
                 cbxCurrency.DataSource = dt;
                 cbxCurrency.DisplayMember = "Curr_Name";
                 cbxCurrency.ValueMember = "Curr_ID";
+                // Rebinding resets the selection, so an edited return gets its currency and
+                // factor back.
+                if (IsEditMode && prevCurr != null)
+                {
+                    cbxCurrency.SelectedValue = prevCurr;
+                    CurrFac.EditValue = prevFac;
+                }
                 // Without a parsable invoice id the currency list is filled but neither selected
                 // nor enabled.
                 if (SLE_INV.EditValue == null || !int.TryParse(SLE_INV.EditValue.ToString(), out int invId))
@@ -499,8 +508,9 @@ namespace DrataLio.Forms
 
         /// <summary>
         /// Returns the buy price for one unit of UNIT. When the buy unit is not UNIT, the price is
-        /// divided by the buy unit's QtyInMain. For example, a buy price of 120 for a unit holding
-        /// 12 gives 10. A missing product or an error returns 0.
+        /// divided by the buy unit's QtyInMain and multiplied by UNIT's. For example, a buy price
+        /// of 120 for a unit holding 12 gives 10 for a piece. A missing product or an error
+        /// returns 0.
         /// </summary>
         private decimal GetProductCostByUnit_Local(int PID, string UNIT, SqlTransaction trans)
         {
@@ -518,10 +528,11 @@ namespace DrataLio.Forms
                 if (buyUnit != UNIT)
                 {
                     decimal qtyInBuyUnit = GetQtyInMain_Local(PID, buyUnit, trans);
+                    decimal qtyInUnit = GetQtyInMain_Local(PID, UNIT, trans);
                     // A QtyInMain of 0, which is also what a missing unit row returns, leaves the
                     // price undivided instead of dividing by zero.
-                    if (qtyInBuyUnit > 0)
-                        buyPrice /= qtyInBuyUnit;
+                    if (qtyInBuyUnit > 0 && qtyInUnit > 0)
+                        buyPrice = buyPrice / qtyInBuyUnit * qtyInUnit;
                 }
                 return buyPrice;
             }
@@ -739,6 +750,7 @@ namespace DrataLio.Forms
             {
                 Logger.Error("DeductMoneyFromSafe FormatException >> " + fe.Message);
                 alert.goAlert("فشل خصم المبلغ من الخزنة بسبب خطأ في التنسيق: " + fe.Message, "خطأ في التنسيق", frmAlertNotifications.enmType.error);
+                throw;
             }
             catch (Exception ex)
             {

@@ -28,7 +28,7 @@ namespace DrataLio.Forms
                     // saved against it. So a cash-supplier selection is cleared and the user has
                     // to choose a named supplier.
                     LoadSuppliers(includeCashSupplier: true);
-                    if (cbxSupplier.EditValue != null && Convert.ToInt32(cbxSupplier.EditValue) == _cashSupplierId)
+                    if (_cashSupplierByName && cbxSupplier.EditValue != null && Convert.ToInt32(cbxSupplier.EditValue) == _cashSupplierId)
                     {
                         cbxSupplier.EditValue = null;
                     }
@@ -203,7 +203,7 @@ namespace DrataLio.Forms
                 int validSupId = Convert.ToInt32(cbxSupplier.EditValue);
                 // A credit invoice leaves an amount owed, so it must name a real supplier, not the
                 // cash supplier.
-                if (isCredit && validSupId == _cashSupplierId)
+                if (isCredit && _cashSupplierByName && validSupId == _cashSupplierId)
                 {
                     _alert.goAlert("لا يمكن حفظ فاتورة آجل باسم مورد نقدي. يرجى اختيار مورد محدد.", "تحذير", frmAlertNotifications.enmType.warning);
                     cbxSupplier.Focus();
@@ -215,7 +215,7 @@ namespace DrataLio.Forms
                 decimal grandTotal = _itemList.Sum(i => i.Total);
                 int currId = Convert.ToInt32(cbxCurrency.EditValue);
                 decimal currFactor = 1.0m;
-                decimal.TryParse(txtCurrFactor.Text, out currFactor);
+                if (!decimal.TryParse(txtCurrFactor.Text, out currFactor)) currFactor = 1.0m;
                 string currName = cbxCurrency.Text;
 
                 // Only an edited credit invoice passes its previously paid amount to the payment
@@ -333,7 +333,7 @@ namespace DrataLio.Forms
             int storeId = Convert.ToInt32(cbxStores.EditValue);
             string storeName = cbxStores.Text;
             int currId = Convert.ToInt32(cbxCurrency.EditValue);
-            decimal currFactor = 1.0m; decimal.TryParse(txtCurrFactor.Text, out currFactor);
+            decimal currFactor = 1.0m; if (!decimal.TryParse(txtCurrFactor.Text, out currFactor)) currFactor = 1.0m;
             decimal grandTax = _itemList.Sum(i => i.TaxValue * i.Qty);
             string isTaxText = tglVat.IsOn ? "نعم" : "لا";
             string userName = SessionManager.UserName ?? Environment.UserName ?? "Admin";

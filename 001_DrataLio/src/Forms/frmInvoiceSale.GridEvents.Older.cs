@@ -467,7 +467,7 @@ namespace DrataLio.Forms
             if (_isLoadingData) return;
 
             // التحقق من أن الفاتورة آجلة وأن العميل المختار هو العميل النقدي
-            if (tglIsCredit.IsOn && _cashCustomerId > 0 && cbxCustomer.EditValue != null && Convert.ToInt32(cbxCustomer.EditValue) == _cashCustomerId)
+            if (tglIsCredit.IsOn && _cashCustomerId > 0 && cbxCustomer.EditValue != null && cbxCustomer.EditValue != DBNull.Value && Convert.ToInt32(cbxCustomer.EditValue) == _cashCustomerId)
             {
                 _alert.goAlert("لا يمكن اختيار العميل النقدي في الفواتير الآجلة!", "تنبيه", frmAlertNotifications.enmType.warning);
                 cbxCustomer.EditValue = null;
@@ -694,12 +694,11 @@ namespace DrataLio.Forms
 
                 int orderId = 0;
                 // In edit mode the stored invoice is deleted, passing the paid amount it was
-                // loaded with, and then saved again under the same ID. If the delete succeeds and
-                // the save fails, the old rows are already gone.
+                // loaded with, and then saved again under the same ID, both inside the save
+                // transaction of SaveInvoiceToDatabaseAsync.
                 if (IsEditMode)
                 {
                     orderId = Convert.ToInt32(txtInvoiceId.Text);
-                    DeleteInvoiceFromDb(orderId, _loadedPaidAmount);
                 }
                 else
                 {

@@ -30,9 +30,10 @@ namespace DrataLio.Forms.Customers
         /// </summary>
         public void SetupDateRange(string customerName, DateTime fromDate, DateTime toDate)
         {
-            // Extends the end date to its last tick, so a range ending on day D includes every
-            // transaction stamped at any time on D rather than only those at midnight.
-            DateTime toDateInclusive = toDate.Date.AddDays(1).AddTicks(-1);
+            // Extends the end date to the last SQL datetime value of its day (3 ms before
+            // midnight), so a range ending on day D includes every transaction stamped at any
+            // time on D rather than only those at midnight.
+            DateTime toDateInclusive = toDate.Date.AddDays(1).AddMilliseconds(-3);
             ConfigureReport(customerName, "DATERANGE", fromDate.Date, toDateInclusive);
         }
 
@@ -60,16 +61,16 @@ namespace DrataLio.Forms.Customers
                     { "@DateTo", toDate.HasValue ? (object)toDate.Value : DBNull.Value }
                 };
 
-                sourceTable = db.readDataV2("sp_RPT_CustomerTransactions", parameters, true, null);
+                sourceTable = db.GetData("sp_RPT_CustomerTransactions", parameters, true);
             }
             catch (Exception ex)
             {
-                // The error is logged and not rethrown, so the caller gets a report with no
-                // transactions instead of an exception.
+                // The error is logged and rethrown, so a failed query never yields a statement.
                 DrataLio.CLS.Logger.LogException("RPT_CustomerTransactions", "ExecuteSP", ex);
+                throw;
             }
 
-            // After a failed or empty query the report still renders, with no rows and all totals
+            // After an empty query the report still renders, with no rows and all totals
             // at 0.00.
             if (sourceTable == null) sourceTable = new DataTable();
 
@@ -189,8 +190,9 @@ namespace DrataLio.Forms.Customers
                         if (logoBytes != null && logoBytes.Length > 0)
                         {
                             using (MemoryStream ms = new MemoryStream(logoBytes))
+                            using (Image tmpLogo = Image.FromStream(ms))
                             {
-                                xrPictureBoxLogo.Image = Image.FromStream(ms);
+                                xrPictureBoxLogo.Image = new Bitmap(tmpLogo);
                             }
                         }
                     }
@@ -202,8 +204,9 @@ namespace DrataLio.Forms.Customers
                         if (qrBytes != null && qrBytes.Length > 0)
                         {
                             using (MemoryStream ms = new MemoryStream(qrBytes))
+                            using (Image tmpQr = Image.FromStream(ms))
                             {
-                                xrPictureBoxQR.Image = Image.FromStream(ms);
+                                xrPictureBoxQR.Image = new Bitmap(tmpQr);
                             }
                         }
                     }

@@ -30,6 +30,8 @@ namespace DrataLio.Forms.Invoices
 
         private bool _isLoadingData = false;
         private bool _isUpdatingTotals = false;
+        // True when CurrentOfferId refers to an offer read from or written to the database.
+        private bool _isStoredOffer = false;
 
         #endregion
 
@@ -208,8 +210,7 @@ namespace DrataLio.Forms.Invoices
                 e.Handled = true;
                 e.SuppressKeyPress = true;
                 SoundHelper.BEEP(SoundHelper.BeepType.RefreshItems);
-                // Currencies are not reloaded; F5 also resets the customer to the first in the
-                // list.
+                // Currencies are not reloaded; the chosen customer is kept.
                 await LoadCustomersAsync();
                 await LoadProductsAsync();
                 _alert.goAlert("تم تحديث بيانات الزبائن والأصناف بنجاح", "تحديث", frmAlertNotifications.enmType.info);
@@ -273,6 +274,7 @@ namespace DrataLio.Forms.Invoices
             try
             {
                 _isLoadingData = true;
+                _isStoredOffer = false;
                 CurrentOfferId = await GetNextOfferIdAsync();
                 txtOfferId.Text = CurrentOfferId.ToString();
 
@@ -304,10 +306,9 @@ namespace DrataLio.Forms.Invoices
         {
             try
             {
-                // MAX+1 is read outside any transaction, so two screens opening a new offer at the
-                // same moment can get the same number; the later save deletes and replaces the
-                // earlier offer with that id. If the query fails or the table is empty the method
-                // returns 1.
+                // MAX+1 is read outside any transaction, so the number is provisional; the first
+                // save takes a fresh number inside its transaction. If the query fails or the
+                // table is empty the method returns 1.
                 string sql = "SELECT ISNULL(MAX(OfferId), 0) + 1 FROM dbo.SaleOffers";
                 DataTable dt = await _db.GetDataAsync(sql, null, false, null);
                 if (dt != null && dt.Rows.Count > 0 && dt.Rows[0][0] != DBNull.Value)
@@ -335,7 +336,7 @@ namespace DrataLio.Forms.Invoices
 
                 // The first customer is pre-selected so a save cannot fail on an empty customer by
                 // default.
-                if (dt != null && dt.Rows.Count > 0)
+                if (dt != null && dt.Rows.Count > 0 && (slkCustomer.EditValue == null || slkCustomer.EditValue == DBNull.Value))
                 {
                     slkCustomer.EditValue = dt.Rows[0]["Cust_ID"];
                 }
@@ -401,6 +402,7 @@ namespace DrataLio.Forms.Invoices
             {
                 _isLoadingData = true;
                 CurrentOfferId = offerId;
+                _isStoredOffer = false;
 
                 var pId = new Dictionary<string, object> { { "@OfferId", offerId } };
                 string sql = "SELECT * FROM dbo.SaleOffers WHERE OfferId = @OfferId";
@@ -409,6 +411,7 @@ namespace DrataLio.Forms.Invoices
                 if (dt != null && dt.Rows.Count > 0)
                 {
                     DataRow row = dt.Rows[0];
+                    _isStoredOffer = true;
                     txtOfferId.Text = row["OfferId"].ToString();
                     dtpOfferDate.DateTime = row["OfferDate"] != DBNull.Value ? Convert.ToDateTime(row["OfferDate"]) : DateTime.Now;
                     dtpValidityDate.DateTime = row["ValidityDate"] != DBNull.Value ? Convert.ToDateTime(row["ValidityDate"]) : DateTime.Now.AddDays(15);
@@ -451,6 +454,7 @@ namespace DrataLio.Forms.Invoices
                             Quantity = Convert.ToDecimal(r["Quantity"]),
                             UnitPrice = Convert.ToDecimal(r["UnitPrice"]),
                             DiscountAmount = r.Table.Columns.Contains("DiscountAmount") && r["DiscountAmount"] != DBNull.Value ? Convert.ToDecimal(r["DiscountAmount"]) : 0,
+                            TaxPercent = r.Table.Columns.Contains("TaxPercent") && r["TaxPercent"] != DBNull.Value ? Convert.ToDecimal(r["TaxPercent"]) : 0,
                             TaxAmount = r.Table.Columns.Contains("TaxAmount") && r["TaxAmount"] != DBNull.Value ? Convert.ToDecimal(r["TaxAmount"]) : 0,
                             UnitPriceWithTax = r.Table.Columns.Contains("UnitPriceWithTax") && r["UnitPriceWithTax"] != DBNull.Value ? Convert.ToDecimal(r["UnitPriceWithTax"]) : Convert.ToDecimal(r["UnitPrice"]),
                             LineTotal = Convert.ToDecimal(r["LineTotal"]),
@@ -1023,8 +1027,7 @@ namespace DrataLio.Forms.Invoices
 
             decimal taxAmt = 0;
             // TaxPercent takes precedence. When it is zero, a previously stored TaxAmount is kept
-            // as a fixed amount, so lines loaded from the database keep their tax even though
-            // TaxPercent is not read back into the item.
+            // as a fixed amount, so lines stored with only a tax amount keep their tax.
             if (item.TaxPercent > 0)
             {
                 taxAmt = Math.Round(afterDiscount * (item.TaxPercent / 100m), 2);
@@ -1245,6 +1248,15 @@ namespace DrataLio.Forms.Invoices
                     {
                         try
                         {
+                            // A new offer takes its number here, under a lock held until commit.
+                            if (!_isStoredOffer)
+                            {
+                                using (var cmdNext = new SqlCommand("SELECT ISNULL(MAX(OfferId), 0) + 1 FROM dbo.SaleOffers WITH (UPDLOCK, HOLDLOCK)", conn, tx))
+                                {
+                                    CurrentOfferId = Convert.ToInt32(await cmdNext.ExecuteScalarAsync());
+                                }
+                            }
+
                             var pOfferId = new Dictionary<string, object> { { "@OfferId", CurrentOfferId } };
 
                             // Save is delete-then-reinsert inside one transaction: details first,
@@ -1334,6 +1346,8 @@ namespace DrataLio.Forms.Invoices
                             }
 
                             tx.Commit();
+                            _isStoredOffer = true;
+                            txtOfferId.Text = CurrentOfferId.ToString();
                             _alert.goAlert("تم حفظ عرض السعر بنجاح", "نجاح", frmAlertNotifications.enmType.success);
                             SoundHelper.BEEP(SoundHelper.BeepType.SaveInvoice);
                             // Refreshes the badge, since the validity date may have been edited.
@@ -1488,8 +1502,8 @@ namespace DrataLio.Forms.Invoices
         }
 
         /// <summary>
-        /// The two deletes run without a transaction; a failure between them leaves a header with
-        /// no lines. After success a new offer number is reserved.
+        /// The two deletes run in one transaction, so a failure leaves the offer and its lines in
+        /// place. After success a new offer number is reserved.
         /// </summary>
         private async System.Threading.Tasks.Task DeleteOfferAsync()
         {
@@ -1505,8 +1519,17 @@ namespace DrataLio.Forms.Invoices
                 if (res != DialogResult.Yes) return;
 
                 var p = new Dictionary<string, object> { { "@OfferId", CurrentOfferId } };
-                await _db.ExecuteDataAsync("DELETE FROM dbo.SaleOfferDetails WHERE OfferId = @OfferId", p, false, null);
-                await _db.ExecuteDataAsync("DELETE FROM dbo.SaleOffers WHERE OfferId = @OfferId", p, false, null);
+                await _db.ExecuteDataAsync(@"
+                    BEGIN TRY
+                        BEGIN TRANSACTION;
+                        DELETE FROM dbo.SaleOfferDetails WHERE OfferId = @OfferId;
+                        DELETE FROM dbo.SaleOffers WHERE OfferId = @OfferId;
+                        COMMIT TRANSACTION;
+                    END TRY
+                    BEGIN CATCH
+                        IF @@TRANCOUNT > 0 ROLLBACK TRANSACTION;
+                        THROW;
+                    END CATCH", p, false, null);
 
                 _alert.goAlert("تم حذف عرض السعر بنجاح", "تم الحذف", frmAlertNotifications.enmType.success);
                 await InitNewOfferAsync();

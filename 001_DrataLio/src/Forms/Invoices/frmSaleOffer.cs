@@ -39,6 +39,10 @@ namespace DrataLio.Forms.Invoices
         private readonly BindingList<CLS_SaleOffer> _itemList = new BindingList<CLS_SaleOffer>();
         private bool _isLoadingData = false;
         /// <summary>
+        /// True when CurrentOfferId refers to an offer read from or written to the database.
+        /// </summary>
+        private bool _isStoredOffer = false;
+        /// <summary>
         /// Set only while UpdateTotals runs, so grid handlers ignore changes made during it.
         /// </summary>
         private bool _isUpdatingTotals = false;
@@ -221,8 +225,7 @@ namespace DrataLio.Forms.Invoices
                 e.Handled = true;
                 e.SuppressKeyPress = true;
                 SoundHelper.BEEP(SoundHelper.BeepType.RefreshItems);
-                // Reloading customers also reselects the first customer in the list, replacing the
-                // current choice.
+                // Reloading customers keeps the chosen customer.
                 await LoadCustomersAsync();
                 await LoadProductsAsync();
                 _alert.goAlert("تم تحديث بيانات الزبائن والأصناف بنجاح", "تحديث", frmAlertNotifications.enmType.info);
@@ -252,11 +255,12 @@ namespace DrataLio.Forms.Invoices
             if (e.KeyCode == Keys.Delete)
             {
                 int rowHandle = gridViewItems.FocusedRowHandle;
-                // The focused row handle is used as the index into _itemList. This matches the
-                // right line only while the view shows rows in list order.
-                if (rowHandle >= 0 && rowHandle < _itemList.Count)
+                // The focused row is looked up through the view, so the right line is removed
+                // whatever the sort order.
+                var focusedItem = gridViewItems.GetRow(rowHandle) as CLS_SaleOffer;
+                if (rowHandle >= 0 && focusedItem != null)
                 {
-                    _itemList.RemoveAt(rowHandle);
+                    _itemList.Remove(focusedItem);
                     // Renumbers the remaining lines before totals are refreshed.
                     ReorderLines();
                     UpdateTotals();
@@ -282,8 +286,9 @@ namespace DrataLio.Forms.Invoices
             try
             {
                 _isLoadingData = true;
-                // The number is MAX(OfferId) + 1 at this moment. Nothing is stored under it until
-                // the offer is saved.
+                _isStoredOffer = false;
+                // The number is MAX(OfferId) + 1 at this moment and is provisional. The first
+                // save takes a fresh number inside its transaction.
                 CurrentOfferId = await GetNextOfferIdAsync();
                 txtOfferId.Text = CurrentOfferId.ToString();
                 dtpOfferDate.DateTime = DateTime.Now;
@@ -339,10 +344,10 @@ namespace DrataLio.Forms.Invoices
                 slkCustomer.Properties.DisplayMember = "Cust_Name";
                 slkCustomer.Properties.ValueMember = "Cust_ID";
 
-                if (dt != null && dt.Rows.Count > 0)
+                if (dt != null && dt.Rows.Count > 0 && (slkCustomer.EditValue == null || slkCustomer.EditValue == DBNull.Value))
                 {
-                    // The first customer by name becomes the default. LoadOfferAsync overrides it
-                    // for a saved offer.
+                    // The first customer by name becomes the default when none is chosen.
+                    // LoadOfferAsync overrides it for a saved offer.
                     slkCustomer.EditValue = dt.Rows[0]["Cust_ID"];
                 }
             }
@@ -406,6 +411,7 @@ namespace DrataLio.Forms.Invoices
             {
                 _isLoadingData = true;
                 CurrentOfferId = offerId;
+                _isStoredOffer = false;
 
                 // 1. رأس العرض
                 var pOffer = new Dictionary<string, object> { { "@OfferId", offerId } };
@@ -415,6 +421,7 @@ namespace DrataLio.Forms.Invoices
                 if (dtHeader != null && dtHeader.Rows.Count > 0)
                 {
                     DataRow r = dtHeader.Rows[0];
+                    _isStoredOffer = true;
                     txtOfferId.Text = r["OfferId"].ToString();
                     dtpOfferDate.DateTime = r["OfferDate"] != DBNull.Value ? Convert.ToDateTime(r["OfferDate"]) : DateTime.Now;
                     // A missing validity date falls back to 15 days from today, the same default
@@ -462,6 +469,7 @@ namespace DrataLio.Forms.Invoices
                             Quantity = Convert.ToDecimal(dr["Quantity"]),
                             UnitPrice = Convert.ToDecimal(dr["UnitPrice"]),
                             DiscountAmount = dr.Table.Columns.Contains("DiscountAmount") && dr["DiscountAmount"] != DBNull.Value ? Convert.ToDecimal(dr["DiscountAmount"]) : 0m,
+                            TaxPercent = dr.Table.Columns.Contains("TaxPercent") && dr["TaxPercent"] != DBNull.Value ? Convert.ToDecimal(dr["TaxPercent"]) : 0m,
                             TaxAmount = dr.Table.Columns.Contains("TaxAmount") && dr["TaxAmount"] != DBNull.Value ? Convert.ToDecimal(dr["TaxAmount"]) : 0m,
                             UnitPriceWithTax = dr.Table.Columns.Contains("UnitPriceWithTax") && dr["UnitPriceWithTax"] != DBNull.Value ? Convert.ToDecimal(dr["UnitPriceWithTax"]) : Convert.ToDecimal(dr["UnitPrice"]),
                             LineTotal = Convert.ToDecimal(dr["LineTotal"]),
@@ -1120,7 +1128,7 @@ namespace DrataLio.Forms.Invoices
 
                 if (confirm == DialogResult.Yes)
                 {
-                    // Removes by reference, whereas the Delete key removes by row handle.
+                    // Removes by reference, as the Delete key does.
                     _itemList.Remove(selectedItem);
                     ReorderLines();
                     UpdateTotals();
@@ -1248,6 +1256,15 @@ namespace DrataLio.Forms.Invoices
                     {
                         try
                         {
+                            // A new offer takes its number here, under a lock held until commit.
+                            if (!_isStoredOffer)
+                            {
+                                using (var cmdNext = new System.Data.SqlClient.SqlCommand("SELECT ISNULL(MAX(OfferId), 0) + 1 FROM dbo.SaleOffers WITH (UPDLOCK, HOLDLOCK)", conn, tx))
+                                {
+                                    CurrentOfferId = Convert.ToInt32(await cmdNext.ExecuteScalarAsync());
+                                }
+                            }
+
                             // Cleanup previous records
                             var pOfferId = new Dictionary<string, object> { { "@OfferId", CurrentOfferId } };
                             // A save rewrites the whole offer. Details are deleted first, then the
@@ -1336,6 +1353,8 @@ namespace DrataLio.Forms.Invoices
                             }
 
                             tx.Commit();
+                            _isStoredOffer = true;
+                            txtOfferId.Text = CurrentOfferId.ToString();
                             _alert.goAlert("تم حفظ عرض السعر بنجاح", "نجاح", frmAlertNotifications.enmType.success);
                             SoundHelper.BEEP(SoundHelper.BeepType.SaveInvoice);
                             UpdateStatusBadge();
@@ -1519,10 +1538,19 @@ namespace DrataLio.Forms.Invoices
                 if (confirm != DialogResult.Yes) return;
 
                 var p = new Dictionary<string, object> { { "@OfferId", CurrentOfferId } };
-                // Details are removed before their header. The screen is then reset to a fresh
-                // numbered offer.
-                await _db.ExecuteDataAsync("DELETE FROM dbo.SaleOfferDetails WHERE OfferId = @OfferId", p);
-                await _db.ExecuteDataAsync("DELETE FROM dbo.SaleOffers WHERE OfferId = @OfferId", p);
+                // Details are removed before their header, in one transaction. The screen is then
+                // reset to a fresh numbered offer.
+                await _db.ExecuteDataAsync(@"
+                    BEGIN TRY
+                        BEGIN TRANSACTION;
+                        DELETE FROM dbo.SaleOfferDetails WHERE OfferId = @OfferId;
+                        DELETE FROM dbo.SaleOffers WHERE OfferId = @OfferId;
+                        COMMIT TRANSACTION;
+                    END TRY
+                    BEGIN CATCH
+                        IF @@TRANCOUNT > 0 ROLLBACK TRANSACTION;
+                        THROW;
+                    END CATCH", p);
 
                 _alert.goAlert("تم حذف عرض السعر بنجاح", "تم الحذف", frmAlertNotifications.enmType.success);
                 await InitNewOfferAsync();

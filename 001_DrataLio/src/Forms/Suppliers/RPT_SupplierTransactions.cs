@@ -28,10 +28,10 @@ namespace DrataLio.Forms.Suppliers
 
         public void SetupDateRange(string supplierName, DateTime fromDate, DateTime toDate)
         {
-            // The end date is pushed to the last tick of its day so the whole day is included. For
-            // example, a toDate of 2/10 becomes 2/10 23:59:59.9999999, and the start stays at 2/1
-            // 00:00.
-            ConfigureReport(supplierName, "DATERANGE", fromDate.Date, toDate.Date.AddDays(1).AddTicks(-1));
+            // The end date is pushed to the last SQL datetime value of its day so the whole day is
+            // included. For example, a toDate of 2/10 becomes 2/10 23:59:59.997, and the start
+            // stays at 2/1 00:00.
+            ConfigureReport(supplierName, "DATERANGE", fromDate.Date, toDate.Date.AddDays(1).AddMilliseconds(-3));
         }
 
         /// <summary>
@@ -60,16 +60,17 @@ namespace DrataLio.Forms.Suppliers
                     { "@DateTo", toDate.HasValue ? (object)toDate.Value : DBNull.Value }
                 };
 
-                dt = db.readDataV2("sp_RPT_SupplierTransactions", parameters, true);
+                dt = db.GetData("sp_RPT_SupplierTransactions", parameters, true);
             }
             catch (Exception ex) 
             { 
-                // Query errors are logged and not rethrown, so the caller always gets a report to
-                // show.
+                // Query errors are logged and rethrown, so a failed query never yields a
+                // statement.
                 Logger.LogException("RPT_SupplierTransactions", "ExecuteSP", ex);
+                throw;
             }
 
-            // If the query fails or returns nothing, an empty table is used instead. The report
+            // If the query returns nothing, an empty table is used instead. The report
             // then still renders, with zero totals and a settled status.
             if (dt == null)
             {
@@ -189,7 +190,7 @@ namespace DrataLio.Forms.Suppliers
                         {
                             using (MemoryStream ms = new MemoryStream(logoBytes))
                             {
-                                xrPictureBoxLogo.Image = Image.FromStream(ms);
+                                xrPictureBoxLogo.Image = new Bitmap(Image.FromStream(ms));
                             }
                         }
                     }
@@ -201,7 +202,7 @@ namespace DrataLio.Forms.Suppliers
                         {
                             using (MemoryStream ms = new MemoryStream(qrBytes))
                             {
-                                xrPictureBoxQR.Image = Image.FromStream(ms);
+                                xrPictureBoxQR.Image = new Bitmap(Image.FromStream(ms));
                             }
                         }
                     }

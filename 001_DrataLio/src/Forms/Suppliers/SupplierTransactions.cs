@@ -26,6 +26,7 @@ namespace DrataLio.Forms.Suppliers
         readonly Alert _alert = new Alert();
         DataTable _tblTransactions = new DataTable();
         private bool _isLoading = false;
+        private bool _reloadPending = false;
 
         // Selected Row Identifiers
         private int _selectedOrderId = 0;
@@ -350,9 +351,10 @@ namespace DrataLio.Forms.Suppliers
 
         public async Task LoadSupplierTransactionsAsync()
         {
-            // Calls made while a load is running return at once and are not queued. The flag is
-            // cleared in the finally block, so a failed load does not block later ones.
-            if (_isLoading) return;
+            // Calls made while a load is running queue one reload, which reads the filter values
+            // when it starts. The flag is cleared in the finally block, so a failed load does not
+            // block later ones.
+            if (_isLoading) { _reloadPending = true; return; }
 
             string supName = SlSupplier.EditValue?.ToString()?.Trim();
             if (string.IsNullOrEmpty(supName) || supName == SlSupplier.Properties.NullValuePrompt)
@@ -431,6 +433,11 @@ namespace DrataLio.Forms.Suppliers
                     _progressBar.Visible = false;
                 }
                 _isLoading = false;
+                if (_reloadPending)
+                {
+                    _reloadPending = false;
+                    LoadSupplierTransactionsAsync();
+                }
             }
         }
 
@@ -619,7 +626,7 @@ namespace DrataLio.Forms.Suppliers
             try
             {
                 // Only data rows get this menu. Other hit areas return without changing the menu.
-                if (e.HitInfo.HitTest != DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.Row)
+                if (!e.HitInfo.InRow)
                 {
                     return;
                 }
@@ -669,7 +676,7 @@ namespace DrataLio.Forms.Suppliers
                 }
 
                 // Shared Export Item
-                dXPopupMenu.Items.Add(CLS.CLS_DxMenuAndCustomDrawer.CreateDxMenu("تصدير إلى Excel", (s, args) => ExportTransactionsToExcel(), imgExport, false, false));
+                dXPopupMenu.Items.Add(CLS.CLS_DxMenuAndCustomDrawer.CreateDxMenu("تصدير إلى Excel", (s, args) => { if (clsFillData.CheckExcelExportPermission()) ExportTransactionsToExcel(); }, imgExport, false, false));
 
                 // Convert screen position to control coordinates
                 Point p = Control.MousePosition;
@@ -867,9 +874,9 @@ namespace DrataLio.Forms.Suppliers
                 int linkedInvoiceId = 0;
                 if (linkSelectedInvoice)
                 {
-                    // The focused row is read again, because the menu row may differ from the
-                    // focused one when this is reached from Ctrl+N or the button.
-                    if (gvSupTrans.FocusedRowHandle >= 0)
+                    // The focused row is read only when no order was recorded from the menu row,
+                    // because the menu row may differ from the focused one.
+                    if (_selectedOrderId <= 0 && gvSupTrans.FocusedRowHandle >= 0)
                     {
                         ExtractSelectedRowIdentifiers(gvSupTrans.FocusedRowHandle);
                     }

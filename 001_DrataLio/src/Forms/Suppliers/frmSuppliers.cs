@@ -90,7 +90,7 @@ namespace DrataLio.Forms.Suppliers
                     // Delete is ignored while an input field has focus, so the key still deletes
                     // text there instead of the supplier record.
                     if (btnDelete.Enabled && !txtName.Focused && !txtPhone.Focused &&
-                        !txtAddress.Focused && !txtNotes.Focused)
+                        !txtAddress.Focused && !txtNotes.Focused && !spnFirstTerm.ContainsFocus)
                     {
                         btnDelete_Click(sender, e);
                         e.Handled = true;
@@ -903,7 +903,7 @@ namespace DrataLio.Forms.Suppliers
             {
                 // The custom menu appears only when right-clicking a data row; headers, the footer
                 // and empty space get no menu.
-                if (e.HitInfo.HitTest != DevExpress.XtraGrid.Views.Grid.ViewInfo.GridHitTest.Row) return;
+                if (!e.HitInfo.InRow) return;
 
                 int selectedSupplierId = 0;
                 if (e.HitInfo.RowHandle >= 0)
