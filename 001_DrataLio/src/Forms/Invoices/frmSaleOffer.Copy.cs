@@ -1519,17 +1519,7 @@ namespace DrataLio.Forms.Invoices
                 if (res != DialogResult.Yes) return;
 
                 var p = new Dictionary<string, object> { { "@OfferId", CurrentOfferId } };
-                await _db.ExecuteDataAsync(@"
-                    BEGIN TRY
-                        BEGIN TRANSACTION;
-                        DELETE FROM dbo.SaleOfferDetails WHERE OfferId = @OfferId;
-                        DELETE FROM dbo.SaleOffers WHERE OfferId = @OfferId;
-                        COMMIT TRANSACTION;
-                    END TRY
-                    BEGIN CATCH
-                        IF @@TRANCOUNT > 0 ROLLBACK TRANSACTION;
-                        THROW;
-                    END CATCH", p, false, null);
+                await _db.ExecuteDataAsync(frmSaleOffersManagement.DeleteOfferSql, p, false, null);
 
                 _alert.goAlert("تم حذف عرض السعر بنجاح", "تم الحذف", frmAlertNotifications.enmType.success);
                 await InitNewOfferAsync();

@@ -1540,17 +1540,7 @@ namespace DrataLio.Forms.Invoices
                 var p = new Dictionary<string, object> { { "@OfferId", CurrentOfferId } };
                 // Details are removed before their header, in one transaction. The screen is then
                 // reset to a fresh numbered offer.
-                await _db.ExecuteDataAsync(@"
-                    BEGIN TRY
-                        BEGIN TRANSACTION;
-                        DELETE FROM dbo.SaleOfferDetails WHERE OfferId = @OfferId;
-                        DELETE FROM dbo.SaleOffers WHERE OfferId = @OfferId;
-                        COMMIT TRANSACTION;
-                    END TRY
-                    BEGIN CATCH
-                        IF @@TRANCOUNT > 0 ROLLBACK TRANSACTION;
-                        THROW;
-                    END CATCH", p);
+                await _db.ExecuteDataAsync(frmSaleOffersManagement.DeleteOfferSql, p);
 
                 _alert.goAlert("تم حذف عرض السعر بنجاح", "تم الحذف", frmAlertNotifications.enmType.success);
                 await InitNewOfferAsync();

@@ -509,6 +509,21 @@ namespace DrataLio.Forms.Invoices
             }
         }
 
+        /// <summary>
+        /// Deletes offer @OfferId with its detail rows in one transaction; the offer screen uses it too.
+        /// </summary>
+        internal const string DeleteOfferSql = @"
+            BEGIN TRY
+                BEGIN TRANSACTION;
+                DELETE FROM dbo.SaleOfferDetails WHERE OfferId = @OfferId;
+                DELETE FROM dbo.SaleOffers WHERE OfferId = @OfferId;
+                COMMIT TRANSACTION;
+            END TRY
+            BEGIN CATCH
+                IF @@TRANCOUNT > 0 ROLLBACK TRANSACTION;
+                THROW;
+            END CATCH";
+
         private async System.Threading.Tasks.Task DeleteSelectedOfferAsync()
         {
             try
@@ -535,17 +550,7 @@ namespace DrataLio.Forms.Invoices
                 // Detail rows are removed before the header so that no detail row is left pointing
                 // at a deleted offer. The two statements run in one transaction, so a failure on
                 // the second leaves the offer and its details in place.
-                await _db.ExecuteDataAsync(@"
-                    BEGIN TRY
-                        BEGIN TRANSACTION;
-                        DELETE FROM dbo.SaleOfferDetails WHERE OfferId = @OfferId;
-                        DELETE FROM dbo.SaleOffers WHERE OfferId = @OfferId;
-                        COMMIT TRANSACTION;
-                    END TRY
-                    BEGIN CATCH
-                        IF @@TRANCOUNT > 0 ROLLBACK TRANSACTION;
-                        THROW;
-                    END CATCH", parameters);
+                await _db.ExecuteDataAsync(DeleteOfferSql, parameters);
 
                 _alert.goAlert($"تم حذف عرض السعر #{id} بنجاح", "تم الحذف", frmAlertNotifications.enmType.success);
                 // Reloading refreshes both the grid and the KPI labels after the delete.
