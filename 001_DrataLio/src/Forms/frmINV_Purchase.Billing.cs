@@ -272,11 +272,11 @@ namespace DrataLio.Forms
     }
 
     // Apply discount for all products
-    private void ApplyINVDiscount()
+    private bool ApplyINVDiscount()
     {
       decimal matlop = 0m;
       if (this.DGV_INV.DataRowCount <= 0)
-        return;
+        return true;
 
       // first pass: validate every row and compute totals
       for (int i = 0; i < this.DGV_INV.DataRowCount; i++)
@@ -287,14 +287,14 @@ namespace DrataLio.Forms
         if (!decimal.TryParse(this.DGV_INV.GetRowCellValue(i, "Qty")?.ToString(), out qty) || qty == decimal.Zero)
         {
           this.alert.goAlert("الكمية المطلوبة غير صحيحة من فضلك اختر كمية صحيحة", "تحذير", frmAlertNotifications.enmType.warning);
-          return;
+          return false;
         }
 
         decimal cost;
         if (!decimal.TryParse(this.DGV_INV.GetRowCellValue(i, "Cost")?.ToString(), out cost) || cost == decimal.Zero)
         {
           this.alert.goAlert("من فضلك ادخل سعر مناسب", "تحذير", frmAlertNotifications.enmType.warning);
-          return;
+          return false;
         }
 
         this.DGV_INV.SetRowCellValue(i, "Discount", "0.00");
@@ -334,6 +334,7 @@ namespace DrataLio.Forms
           this.alert.goAlert("حدث خطأ أثناء فتح نافذة الخصم: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
         }
       }
+      return true;
     }
 
     /// <summary>
@@ -547,18 +548,11 @@ namespace DrataLio.Forms
       {
         // This resets every row's discount and total to qty × cost before the percentage below is
         // applied.
-        this.ApplyINVDiscount();
+        if (!this.ApplyINVDiscount()) return;
         int num = this.DGV_INV.DataRowCount;
 
         if (num <= 0)
           return;
-
-        // ApplyINVDiscount stops at a row with a zero or bad Qty or Cost; no discount is applied then.
-        for (int i = 0; i < num; ++i)
-        {
-          if (clsFillData.SafeDecimal(this.DGV_INV.GetRowCellValue(i, "Qty")) == 0 || clsFillData.SafeDecimal(this.DGV_INV.GetRowCellValue(i, "Cost")) == 0)
-            return;
-        }
 
         try
         {

@@ -42,20 +42,12 @@ public partial class frmINV_ReturnPurchase : DevExpress.XtraEditors.XtraForm
             // It also shows the dialog that sets the percent read below. The percent is then taken
             // from the undiscounted total. For example, Qty 3 × Price 12.50 gives 37.50; at 10%
             // the discount is 3.75 and the new Total is 33.75.
-            ApplyINVDiscount();
-            // ApplyINVDiscount can return early on an empty grid or a bad row. In that case no
-            // discount is applied.
+            // ApplyINVDiscount returns false when it stops at a bad row; no discount is applied
+            // then, nor on an empty grid.
+            if (!ApplyINVDiscount()) return;
             if (DGV_INV.DataRowCount == 0)
             {
                 return;
-            }
-
-            for (var i = 0; i < DGV_INV.DataRowCount; i++)
-            {
-                if (clsFillData.SafeDecimal(DGV_INV.GetRowCellValue(i, "Qty")) == 0 || clsFillData.SafeDecimal(DGV_INV.GetRowCellValue(i, "Price")) == 0)
-                {
-                    return;
-                }
             }
 
             for (var i = 0; i < DGV_INV.DataRowCount; i++)
@@ -418,14 +410,14 @@ public partial class frmINV_ReturnPurchase : DevExpress.XtraEditors.XtraForm
         }
     }
 
-    private void ApplyINVDiscount()
+    private bool ApplyINVDiscount()
     {
         try
         {
             decimal total_ap = 0;
             if (DGV_INV.DataRowCount == 0)
             {
-                return; // No rows, nothing to apply
+                return true; // No rows, nothing to apply
             }
 
             // The first row with a zero or missing Qty or Price stops the loop. Rows before it
@@ -440,13 +432,13 @@ public partial class frmINV_ReturnPurchase : DevExpress.XtraEditors.XtraForm
                 if (qty == null || Convert.ToDecimal(qty) == 0)
                 {
                     alert.goAlert("الكمية المطلوبة غير صحيحة، من فضلك اختر كمية صحيحة", "تحذير", frmAlertNotifications.enmType.warning);
-                    return;
+                    return false;
                 }
 
                 if (price == null || Convert.ToDecimal(price) == 0)
                 {
                     alert.goAlert("من فضلك أدخل سعر مناسب", "تحذير", frmAlertNotifications.enmType.warning);
-                    return;
+                    return false;
                 }
 
                 // ✅ Convert decimal values EXACTLY
@@ -494,6 +486,7 @@ public partial class frmINV_ReturnPurchase : DevExpress.XtraEditors.XtraForm
             Logger.Log("📜 StackTrace >> " + ex.StackTrace);
             alert.goAlert("حدث خطأ أثناء تطبيق الخصم: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
         }
+        return true;
     }
 
     private void sl_Product_EditValueChanged(object sender, EventArgs e)

@@ -143,15 +143,7 @@ namespace DrataLio.Forms
 
                 // The invoice-level discount is applied first, then each line gets the configured
                 // percentage on top of it.
-                ApplyINVDiscount();
-
-                // ApplyINVDiscount stops at a row with a zero or bad Qty or Price; no discount is
-                // applied then.
-                for (int i = 0; i < DGV_INV.DataRowCount; i++)
-                {
-                    if (clsFillData.SafeDecimal(DGV_INV.GetRowCellValue(i, "Qty")) == 0 || clsFillData.SafeDecimal(DGV_INV.GetRowCellValue(i, "Price")) == 0)
-                        return;
-                }
+                if (!ApplyINVDiscount()) return;
 
                 // Apply discount to invoice details
                 if (DGV_INV.DataRowCount > 0)

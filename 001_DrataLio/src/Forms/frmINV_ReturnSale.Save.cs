@@ -373,12 +373,12 @@ namespace DrataLio.Forms
                 alert.goAlert("خطأ أثناء حفظ الفاتورة: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
             }
         }
-        private void ApplyINVDiscount()
+        private bool ApplyINVDiscount()
         {
             decimal total = 0;
 
             if (DGV_INV.DataRowCount <= 0)
-                return;
+                return true;
 
             try
             {
@@ -390,13 +390,13 @@ namespace DrataLio.Forms
                     if (!decimal.TryParse(DGV_INV.GetRowCellValue(i, "Qty")?.ToString(), out decimal qty) || qty == 0)
                     {
                         alert.goAlert("الكمية المطلوبة غير صحيحة من فضلك اختر كمية صحيحة", "تحذير", frmAlertNotifications.enmType.warning);
-                        return;
+                        return false;
                     }
 
                     if (!decimal.TryParse(DGV_INV.GetRowCellValue(i, "Price")?.ToString(), out decimal price) || price == 0)
                     {
                         alert.goAlert("من فضلك ادخل سعر مناسب", "تحذير", frmAlertNotifications.enmType.warning);
-                        return;
+                        return false;
                     }
 
                     // ✅ إعادة تعيين الخصم قبل التطبيق الجديد
@@ -437,6 +437,7 @@ namespace DrataLio.Forms
                 Logger.Error("StackTrace >> " + ex.StackTrace);
                 alert.goAlert("حدث خطأ أثناء تطبيق الخصم: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
             }
+            return true;
         }
         // 🔹 دالة لإضافة منتج للجحدول
         private void AddProd2Grid(int ProductID)

@@ -562,14 +562,7 @@ namespace DrataLio.Forms
 					alert.goAlert("لا يمكنك تنفيذ الخصم على فاتورة المبيعات\nمن فضلك راجع مدير النظام", "تحذير", frmAlertNotifications.enmType.warning);
 					return;
 				}
-				ApplyINVDiscount();
-				// ApplyINVDiscount stops at a row with a missing or non-positive Qty or Price; no
-				// discount is applied then.
-				for (int i = 0; i < DGV_INV.DataRowCount; i++)
-				{
-					if (clsFillData.SafeDecimal(DGV_INV.GetRowCellValue(i, "Qty")) <= 0 || clsFillData.SafeDecimal(DGV_INV.GetRowCellValue(i, "Price")) <= 0)
-						return;
-				}
+				if (!ApplyINVDiscount()) return;
 				// The discount percent comes from settings after ApplyINVDiscount runs, so that
 				// call is expected to set or confirm it. The order of these two lines matters.
 				decimal discountPercent = Properties.Settings.Default.DiscountPercent;

@@ -422,14 +422,14 @@ namespace DrataLio.Forms
         /// Removes every line discount, recomputes line totals without VAT, and stores the sum as
         /// matlop before opening the invoice-wide discount dialog.
         /// </summary>
-        private void ApplyINVDiscount()
+        private bool ApplyINVDiscount()
         {
             try
             {
                 if (DGV_INV.DataRowCount == 0)
                 {
                     alert.goAlert("لا توجد عناصر في الفاتورة لتطبيق الخصم", "تحذير", frmAlertNotifications.enmType.warning);
-                    return;
+                    return true;
                 }
 
                 decimal matlop = 0M;
@@ -444,7 +444,7 @@ namespace DrataLio.Forms
                     if (qtyObj == null || priceObj == null)
                     {
                         alert.goAlert("العنصر يحتوي على قيمة غير صالحة للكمية أو السعر", "تحذير", frmAlertNotifications.enmType.warning);
-                        return;
+                        return false;
                     }
 
                     decimal qty = Convert.ToDecimal(qtyObj);
@@ -453,13 +453,13 @@ namespace DrataLio.Forms
                     if (qty <= 0)
                     {
                         alert.goAlert("الكمية المطلوبة غير صحيحة، يرجى إدخال كمية أكبر من الصفر", "تحذير", frmAlertNotifications.enmType.warning);
-                        return;
+                        return false;
                     }
 
                     if (price <= 0)
                     {
                         alert.goAlert("السعر غير صالح، يرجى إدخال سعر أكبر من الصفر", "تحذير", frmAlertNotifications.enmType.warning);
-                        return;
+                        return false;
                     }
 
                     DGV_INV.SetRowCellValue(i, "Discount", 0m);
@@ -505,6 +505,7 @@ namespace DrataLio.Forms
 
                 alert.goAlert("فشل تطبيق الخصم على عناصر الفاتورة: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
             }
+            return true;
         }
 
         /// <summary>

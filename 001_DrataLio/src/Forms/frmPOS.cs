@@ -298,15 +298,7 @@ namespace DrataLio.Forms
             }
 
             // Apply any existing invoice-level discount first
-            ApplyINVDiscount();
-
-            // ApplyINVDiscount stops at a row with a bad or non-positive Qty or Price; no discount
-            // is applied then.
-            for (int row = 0; row < GRD_INV.DataRowCount; row++)
-            {
-                if (!TryGetDecimal(row, "Qty", out decimal rowQty) || rowQty <= 0 || !TryGetDecimal(row, "Price", out decimal rowPrice) || rowPrice <= 0)
-                    return;
-            }
+            if (!ApplyINVDiscount()) return;
 
             // If grid is empty, just update total and exit
             if (GRD_INV.DataRowCount == 0)
@@ -697,12 +689,12 @@ Logger.LogException("frmPOS", "GetNewHoldID", ex);
             }
         }
         // Resets row discounts, recalculates row totals and shows the invoice discount form
-        private void ApplyINVDiscount()
+        private bool ApplyINVDiscount()
         {
             // Clears every row discount and sets Total to Qty × Price. The undiscounted sum is
             // then handed to the invoice discount dialog.
             if (GRD_INV.DataRowCount == 0)
-                return;
+                return true;
 
             decimal invoiceTotalSum = 0m;
 
@@ -714,14 +706,14 @@ Logger.LogException("frmPOS", "GetNewHoldID", ex);
                     if (!TryGetDecimal(rowHandle, "Qty", out decimal qty) || qty <= 0)
                     {
                         alert.goAlert("الكمية المطلوبة غير صحيحة من فضلك اختر كمية صحيحة", "تحذير", frmAlertNotifications.enmType.warning);
-                        return;
+                        return false;
                     }
 
                     // Validate unit price
                     if (!TryGetDecimal(rowHandle, "Price", out decimal unitPrice) || unitPrice <= 0)
                     {
                         alert.goAlert("من فضلك ادخل سعر مناسب", "تحذير", frmAlertNotifications.enmType.warning);
-                        return;
+                        return false;
                     }
 
                     // Reset discount for this row
@@ -748,6 +740,7 @@ Logger.LogException("frmPOS", "GetNewHoldID", ex);
            Logger.LogException(nameof(frmPOS), nameof(ApplyINVDiscount), ex);
                 alert.goAlert("حدث خطأ أثناء تطبيق الخصم: " + ex.Message, "خطأ", frmAlertNotifications.enmType.error);
             }
+            return true;
         }
         /// <summary>
         /// Loads the held invoice identified by HoldInvoiceID into the grid. Customer, VAT and
