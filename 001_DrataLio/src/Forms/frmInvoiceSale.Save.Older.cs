@@ -105,12 +105,8 @@ namespace DrataLio.Forms
                     {
                         try
                         {
-                            if (IsEditMode)
-                            {
-                                var delTable = _db.excuteDataV4("sp_DeleteSaleOrder", new Dictionary<string, object> { { "@OrderID", orderId }, { "@PaidAmount", _loadedPaidAmount }, { "@ResponsibleSafeId", GetCurrentUserSafeId() }, { "@IsCredit", tglIsCredit.IsOn }, { "@IsVAT", tglVat.IsOn } }, conn, transaction, CommandType.StoredProcedure) as DataTable;
-                                if (delTable == null || !delTable.Columns.Contains("Success") || Convert.ToInt32(delTable.Rows[0]["Success"]) != 1)
-                                    throw new System.ApplicationException("فشل حفظ الفاتورة في قاعدة البيانات");
-                            }
+                            if (IsEditMode && !DeleteInvoiceFromDb(orderId, _loadedPaidAmount, transaction))
+                                throw new System.ApplicationException("فشل حفظ الفاتورة في قاعدة البيانات");
 
                             // The procedure runs on the same connection and transaction, so its
                             // writes stay uncommitted until the result row is checked.
@@ -340,7 +336,7 @@ namespace DrataLio.Forms
             }
         }
 
-        private bool DeleteInvoiceFromDb(int orderId, decimal paidAmount = 0)
+        private bool DeleteInvoiceFromDb(int orderId, decimal paidAmount = 0, SqlTransaction transaction = null)
         {
             try
             {
@@ -358,7 +354,7 @@ namespace DrataLio.Forms
                     { "@Result", outParam }
                 };
 
-                var resultTable = _db.GetData("sp_DeleteSaleOrder", sqlParams, true);
+                var resultTable = _db.GetData("sp_DeleteSaleOrder", sqlParams, true, transaction);
 
                 if (resultTable != null && resultTable.Rows.Count > 0 && resultTable.Columns.Contains("Success"))
                 {

@@ -304,29 +304,9 @@ namespace DrataLio.Forms
                     {
                         try
                         {
-                            if (IsEditMode)
+                            if (IsEditMode && !DeleteInvoiceFromDb(orderId, _loadedPaidAmount, trans))
                             {
-                                var delResultParam = new SqlParameter("@Result", System.Data.SqlDbType.Bit)
-                                {
-                                    Direction = System.Data.ParameterDirection.Output
-                                };
-                                var delParams = new Dictionary<string, object>
-                                {
-                                    { "@OrderID", orderId },
-                                    { "@PaidAmount", _loadedPaidAmount },
-                                    { "@ResponsibleSafeId", GetCurrentUserSafeId() },
-                                    { "@IsCredit", tglIsCredit.IsOn },
-                                    { "@IsVAT", tglVat.IsOn },
-                                    { "@Result", delResultParam }
-                                };
-                                var delTable = _db.excuteDataV4("sp_DeleteSaleOrder", delParams, conn, trans, CommandType.StoredProcedure) as DataTable;
-                                bool deleted = (delTable != null && delTable.Rows.Count > 0 && delTable.Columns.Contains("Success"))
-                                    ? Convert.ToInt32(delTable.Rows[0]["Success"]) == 1
-                                    : delResultParam.Value == null || delResultParam.Value == DBNull.Value || Convert.ToBoolean(delResultParam.Value);
-                                if (!deleted)
-                                {
-                                    throw new ApplicationException("فشل حفظ الفاتورة في قاعدة البيانات");
-                                }
+                                throw new ApplicationException("فشل حفظ الفاتورة في قاعدة البيانات");
                             }
 
                             var resultTable = _db.excuteDataV4("sp_InsertSaleOrder", queryParams, conn, trans, CommandType.StoredProcedure) as DataTable;
@@ -651,7 +631,7 @@ namespace DrataLio.Forms
             }
         }
 
-        private bool DeleteInvoiceFromDb(int orderId, decimal paidAmount = 0)
+        private bool DeleteInvoiceFromDb(int orderId, decimal paidAmount = 0, SqlTransaction transaction = null)
         {
             try
             {
@@ -671,7 +651,7 @@ namespace DrataLio.Forms
                     { "@Result", outResultParam }
                 };
 
-                var dt = _db.GetData("sp_DeleteSaleOrder", p, isStoredProcedure: true);
+                var dt = _db.GetData("sp_DeleteSaleOrder", p, isStoredProcedure: true, transaction: transaction);
                 if (dt != null && dt.Rows.Count > 0 && dt.Columns.Contains("Success"))
                 {
                     return Convert.ToInt32(dt.Rows[0]["Success"]) == 1;
