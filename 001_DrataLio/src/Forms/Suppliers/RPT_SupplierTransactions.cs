@@ -189,8 +189,9 @@ namespace DrataLio.Forms.Suppliers
                         if (logoBytes != null && logoBytes.Length > 0)
                         {
                             using (MemoryStream ms = new MemoryStream(logoBytes))
+                            using (Image tmpLogo = Image.FromStream(ms))
                             {
-                                xrPictureBoxLogo.Image = new Bitmap(Image.FromStream(ms));
+                                xrPictureBoxLogo.Image = new Bitmap(tmpLogo);
                             }
                         }
                     }
@@ -201,8 +202,9 @@ namespace DrataLio.Forms.Suppliers
                         if (qrBytes != null && qrBytes.Length > 0)
                         {
                             using (MemoryStream ms = new MemoryStream(qrBytes))
+                            using (Image tmpQr = Image.FromStream(ms))
                             {
-                                xrPictureBoxQR.Image = new Bitmap(Image.FromStream(ms));
+                                xrPictureBoxQR.Image = new Bitmap(tmpQr);
                             }
                         }
                     }

@@ -377,7 +377,7 @@ namespace DrataLio.Forms.Suppliers
                 if (_reloadPending)
                 {
                     _reloadPending = false;
-                    LoadSupplierTransactionsAsync();
+                    _ = LoadSupplierTransactionsAsync();
                 }
             }
         }

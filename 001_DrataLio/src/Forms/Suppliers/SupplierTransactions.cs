@@ -436,7 +436,7 @@ namespace DrataLio.Forms.Suppliers
                 if (_reloadPending)
                 {
                     _reloadPending = false;
-                    LoadSupplierTransactionsAsync();
+                    _ = LoadSupplierTransactionsAsync();
                 }
             }
         }
