@@ -128,7 +128,8 @@ namespace DrataLio.Tests
 
         /// <summary>
         /// Fixing one product in the card/stores conflict view with the card's quantity first deletes its duplicated
-        /// store rows through a CTE (as fixing all of that view does), then gives the store the card's quantity.
+        /// store rows through a CTE (as fixing all of that view does), then gives the store the card's quantity less
+        /// what the other stores hold, so the stores together hold the card's quantity.
         /// </summary>
         [Fact]
         public void Quantity_fix_of_a_conflicting_product_with_the_card_quantity_drops_its_duplicate_store_row() => Ui.Run(async () =>
@@ -153,6 +154,26 @@ namespace DrataLio.Tests
             Assert.Equal(1, Count("SELECT COUNT(*) FROM Product_Qty WHERE Prod_ID = @p", "@p", prod));
             Assert.Equal(9m, Dec("SELECT Qty FROM Product_Qty WHERE Prod_ID = @p0 AND Store_ID = 1", prod));
             Assert.Equal(9m, Dec("SELECT Prod_Qty FROM Products WHERE Prod_ID = @p0", prod));
+
+            // with 3 more in another store, store 1 takes the card's quantity less those 3, by one product and by all
+            Q("INSERT INTO Stores (Store_ID, Store_Name) VALUES (@p0, @p1); INSERT INTO Product_Qty (Prod_ID, Store_ID, Store_Name, Qty) VALUES (@p2, @p0, @p1, 3); UPDATE Products SET Prod_Qty = 10 WHERE Prod_ID = @p2; SELECT 1",
+                Count("SELECT ISNULL(MAX(Store_ID), 0) + 1 FROM Stores"), Uniq("مخزن "), prod);
+            foreach (var (card, fix) in new[] { (10m, "btnFix_Click"), (12m, "btnFixAll_Click") })
+            {
+                Q("UPDATE Products SET Prod_Qty = @p0 WHERE Prod_ID = @p1; SELECT 1", card, prod);
+                await Ui.Call(form, "btnRefresh_Click");
+                await Ui.Until(() => view.LocateByValue("Prod_ID", prod) >= 0);
+                view.FocusedRowHandle = view.LocateByValue("Prod_ID", prod);
+                int logs = Count("SELECT COUNT(*) FROM FixQtyLog WHERE Prod_ID = @p", "@p", prod);
+                form.BeginInvoke(new Action(() => Ui.Call(form, fix)));
+                await Ui.Until(() => Application.OpenForms.OfType<Forms.AdminTools.frmPriceChoiceDialog>().Any(f => f.Visible));
+                Ui.Get<SimpleButton>(Application.OpenForms.OfType<Forms.AdminTools.frmPriceChoiceDialog>().Single(), "btnChooseMaster").PerformClick();
+                await Ui.Until(() => Count("SELECT COUNT(*) FROM FixQtyLog WHERE Prod_ID = @p", "@p", prod) > logs);
+                Assert.Equal(card - 3m, Dec("SELECT Qty FROM Product_Qty WHERE Prod_ID = @p0 AND Store_ID = 1", prod));
+                Assert.Equal(card, Dec("SELECT SUM(Qty) FROM Product_Qty WHERE Prod_ID = @p0", prod));
+                await Ui.Until(() => view.LocateByValue("Prod_ID", prod) < 0);
+            }
+            Assert.Equal(1, Count("SELECT COUNT(*) FROM Products_Qty_History WHERE Prod_ID = @p AND Doc_Type = 'FIX_QTY' AND Old_Store_Qty = 9 AND New_Store_Qty = 7 AND Diff_Qty = -2", "@p", prod));
             form.Close();
         });
 

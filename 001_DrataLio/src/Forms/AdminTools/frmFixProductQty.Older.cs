@@ -824,7 +824,8 @@ namespace DrataLio.Forms.AdminTools
                         else if (chkErrorQty.Checked)
                         {
                             // In ErrorQty mode a target of 0 means keep the row's current master
-                            // quantity and rewrite it to the store record, not zero it.
+                            // quantity and rewrite it to the store record, not zero it. The store
+                            // record takes it less the other stores' quantity (pStoreQty below).
                             newQty = (desiredQty != 0) ? desiredQty : currentQty;
                             caseType = "FixErrorQty";
                             notes = $"إصلاح تعارض كميات المخازن إلى {newQty}";
@@ -849,12 +850,19 @@ namespace DrataLio.Forms.AdminTools
                         string pUser = $"@pUser_{batchCount}";
                         string pCase = $"@pCase_{batchCount}";
                         string pNotes = $"@pNotes_{batchCount}";
+                        // In ErrorQty mode the stores together must hold the card quantity.
+                        string pStoreQty = chkErrorQty.Checked ? $"({pQty} - @OtherStoresQty_{batchCount})" : pQty;
 
                         sbBatch.AppendLine($@"
                         DECLARE @OldStoreQty_{batchCount} DECIMAL(18, 3) = 0.000;
                         SELECT @OldStoreQty_{batchCount} = ISNULL(Qty, 0.000) 
                         FROM dbo.Product_Qty 
                         WHERE Prod_ID = {pProdId} AND Store_ID = {pStoreId};
+
+                        DECLARE @OtherStoresQty_{batchCount} DECIMAL(18, 3) = 0.000;
+                        SELECT @OtherStoresQty_{batchCount} = ISNULL(SUM(ISNULL(Qty, 0)), 0) 
+                        FROM dbo.Product_Qty 
+                        WHERE Prod_ID = {pProdId} AND Store_ID <> {pStoreId};
 
                         UPDATE dbo.Products 
                         SET Prod_Qty = {pQty} 
@@ -864,13 +872,13 @@ namespace DrataLio.Forms.AdminTools
                         USING (SELECT {pProdId} AS Prod_ID, {pStoreId} AS Store_ID) AS source
                         ON target.Prod_ID = source.Prod_ID AND target.Store_ID = source.Store_ID
                         WHEN MATCHED THEN
-                            UPDATE SET Qty = {pQty}, 
+                            UPDATE SET Qty = {pStoreQty}, 
                                        Buy_Price = {pBuy}, 
                                        Sale_PriceByTax = {pSale}, 
                                        Store_Name = {pStoreName}
                         WHEN NOT MATCHED THEN
                             INSERT (Prod_ID, Store_ID, Store_Name, Qty, Buy_Price, Sale_PriceByTax)
-                            VALUES ({pProdId}, {pStoreId}, {pStoreName}, {pQty}, {pBuy}, {pSale});
+                            VALUES ({pProdId}, {pStoreId}, {pStoreName}, {pStoreQty}, {pBuy}, {pSale});
 
                         INSERT INTO dbo.FixQtyLog (Prod_ID, Prod_Name, OldQty, NewQty, UserName, CaseType)
                         VALUES ({pProdId}, {pProdName}, {pOldQty}, {pQty}, {pUser}, {pCase});
@@ -884,7 +892,7 @@ namespace DrataLio.Forms.AdminTools
                             )
                             VALUES 
                             (
-                                {pProdId}, {pStoreId}, @OldStoreQty_{batchCount}, {pQty}, ({pQty} - @OldStoreQty_{batchCount}),
+                                {pProdId}, {pStoreId}, @OldStoreQty_{batchCount}, {pStoreQty}, ({pStoreQty} - @OldStoreQty_{batchCount}),
                                 {pOldQty}, {pQty}, N'FIX_QTY', {pProdId}, {pUser}, CONVERT(DATETIME2(0), GETDATE()), {pNotes}
                             );
                         END");

@@ -780,7 +780,8 @@ namespace DrataLio.Forms.AdminTools
                     Cursor.Current = Cursors.WaitCursor;
 
                     // Use the card quantity. @MasterQty is bound to oldQty, the grid's Prod_Qty,
-                    // so the card keeps its value and only the target store row takes it.
+                    // so the card keeps its value and the target store row takes it less the
+                    // other stores' quantity, so the stores together hold the card quantity.
                     // Duplicates are removed first, keeping the highest Qty, so one row per store
                     // remains.
                     if (choice == PriceChoiceOption.UseMasterPrice)
@@ -796,18 +797,21 @@ namespace DrataLio.Forms.AdminTools
                             )
                             DELETE FROM CTE_Dupes WHERE rn > 1;
 
-                            -- 2. Upsert target store row with Master Qty
+                            -- 2. Upsert target store row with Master Qty less the other stores' Qty
+                            DECLARE @OtherStoresQty DECIMAL(18, 3) = 0.000;
+                            SELECT @OtherStoresQty = ISNULL(SUM(ISNULL(Qty, 0)), 0) FROM dbo.Product_Qty WHERE Prod_ID = @ProdID AND Store_ID <> @StoreID;
+
                             MERGE dbo.Product_Qty AS target
                             USING (SELECT @ProdID AS Prod_ID, @StoreID AS Store_ID) AS source
                             ON target.Prod_ID = source.Prod_ID AND target.Store_ID = source.Store_ID
                             WHEN MATCHED THEN
-                                UPDATE SET Qty = @MasterQty, 
+                                UPDATE SET Qty = @MasterQty - @OtherStoresQty, 
                                            Buy_Price = @BuyPrice, 
                                            Sale_PriceByTax = @SalePriceByTax, 
                                            Store_Name = @StoreName
                             WHEN NOT MATCHED THEN
                                 INSERT (Prod_ID, Store_ID, Store_Name, Qty, Buy_Price, Sale_PriceByTax)
-                                VALUES (@ProdID, @StoreID, @StoreName, @MasterQty, @BuyPrice, @SalePriceByTax);
+                                VALUES (@ProdID, @StoreID, @StoreName, @MasterQty - @OtherStoresQty, @BuyPrice, @SalePriceByTax);
 
                             -- 3. Ensure Master Prod_Qty is aligned
                             UPDATE dbo.Products 
@@ -826,14 +830,15 @@ namespace DrataLio.Forms.AdminTools
                                 )
                                 VALUES 
                                 (
-                                    @ProdID, @StoreID, @StoreQty, @MasterQty, (@MasterQty - @StoreQty),
+                                    @ProdID, @StoreID, @StoreQty - @OtherStoresQty, @MasterQty - @OtherStoresQty, (@MasterQty - @StoreQty),
                                     @OldQty, @MasterQty, N'FIX_QTY', @ProdID, @UserName, CONVERT(DATETIME2(0), GETDATE()), N'مطابقة كمية المخزن برصيد بطاقة الصنف'
                                 );
                             END";
 
                         // In this mode @StoreQty is the summed store total read from the UNITPRICE
                         // column, so Diff_Qty is the card value minus that total. Example: card 10
-                        // and stores 7 set the target store row to 10 and log a difference of 3.
+                        // and stores 7, of which 2 in other stores, set the target store row from 5
+                        // to 8 and log a difference of 3.
                         var param = new Dictionary<string, object>
                         {
                             { "@ProdID", prodId },
@@ -1217,11 +1222,11 @@ namespace DrataLio.Forms.AdminTools
                             )
                             DELETE FROM CTE_Duplicates WHERE rn > 1;
 
-                            -- 2. Upsert target store rows with Master Products.Prod_Qty
+                            -- 2. Upsert target store rows with Master Products.Prod_Qty less the other stores' Qty
                             MERGE dbo.Product_Qty AS target
                             USING (
                                 SELECT p.Prod_ID, @StoreID AS Store_ID, @StoreName AS Store_Name, 
-                                       ISNULL(p.Prod_Qty, 0) AS Prod_Qty,
+                                       ISNULL(p.Prod_Qty, 0) - ISNULL((SELECT SUM(ISNULL(o.Qty, 0)) FROM dbo.Product_Qty o WHERE o.Prod_ID = p.Prod_ID AND o.Store_ID <> @StoreID), 0) AS Prod_Qty,
                                        ISNULL(p.Buy_Price, 0) AS Buy_Price, 
                                        ISNULL(p.Sale_PriceByTax, 0) AS Sale_PriceByTax
                                 FROM dbo.Products p
