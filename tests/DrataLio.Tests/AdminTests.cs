@@ -327,6 +327,15 @@ namespace DrataLio.Tests
             await Ui.Call(form, "RunQuery");
             await Ui.Until(() => Ui.Get<DevExpress.XtraRichEdit.RichEditControl>(form, "recResult").Text.Contains(name));
             Assert.Equal(name, Scalar("SELECT Store_Name FROM Stores WHERE Store_ID = 97"));
+
+            // a statement the server refuses ends as a failure, not as a success
+            var result = Ui.Get<DevExpress.XtraRichEdit.RichEditControl>(form, "recResult");
+            await Ui.Until(() => result.Text.Contains("Query executed successfully"));
+            int seen = result.Text.Length;
+            Ui.Get<ScintillaNET.Scintilla>(form, "sqlEditor").Text = "SELECT Store_Name FROM NoSuchTable";
+            await Ui.Call(form, "RunQuery");
+            await Ui.Until(() => result.Text.Substring(seen).Contains("Query failed") || result.Text.Substring(seen).Contains("Query executed successfully"));
+            Assert.DoesNotContain("Query executed successfully", result.Text.Substring(seen));
         });
 
         /// <summary>The reset empties the tables of the database it runs on, so the database is backed up first and restored after.</summary>

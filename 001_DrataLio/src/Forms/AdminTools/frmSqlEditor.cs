@@ -62,13 +62,13 @@ namespace DrataLio.Forms.AdminTools
                     {
                         foreach (SqlError err in e.Errors)
                         {
-                            infoMessages.Add(err.Message); // 👈 your RAISERROR(...) goes into infoMessages
+                            infoMessages.Add(err.Class > 10 ? "❌ SQL Error: " + err.Message : err.Message); // 👈 your RAISERROR(...) goes into infoMessages
                         }
                     };
 
                     // With this set, errors of severity 16 or lower raise InfoMessage instead of
-                    // throwing SqlException. The batch keeps running, and those errors come back
-                    // as ordinary message rows rather than "❌ SQL Error" rows.
+                    // throwing SqlException. The batch keeps running, and those errors (severity
+                    // above 10) come back as "❌ SQL Error" message rows after the result rows.
                     connection.FireInfoMessageEventOnUserErrors = true;
 
                     await connection.OpenAsync();
@@ -216,8 +216,9 @@ namespace DrataLio.Forms.AdminTools
             {
                 AppendToResultLog("Executing query from toolbar...", Color.DarkBlue, ResultType.Info);
               
-                 // Run query and update recResult
-                await LoadQueryResultsAsync(query);
+                 // Run query and update recResult; a failed query goes to the catch below
+                if (!await LoadQueryResultsAsync(query))
+                    throw new Exception("see the messages above");
 
                 AppendToResultLog("Query executed successfully.", Color.Green, ResultType.Success);
                 alert.goAlert("Query executed successfully.", "Execution Result", frmAlertNotifications.enmType.success);
@@ -356,7 +357,7 @@ namespace DrataLio.Forms.AdminTools
             }
         }
 
-        private async Task LoadQueryResultsAsync(string query, Dictionary<string, object> parameters = null, bool isStoredProcedure = false)
+        private async Task<bool> LoadQueryResultsAsync(string query, Dictionary<string, object> parameters = null, bool isStoredProcedure = false)
         {
             try
             {
@@ -384,10 +385,14 @@ namespace DrataLio.Forms.AdminTools
                 {
                     AppendToResultLog("Query completed successfully with no result rows.", Color.Green, ResultType.Success);
                 }
+
+                // False when ExcuteSqlMig turned a failure into a "❌" row.
+                return !dt.AsEnumerable().Any(row => row[0].ToString().StartsWith("❌"));
             }
             catch (Exception ex)
             {
                 AppendToResultLog($"Query failed: {ex.Message}", Color.Red, ResultType.Error);
+                return false;
             }
         }
 
