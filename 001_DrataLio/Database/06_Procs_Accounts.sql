@@ -74,9 +74,10 @@ BEGIN
 END
 GO
 
--- Adds the customer when @CustID is new, else updates it. The name must be unused by any other
--- customer. A rename is carried into the documents that name the customer, so the statement
--- keeps its history. Customer 1 (CASH) is not changed here.
+-- Adds the customer when @CustID is new, else updates it; @CustID 0 adds it under the next free
+-- number, taken inside the transaction. The name must be unused by any other customer. A rename
+-- is carried into the documents that name the customer, so the statement keeps its history.
+-- Customer 1 (CASH) is not changed here.
 CREATE PROCEDURE dbo.sp_Customer_Save
     @CustID         int,
     @CustName       nvarchar(250),
@@ -111,6 +112,9 @@ BEGIN
 
     BEGIN TRY
         BEGIN TRANSACTION;
+
+        IF @CustID = 0
+            SELECT @CustID = ISNULL(MAX(Cust_ID), 1) + 1 FROM dbo.Customers WITH (UPDLOCK, HOLDLOCK);
 
         IF @OldName IS NULL
             INSERT INTO dbo.Customers (Cust_ID, Cust_Name, Cust_Phone, Cust_Address, Notes, Account)

@@ -90,13 +90,15 @@ namespace DrataLio.Tests
         {
             frmMain main = await StartTests.LoginAsAdmin();
             var form = await Open<Forms.Customers.frmCustomers>(main, "btnOpen_frmCustomers_ItemClick");
-            string name = Unique("زبون");
+            string name = Unique("زبون"), other = Unique("زبون");
+            int otherId = AddCustomer(other);                       // another station adds one after the screen showed its number
             Ui.Get<TextEdit>(form, "txtName").Text = name;
             Ui.Get<TextEdit>(form, "txtPhone").Text = "70123456";
             Ui.Get<SpinEdit>(form, "spnFirstTerm").Value = 25;
             await Ui.Call(form, "btnAdd_Click");
             object id = Scalar("SELECT Cust_ID FROM Customers WHERE Cust_Name = @p0", name);
             Assert.NotNull(id);
+            Assert.Equal(other, Scalar("SELECT Cust_Name FROM Customers WHERE Cust_ID = @p0", otherId));
             Assert.Equal(25m, Convert.ToDecimal(Scalar("SELECT Account FROM Customers WHERE Cust_ID = @p0", id)));
             Assert.Equal(Convert.ToInt32(Scalar("SELECT COUNT(*) FROM Customers")).ToString("N0"), Ui.Get<LabelControl>(form, "lblTotalCustomersCount").Text);
 

@@ -317,9 +317,10 @@ namespace DrataLio.Forms.Customers
                 // ResetFormUI runs first because it clears txtID. The ID computed below would be
                 // erased if the order were swapped.
                 ResetFormUI();
-                // The next ID is MAX(Cust_ID)+1, read when the form is reset. If another session
-                // inserts a customer before Save, both sessions offer the same number. An empty
-                // table, a NULL MAX or an unparsable value all start the numbering at 1.
+                // The next ID is MAX(Cust_ID)+1, read when the form is reset, and is only shown:
+                // another session may add a customer before Save, so Add lets the save take the
+                // next free number itself. An empty table, a NULL MAX or an unparsable value all
+                // start the numbering at 1.
                 DataTable dt = db.GetData("SELECT MAX(Cust_ID) AS LastID FROM Customers");
                 if (dt.Rows.Count == 0 || dt.Rows[0]["LastID"] == DBNull.Value ||
                     !int.TryParse(dt.Rows[0]["LastID"].ToString(), out int lastID))
@@ -527,8 +528,10 @@ namespace DrataLio.Forms.Customers
                     return;
                 }
 
+                // ID 0: the procedure takes the next free number inside its transaction, so a
+                // customer that another session added under the shown number is not overwritten.
                 bool isSaved = CLS_Customers.SaveCustomer(
-                    customerId,
+                    0,
                     txtName.Text.Trim(),
                     txtPhone.Text.Trim(),
                     txtAddress.Text.Trim(),
