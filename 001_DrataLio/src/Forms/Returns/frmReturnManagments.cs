@@ -641,15 +641,16 @@ namespace DrataLio.Forms.Returns
         /// <summary>
         /// Restores the Load defaults (current month, all types, empty search), then reloads with
         /// the chime. When the type index really changes, that change starts a load first, and this
-        /// call returns at the _isLoading guard.
+        /// call returns at the _isLoading guard. The search box is cleared before the index is set,
+        /// so that load already reads the empty search.
         /// </summary>
         private async Task ResetFiltersAsync()
         {
             DateTime now = DateTime.Now;
             dtpFrom.DateTime = new DateTime(now.Year, now.Month, 1);
             dtpTo.DateTime = now;
-            cboReturnType.SelectedIndex = 0;
             txtSearch.Clear();
+            cboReturnType.SelectedIndex = 0;
             await LoadDataAsync(true);
         }
         #endregion
