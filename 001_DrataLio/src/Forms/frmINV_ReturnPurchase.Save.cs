@@ -282,14 +282,14 @@ namespace DrataLio.Forms
                     { "@type", RetType }
                 };
 
-                // If the header insert reports failure the method returns without inserting lines,
-                // and the caller still commits whatever ran before it.
+                // If the header insert reports failure the method throws before inserting lines,
+                // and the caller rolls back whatever ran before it.
                 bool headerSaved = db.excuteDataV3(insertReturn, paramsReturn, conn, trans, CommandType.Text);
 
                 if (!headerSaved)
                 {
                     Logger.Warn("⚠️ Insert into Returns header failed.");
-                    return;
+                    throw new ApplicationException($"Failed to insert the header of return #{invID}");
                 }
                 // -----------------------------
                 // 2️⃣ INSERT Returns_Details (ITEMS)
@@ -366,12 +366,13 @@ namespace DrataLio.Forms
 
                     bool detailSaved = db.excuteDataV3(insertDetailSQL, paramsDetail, conn, trans, CommandType.Text);
 
-                    // A failed line is only alerted and the loop goes on, so stock is still
-                    // subtracted for a line that has no detail row.
+                    // A failed line is alerted and thrown, so the caller rolls the return back
+                    // instead of subtracting stock for a line that has no detail row.
                     if (!detailSaved)
                     {
                         Logger.Log($"⚠️ Insert failed for Returns_Details | Prod_ID={prodID} | RetOrder_ID={invID}", "");
                         alert.goAlert("فشل حفظ تفاصيل المرتجع للمنتج: " + prodName, "خطأ", frmAlertNotifications.enmType.error);
+                        throw new ApplicationException($"Failed to insert the return line for product #{prodID}");
                     }
 
                     // -----------------------------

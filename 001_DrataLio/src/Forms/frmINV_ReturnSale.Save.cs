@@ -53,7 +53,7 @@ namespace DrataLio.Forms
                 if (!headerInserted)
                 {
                     Logger.Warn("⚠️ Insert into Returns header failed.");
-                    return;
+                    throw new ApplicationException($"Failed to insert the header of return #{Order_ID}");
                 }
 
                 // ✅ Loop through grid and insert line items
@@ -124,6 +124,7 @@ namespace DrataLio.Forms
                     {
                         Logger.Log($"⚠️ Insert failed for Returns_Details | Prod_ID={productId} | RetOrder_ID={Order_ID}", "");
                         alert.goAlert("فشل حفظ تفاصيل المرتجع.", "خطأ", frmAlertNotifications.enmType.error);
+                        throw new ApplicationException($"Failed to insert the return line for product #{productId}");
                     }
 
                     // ✅ Update product quantity
