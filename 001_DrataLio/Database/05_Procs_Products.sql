@@ -609,10 +609,12 @@ GO
 -- Opening balance (frmOpeningBalance, frmOpeningBalanceHistory, rptOpeningBalance)
 -- ============================================================================================
 
--- Saves the session (new when @Opening_ID is NULL, which comes back as OUTPUT) with its lines;
+-- Saves the session (new when @Opening_ID is NULL, which comes back as OUTPUT) with its lines,
+-- dated @Opening_Date (today when NULL);
 -- @IsDraft 0 also posts it: each line's Base_Qty goes into the store as OPENING_BALANCE.
 CREATE PROCEDURE dbo.sp_ProcessOpeningBalance
     @Opening_ID bigint = NULL OUTPUT,
+    @Opening_Date datetime = NULL,
     @Store_ID   int,
     @User_ID    int = NULL,
     @IsDraft    bit = 1,
@@ -641,13 +643,13 @@ BEGIN
 
     IF @Opening_ID IS NOT NULL AND EXISTS (SELECT 1 FROM dbo.OpeningBalance_Header WHERE Opening_ID = @Opening_ID)
     BEGIN
-        UPDATE dbo.OpeningBalance_Header SET Store_ID = @Store_ID, Notes = @Notes WHERE Opening_ID = @Opening_ID;
+        UPDATE dbo.OpeningBalance_Header SET Opening_Date = ISNULL(@Opening_Date, Opening_Date), Store_ID = @Store_ID, Notes = @Notes WHERE Opening_ID = @Opening_ID;
         DELETE FROM dbo.OpeningBalance_Detail WHERE Opening_ID = @Opening_ID;
     END
     ELSE
     BEGIN
         INSERT INTO dbo.OpeningBalance_Header (Opening_Date, Store_ID, Created_By, Status, Notes)
-        VALUES (GETDATE(), @Store_ID, @User_ID, N'DRAFT', @Notes);
+        VALUES (ISNULL(@Opening_Date, GETDATE()), @Store_ID, @User_ID, N'DRAFT', @Notes);
         SET @Opening_ID = SCOPE_IDENTITY();
     END
 

@@ -705,10 +705,12 @@ namespace DrataLio.Tests
             await Ui.Until(() => product.Properties.DataSource != null && Ui.Get<TextEdit>(form, "txtOpeningID").Text != "");
             product.EditValue = prodId;
             Ui.Get<SpinEdit>(form, "txtQty").Value = 4m;
+            Ui.Get<DateEdit>(form, "dtOpeningDate").DateTime = DateTime.Today.AddDays(-3);   // within the history's default month
             await Ui.Call(form, "AddCurrentInputItem");
             await Ui.Call(form, "SaveOpeningBalanceAsync", true);
             long openingId = Convert.ToInt64(Scalar("SELECT Opening_ID FROM OpeningBalance_Detail WHERE Prod_ID = @p0", prodId));
             Assert.Equal("DRAFT", Scalar("SELECT Status FROM OpeningBalance_Header WHERE Opening_ID = @p0", openingId));
+            Assert.Equal(DateTime.Today.AddDays(-3), Convert.ToDateTime(Scalar("SELECT Opening_Date FROM OpeningBalance_Header WHERE Opening_ID = @p0", openingId)).Date);
             Assert.Equal(0m, StoreQty(prodId, 1));
             form.Close();
 
@@ -722,6 +724,7 @@ namespace DrataLio.Tests
             await Ui.Until(() => Ui.Get<DataTable>(reopened, "dtOpeningItems").Rows.Count == 1);
             await Ui.Call(reopened, "SaveOpeningBalanceAsync", false);
             Assert.Equal("POSTED", Scalar("SELECT Status FROM OpeningBalance_Header WHERE Opening_ID = @p0", openingId));
+            Assert.Equal(DateTime.Today.AddDays(-3), Convert.ToDateTime(Scalar("SELECT Opening_Date FROM OpeningBalance_Header WHERE Opening_ID = @p0", openingId)).Date);
             Assert.Equal(4m, StoreQty(prodId, 1));
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM OpeningBalance_Header WHERE Opening_ID IN (SELECT Opening_ID FROM OpeningBalance_Detail WHERE Prod_ID = @p0)", prodId)));
         });

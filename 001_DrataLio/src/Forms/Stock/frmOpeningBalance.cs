@@ -940,6 +940,7 @@ namespace DrataLio.Forms.Stock
                 var parameters = new[]
                 {
                     pOpeningId,
+                    new SqlParameter("@Opening_Date", dtOpeningDate.DateTime),
                     new SqlParameter("@Store_ID", storeId),
                     new SqlParameter("@User_ID", userId),
                     new SqlParameter("@IsDraft", isDraft),
