@@ -689,6 +689,7 @@ namespace DrataLio.Tests
             await Ui.Call(history, "OpenSelectedSession");
             var reopened = main.MdiChildren.OfType<Forms.Stock.frmPhysicalStocktake>().Single(f => !f.IsDisposed);
             await Ui.Until(() => Ui.Get<DataTable>(reopened, "dtStocktakeItems").Rows.Count == 1);
+            await Ui.Until(() => Ui.Get<SearchLookUpEdit>(reopened, "slkProduct").Properties.DataSource != null);
             await Ui.Call(reopened, "SaveStocktakeAsync", false);
             Assert.Equal("POSTED", Scalar("SELECT Status FROM Stocktake_Header WHERE Stocktake_ID = @p0", stocktakeId));
             Assert.Equal(8m, StoreQty(prodId, 1));
