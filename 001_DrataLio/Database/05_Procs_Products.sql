@@ -823,11 +823,13 @@ GO
 -- Physical stocktake (frmPhysicalStocktake, frmStocktakeHistory); quantities in the smallest unit
 -- ============================================================================================
 
--- Saves the count (new when @Stocktake_ID is NULL; OUTPUT and a Stocktake_ID row give the id);
+-- Saves the count (new when @Stocktake_ID is NULL; OUTPUT and a Stocktake_ID row give the id),
+-- dated @Stocktake_Date (today when NULL);
 -- @IsDraft 0 posts it: each product's store quantity becomes the counted one, the difference
 -- booked as STOCKTAKE_SURPLUS or STOCKTAKE_DEFICIT.
 CREATE PROCEDURE dbo.sp_ProcessStocktake
     @Stocktake_ID bigint = NULL OUTPUT,
+    @Stocktake_Date datetime = NULL,
     @Store_ID     int,
     @User_ID      int = NULL,
     @IsDraft      bit = 1,
@@ -856,13 +858,13 @@ BEGIN
 
     IF @Stocktake_ID IS NOT NULL AND EXISTS (SELECT 1 FROM dbo.Stocktake_Header WHERE Stocktake_ID = @Stocktake_ID)
     BEGIN
-        UPDATE dbo.Stocktake_Header SET Store_ID = @Store_ID, User_ID = @User_ID, Notes = @Notes WHERE Stocktake_ID = @Stocktake_ID;
+        UPDATE dbo.Stocktake_Header SET Stocktake_Date = ISNULL(@Stocktake_Date, Stocktake_Date), Store_ID = @Store_ID, User_ID = @User_ID, Notes = @Notes WHERE Stocktake_ID = @Stocktake_ID;
         DELETE FROM dbo.Stocktake_Detail WHERE Stocktake_ID = @Stocktake_ID;
     END
     ELSE
     BEGIN
         INSERT INTO dbo.Stocktake_Header (Stocktake_Date, Store_ID, User_ID, Status, Notes)
-        VALUES (GETDATE(), @Store_ID, @User_ID, N'DRAFT', @Notes);
+        VALUES (ISNULL(@Stocktake_Date, GETDATE()), @Store_ID, @User_ID, N'DRAFT', @Notes);
         SET @Stocktake_ID = SCOPE_IDENTITY();
     END
 

@@ -674,10 +674,12 @@ namespace DrataLio.Tests
             await Ui.Until(() => product.Properties.DataSource != null);
             product.EditValue = prodId;
             Ui.Get<SpinEdit>(form, "spnCountedQty").Value = 8m;
+            Ui.Get<DateEdit>(form, "dtStockDate").DateTime = DateTime.Today.AddDays(-3);   // within the history's default month
             await Ui.Call(form, "btnAddItem_Click");
             await Ui.Call(form, "SaveStocktakeAsync", true);
             long stocktakeId = Convert.ToInt64(Scalar("SELECT Stocktake_ID FROM Stocktake_Detail WHERE Prod_ID = @p0", prodId));
             Assert.Equal("DRAFT", Scalar("SELECT Status FROM Stocktake_Header WHERE Stocktake_ID = @p0", stocktakeId));
+            Assert.Equal(DateTime.Today.AddDays(-3), Convert.ToDateTime(Scalar("SELECT Stocktake_Date FROM Stocktake_Header WHERE Stocktake_ID = @p0", stocktakeId)).Date);
             Assert.Equal(5m, StoreQty(prodId, 1));
             form.Close();
 

@@ -943,6 +943,7 @@ namespace DrataLio.Forms.Stock
                 var pars = new Dictionary<string, object>
                 {
                     { "@Stocktake_ID", pStocktakeId },
+                    { "@Stocktake_Date", dtStockDate.DateTime },
                     { "@Store_ID", storeId },
                     { "@User_ID", userId },
                     { "@IsDraft", isDraft ? 1 : 0 },

@@ -1066,6 +1066,7 @@ namespace DrataLio.Forms.Stock
                 var parameters = new System.Collections.Generic.Dictionary<string, object>
                 {
                     { "@Stocktake_ID", pStocktakeId },
+                    { "@Stocktake_Date", this.dtStockDate.DateTime },
                     { "@Store_ID", storeId },
                     { "@User_ID", userId },
                     { "@IsDraft", isDraft ? 1 : 0 },
