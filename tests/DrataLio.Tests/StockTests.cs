@@ -583,7 +583,14 @@ namespace DrataLio.Tests
 
             await Ui.Until(() => Ui.Get<TextEdit>(form, "txtProdName").Text == "");   // the card is reset for the next product
             await Task.Delay(300);
+            // the product moves to another main group's second sub group: loading it keeps that sub group
+            int g = Convert.ToInt32(Scalar("SELECT MAX(Group_ID) + 1 FROM Items_Group")), s = Convert.ToInt32(Scalar("SELECT MAX(Group_ID) + 1 FROM Items_SupGroup"));
+            Q(@"INSERT INTO Items_Group (Group_ID, Group_Name) VALUES (@p0, @p2); INSERT INTO Items_SupGroup (Group_ID, MainGroupID, Group_Name) VALUES (@p1, @p0, @p2), (@p1 + 1, @p0, @p2);
+                UPDATE Products SET MainGroup_ID = @p0, SubGroup_ID = @p1 + 1 WHERE Prod_ID = @p3", g, s, Unique("مجموعة "), prodId);
             await form.LoadProductByIdAsync(prodId);
+            var sub = Ui.Get<SearchLookUpEdit>(form, "cbxSubGroup");
+            await Ui.Until(() => sub.Properties.DataSource is DataTable t && t.Rows.Count == 2 && Convert.ToInt32(t.Rows[0]["Group_ID"]) == s);
+            Assert.Equal(s + 1, Convert.ToInt32(sub.EditValue));
             {
                 await Ui.Call(form, "btnDelete_Click");
                 await Ui.Until(() => Scalar("SELECT Prod_ID FROM Products WHERE Prod_ID = @p0", prodId) == null);
