@@ -583,7 +583,14 @@ namespace DrataLio.Tests
 
             await Ui.Until(() => Ui.Get<TextEdit>(form, "txtProdName").Text == "");   // the card is reset for the next product
             await Task.Delay(300);
+            // the product moves to another main group's second sub group: loading it keeps that sub group
+            int g = Convert.ToInt32(Scalar("SELECT MAX(Group_ID) + 1 FROM Items_Group")), s = Convert.ToInt32(Scalar("SELECT MAX(Group_ID) + 1 FROM Items_SupGroup"));
+            Q(@"INSERT INTO Items_Group (Group_ID, Group_Name) VALUES (@p0, @p2); INSERT INTO Items_SupGroup (Group_ID, MainGroupID, Group_Name) VALUES (@p1, @p0, @p2), (@p1 + 1, @p0, @p2);
+                UPDATE Products SET MainGroup_ID = @p0, SubGroup_ID = @p1 + 1 WHERE Prod_ID = @p3", g, s, Unique("مجموعة "), prodId);
             await form.LoadProductByIdAsync(prodId);
+            var sub = Ui.Get<SearchLookUpEdit>(form, "cbxSubGroup");
+            await Ui.Until(() => sub.Properties.DataSource is DataTable t && t.Rows.Count == 2 && Convert.ToInt32(t.Rows[0]["Group_ID"]) == s);
+            Assert.Equal(s + 1, Convert.ToInt32(sub.EditValue));
             {
                 await Ui.Call(form, "btnDelete_Click");
                 await Ui.Until(() => Scalar("SELECT Prod_ID FROM Products WHERE Prod_ID = @p0", prodId) == null);
@@ -674,10 +681,12 @@ namespace DrataLio.Tests
             await Ui.Until(() => product.Properties.DataSource != null);
             product.EditValue = prodId;
             Ui.Get<SpinEdit>(form, "spnCountedQty").Value = 8m;
+            Ui.Get<DateEdit>(form, "dtStockDate").DateTime = DateTime.Today.AddDays(-3);   // within the history's default month
             await Ui.Call(form, "btnAddItem_Click");
             await Ui.Call(form, "SaveStocktakeAsync", true);
             long stocktakeId = Convert.ToInt64(Scalar("SELECT Stocktake_ID FROM Stocktake_Detail WHERE Prod_ID = @p0", prodId));
             Assert.Equal("DRAFT", Scalar("SELECT Status FROM Stocktake_Header WHERE Stocktake_ID = @p0", stocktakeId));
+            Assert.Equal(DateTime.Today.AddDays(-3), Convert.ToDateTime(Scalar("SELECT Stocktake_Date FROM Stocktake_Header WHERE Stocktake_ID = @p0", stocktakeId)).Date);
             Assert.Equal(5m, StoreQty(prodId, 1));
             form.Close();
 
@@ -689,6 +698,7 @@ namespace DrataLio.Tests
             await Ui.Call(history, "OpenSelectedSession");
             var reopened = main.MdiChildren.OfType<Forms.Stock.frmPhysicalStocktake>().Single(f => !f.IsDisposed);
             await Ui.Until(() => Ui.Get<DataTable>(reopened, "dtStocktakeItems").Rows.Count == 1);
+            await Ui.Until(() => Ui.Get<SearchLookUpEdit>(reopened, "slkProduct").Properties.DataSource != null);
             await Ui.Call(reopened, "SaveStocktakeAsync", false);
             Assert.Equal("POSTED", Scalar("SELECT Status FROM Stocktake_Header WHERE Stocktake_ID = @p0", stocktakeId));
             Assert.Equal(8m, StoreQty(prodId, 1));
@@ -705,10 +715,12 @@ namespace DrataLio.Tests
             await Ui.Until(() => product.Properties.DataSource != null && Ui.Get<TextEdit>(form, "txtOpeningID").Text != "");
             product.EditValue = prodId;
             Ui.Get<SpinEdit>(form, "txtQty").Value = 4m;
+            Ui.Get<DateEdit>(form, "dtOpeningDate").DateTime = DateTime.Today.AddDays(-3);   // within the history's default month
             await Ui.Call(form, "AddCurrentInputItem");
             await Ui.Call(form, "SaveOpeningBalanceAsync", true);
             long openingId = Convert.ToInt64(Scalar("SELECT Opening_ID FROM OpeningBalance_Detail WHERE Prod_ID = @p0", prodId));
             Assert.Equal("DRAFT", Scalar("SELECT Status FROM OpeningBalance_Header WHERE Opening_ID = @p0", openingId));
+            Assert.Equal(DateTime.Today.AddDays(-3), Convert.ToDateTime(Scalar("SELECT Opening_Date FROM OpeningBalance_Header WHERE Opening_ID = @p0", openingId)).Date);
             Assert.Equal(0m, StoreQty(prodId, 1));
             form.Close();
 
@@ -722,6 +734,7 @@ namespace DrataLio.Tests
             await Ui.Until(() => Ui.Get<DataTable>(reopened, "dtOpeningItems").Rows.Count == 1);
             await Ui.Call(reopened, "SaveOpeningBalanceAsync", false);
             Assert.Equal("POSTED", Scalar("SELECT Status FROM OpeningBalance_Header WHERE Opening_ID = @p0", openingId));
+            Assert.Equal(DateTime.Today.AddDays(-3), Convert.ToDateTime(Scalar("SELECT Opening_Date FROM OpeningBalance_Header WHERE Opening_ID = @p0", openingId)).Date);
             Assert.Equal(4m, StoreQty(prodId, 1));
             Assert.Equal(1, Convert.ToInt32(Scalar("SELECT COUNT(*) FROM OpeningBalance_Header WHERE Opening_ID IN (SELECT Opening_ID FROM OpeningBalance_Detail WHERE Prod_ID = @p0)", prodId)));
         });
