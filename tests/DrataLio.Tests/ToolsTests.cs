@@ -147,16 +147,22 @@ namespace DrataLio.Tests
             view.FocusedRowHandle = view.LocateByValue("Prod_ID", prod);
             Assert.Equal(7m, Convert.ToDecimal(view.GetFocusedRowCellValue("UNITPRICE")));
 
-            form.BeginInvoke(new Action(() => Ui.Call(form, "btnFix_Click")));   // asks which quantity to keep
-            await Ui.Until(() => Application.OpenForms.OfType<Forms.AdminTools.frmPriceChoiceDialog>().Any(f => f.Visible));
-            Ui.Get<SimpleButton>(Application.OpenForms.OfType<Forms.AdminTools.frmPriceChoiceDialog>().Single(), "btnChooseMaster").PerformClick();
+            async System.Threading.Tasks.Task FixWithCardQuantity(string fix)
+            {
+                int logs = Count("SELECT COUNT(*) FROM FixQtyLog WHERE Prod_ID = @p", "@p", prod);
+                form.BeginInvoke(new Action(() => Ui.Call(form, fix)));   // asks which quantity to keep
+                await Ui.Until(() => Application.OpenForms.OfType<Forms.AdminTools.frmPriceChoiceDialog>().Any(f => f.Visible));
+                Ui.Get<SimpleButton>(Application.OpenForms.OfType<Forms.AdminTools.frmPriceChoiceDialog>().Single(), "btnChooseMaster").PerformClick();
+                await Ui.Until(() => Count("SELECT COUNT(*) FROM FixQtyLog WHERE Prod_ID = @p", "@p", prod) > logs);
+            }
+            await FixWithCardQuantity("btnFix_Click");
             await Ui.Until(() => view.LocateByValue("Prod_ID", prod) < 0);
             Assert.Equal(1, Count("SELECT COUNT(*) FROM Product_Qty WHERE Prod_ID = @p", "@p", prod));
             Assert.Equal(9m, Dec("SELECT Qty FROM Product_Qty WHERE Prod_ID = @p0 AND Store_ID = 1", prod));
             Assert.Equal(9m, Dec("SELECT Prod_Qty FROM Products WHERE Prod_ID = @p0", prod));
 
             // with 3 more in another store, store 1 takes the card's quantity less those 3, by one product and by all
-            Q("INSERT INTO Stores (Store_ID, Store_Name) VALUES (@p0, @p1); INSERT INTO Product_Qty (Prod_ID, Store_ID, Store_Name, Qty) VALUES (@p2, @p0, @p1, 3); UPDATE Products SET Prod_Qty = 10 WHERE Prod_ID = @p2; SELECT 1",
+            Q("INSERT INTO Stores (Store_ID, Store_Name) VALUES (@p0, @p1); INSERT INTO Product_Qty (Prod_ID, Store_ID, Store_Name, Qty) VALUES (@p2, @p0, @p1, 3); SELECT 1",
                 Count("SELECT ISNULL(MAX(Store_ID), 0) + 1 FROM Stores"), Uniq("مخزن "), prod);
             foreach (var (card, fix) in new[] { (10m, "btnFix_Click"), (12m, "btnFixAll_Click") })
             {
@@ -164,11 +170,7 @@ namespace DrataLio.Tests
                 await Ui.Call(form, "btnRefresh_Click");
                 await Ui.Until(() => view.LocateByValue("Prod_ID", prod) >= 0);
                 view.FocusedRowHandle = view.LocateByValue("Prod_ID", prod);
-                int logs = Count("SELECT COUNT(*) FROM FixQtyLog WHERE Prod_ID = @p", "@p", prod);
-                form.BeginInvoke(new Action(() => Ui.Call(form, fix)));
-                await Ui.Until(() => Application.OpenForms.OfType<Forms.AdminTools.frmPriceChoiceDialog>().Any(f => f.Visible));
-                Ui.Get<SimpleButton>(Application.OpenForms.OfType<Forms.AdminTools.frmPriceChoiceDialog>().Single(), "btnChooseMaster").PerformClick();
-                await Ui.Until(() => Count("SELECT COUNT(*) FROM FixQtyLog WHERE Prod_ID = @p", "@p", prod) > logs);
+                await FixWithCardQuantity(fix);
                 Assert.Equal(card - 3m, Dec("SELECT Qty FROM Product_Qty WHERE Prod_ID = @p0 AND Store_ID = 1", prod));
                 Assert.Equal(card, Dec("SELECT SUM(Qty) FROM Product_Qty WHERE Prod_ID = @p0", prod));
                 await Ui.Until(() => view.LocateByValue("Prod_ID", prod) < 0);
