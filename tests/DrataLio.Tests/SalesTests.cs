@@ -633,6 +633,23 @@ namespace DrataLio.Tests
             await Ui.Call(inv, "btnPay_Click");
             Assert.Equal(1m, Dec("SELECT Paid_Money FROM Customers_Paid WHERE Order_ID = @p0 AND Cust_ID = @p1", id, cust));
             Assert.Equal(5m, Dec("SELECT Remaining_Money FROM Customers_Money WHERE SaleOrder_ID = @p0 AND Cust_ID = @p1", id, cust));
+
+            // the same with the pay dialog switched to its second currency: one dollar typed as 1
+            inv.cbxCurrency.SelectedValue = 2;
+            id = int.Parse(Ui.Get<Control>(inv, "TextID").Text);
+            await Ui.Call(inv, "AddProd2Grid", pa);
+            inv.cbxCustomer.SelectedValue = cust;
+            inv.tglSaleType.IsOn = true;
+            Ui.When<frm_Pay>(pay =>
+            {
+                Ui.Get<DevExpress.XtraEditors.ToggleSwitch>(pay, "tglCurrency").IsOn = true;
+                Ui.Get<DevExpress.XtraEditors.SpinEdit>(pay, "spinPaid").Value = 1m;
+                Ui.Get<DevExpress.XtraEditors.SimpleButton>(pay, "btnConfirm").PerformClick();
+                return Task.CompletedTask;
+            });
+            await Ui.Call(inv, "btnPay_Click");
+            Assert.Equal(1m, Dec("SELECT Paid_Money FROM Customers_Paid WHERE Order_ID = @p0 AND Cust_ID = @p1", id, cust));
+            Assert.Equal(5m, Dec("SELECT Remaining_Money FROM Customers_Money WHERE SaleOrder_ID = @p0 AND Cust_ID = @p1", id, cust));
         });
 }
 }

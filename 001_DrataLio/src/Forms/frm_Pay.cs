@@ -368,25 +368,26 @@ namespace DrataLio.Forms
         {
             if (!ValidatePaid()) return;
             Confirmed = true;
+            // The entered amount in the primary currency, converted when the secondary one is shown.
+            decimal paidPrimary = _showingSecondary ? ConvertToPrimary(spinPaid.Value) : spinPaid.Value;
             // For a cash invoice the result reports the invoice total as paid, whatever amount was
-            // entered; for a credit invoice it is the spin value in whichever currency is
-            // displayed.
+            // entered; for a credit invoice it is the entered amount in the primary currency.
             if (!_isDebtInvoice)
             {
                 PaidAmount = _invoiceTotal;
             }
             else
             {
-                PaidAmount = spinPaid.Value;
+                PaidAmount = paidPrimary;
             }
 
             // Card payment counts only if the check box is visible, so a box left checked while
             // hidden cannot mark the sale as card paid.
             PayByVisa = chkVisa.Visible && chkVisa.Checked;
-            Properties.Settings.Default.madfo3 = spinPaid.Value;
+            Properties.Settings.Default.madfo3 = paidPrimary;
             // The saved balance is the total minus the entered amount, never below 0. Example:
             // total 100, paid 30, saved 70; paying 120 saves 0.
-            Properties.Settings.Default.baqy = Math.Max(0, _invoiceTotal - spinPaid.Value);
+            Properties.Settings.Default.baqy = Math.Max(0, _invoiceTotal - paidPrimary);
             Properties.Settings.Default.isPressEnter = true;
             Properties.Settings.Default.PayVisa = PayByVisa;
             Properties.Settings.Default.Save();
