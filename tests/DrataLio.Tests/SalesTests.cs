@@ -370,14 +370,15 @@ namespace DrataLio.Tests
                 Assert.Equal(0, Q("SELECT 1 FROM Sales_OnHold WHERE Hold_ID = @p0", hold).Rows.Count);
                 Assert.Equal(29.7m, Properties.Settings.Default.matlop);                           // 27 + 10 % VAT, once
                 FocusRow(lines, "ProdID", pa);                                                     // the recalled QA line (2.000): 2 pieces become 2 boxes of 6
+                lines.SetFocusedRowCellValue("Discount", 6m);                                      // a line discount, kept by the unit change
                 lines.FocusedColumn = Ui.Get<DevExpress.XtraGrid.Columns.GridColumn>(pos, "Col_Prod_Unit");
                 lines.ShowEditor();                                                                // loads the product's units
                 ((DevExpress.XtraEditors.ComboBoxEdit)lines.ActiveEditor).SelectedItem = "علبة";  // cbxUNT_SelectedValueChanged
                 lines.CloseEditor();
                 Assert.Equal("علبة", lines.GetFocusedRowCellValue("Unit_Name"));
                 Assert.Equal(30m, Convert.ToDecimal(lines.GetFocusedRowCellValue("Price")));
-                Assert.Equal(60m, Convert.ToDecimal(lines.GetFocusedRowCellValue("Total")));
-                Assert.Equal(82.5m, Properties.Settings.Default.matlop);                           // (60 + 15) + 10 % VAT
+                Assert.Equal(54m, Convert.ToDecimal(lines.GetFocusedRowCellValue("Total")));     // 2 × 30 - 6
+                Assert.Equal(75.9m, Properties.Settings.Default.matlop);                           // (54 + 15) + 10 % VAT
 
                 Ui.When<frmSelectCustomer>(async c =>
                 {

@@ -84,7 +84,7 @@ namespace DrataLio.Forms
         }
         /// <summary>
         /// Reprices the focused line when its unit changes. The price is fetched for one of the new
-        /// unit, then multiplied by the line's existing quantity.
+        /// unit, then multiplied by the line's existing quantity, less the line's discount.
         /// </summary>
         private void cbxUNT_SelectedValueChanged(object sender, EventArgs e)
         {
@@ -111,9 +111,10 @@ namespace DrataLio.Forms
                     throw new Exception("Invalid quantity");
 
                 decimal price = clsFillData.GetPriceByUnit(prodId, selectedUnit, 1);
-                // For example, a unit price of 12.5 with a previous quantity of 3 gives a total of
-                // 37.500.
-                decimal total = Math.Round(price * prev_qty, 3);
+                decimal discount = SafeDecimal(GRD_INV.GetFocusedRowCellValue("Discount"));
+                // For example, a unit price of 12.5 with a previous quantity of 3 and a discount of
+                // 2 gives a total of 35.500.
+                decimal total = Math.Round(price * prev_qty - discount, 3);
 
                 GRD_INV.SetFocusedRowCellValue("Price", price);
                 GRD_INV.SetFocusedRowCellValue("Total", total);
