@@ -663,7 +663,8 @@ namespace DrataLio.Forms
 
                 // This runs on the caller's connection and transaction so the header is saved
                 // together with the details, stock and profit.
-                db.excuteDataV3(query, parameters, conn, tx);
+                if (!db.excuteDataV3(query, parameters, conn, tx))
+                    throw new ApplicationException($"Failed to insert the header of invoice #{meta.InvoiceID}");
             }
             catch (Exception ex)
             {
@@ -753,7 +754,8 @@ namespace DrataLio.Forms
                     { "@LineNum", row.LineNum }
                 };
 
-                db.excuteDataV3(query, parameters, conn, tx);
+                if (!db.excuteDataV3(query, parameters, conn, tx))
+                    throw new ApplicationException($"Failed to insert the invoice line for product #{row.ProdID}");
             }
             catch (Exception ex)
             {
@@ -775,7 +777,8 @@ namespace DrataLio.Forms
                     { "@Qty", realQty },
                     { "@ProdID", prodID }
                 };
-                db.excuteDataV3(queryProduct, paramsProd, conn, tx);
+                if (!db.excuteDataV3(queryProduct, paramsProd, conn, tx))
+                    throw new ApplicationException($"Failed to update the stock of product #{prodID}");
 
                 string queryQty = "UPDATE Product_Qty SET Qty = Qty - @Qty WHERE Prod_ID = @ProdID";
                 var paramsQty = new Dictionary<string, object>
@@ -783,7 +786,8 @@ namespace DrataLio.Forms
                     { "@Qty", realQty },
                     { "@ProdID", prodID }
                 };
-                db.excuteDataV3(queryQty, paramsQty, conn, tx);
+                if (!db.excuteDataV3(queryQty, paramsQty, conn, tx))
+                    throw new ApplicationException($"Failed to update the stock of product #{prodID}");
             }
             catch (Exception ex)
             {
@@ -821,7 +825,11 @@ namespace DrataLio.Forms
 
                 // The profit row is written through a stored procedure inside the same
                 // transaction. Buy_Price carries the line cost, not a unit cost.
-                db.readDataV3("AddOrUpdateSaleProfit", sqlParameters, true, tx); // Call stored procedure
+                var (result, messages) = db.readDataV3("AddOrUpdateSaleProfit", sqlParameters, true, tx); // Call stored procedure
+                // readDataV3 catches a failure itself: the procedure's closing SELECT 1 AS Success
+                // row is then missing, or the server's error came as an info message.
+                if (result.Rows.Count == 0 || !string.IsNullOrEmpty(messages))
+                    throw new ApplicationException($"Failed to save the profit of product #{row.ProdID}: {messages}");
             }
             catch (Exception ex)
             {
