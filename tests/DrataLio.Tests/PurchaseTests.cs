@@ -372,6 +372,19 @@ namespace DrataLio.Tests
             Assert.Equal(1m, Dec("SELECT SUM(Ret_Qty) FROM Returns_Details WHERE Prod_ID = @p0 AND Cust_Name = N'CASH'", prod));
             Assert.Equal(11m, Dec("SELECT SUM(Qty) FROM Product_Qty WHERE Prod_ID = @p0 AND Store_ID = 1", prod));
             Assert.Equal(safe - 9m, Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1"));
+
+            // reopened and saved into another store: the returned piece leaves store 1 for it
+            int ret = Convert.ToInt32(Scalar("SELECT MAX(RetOrder_ID) FROM Returns_Details WHERE Prod_ID = @p0", prod));
+            int store = Convert.ToInt32(Scalar("SELECT ISNULL(MAX(Store_ID), 0) + 1 FROM Stores"));
+            Scalar("INSERT INTO Stores (Store_ID, Store_Name) VALUES (@p0, @p1); SELECT 1", store, "مخزن-" + Guid.NewGuid().ToString("N").Substring(0, 6));
+            var edit = new frmINV_ReturnSale { IsEditMode = true, EditInvoiceID = ret, MdiParent = main };
+            edit.Show();
+            await Ui.Until(() => edit.cbxStores.Items.Count > 1 && edit.cbxCustomer.SelectedIndex >= 0 && Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(edit, "DGV_INV").DataRowCount == 1);
+            edit.cbxStores.SelectedValue = store;
+            Ui.PayWhenAsked();
+            await Ui.Call(edit, "btnPay_Click");
+            Assert.Equal(10m, Dec("SELECT SUM(Qty) FROM Product_Qty WHERE Prod_ID = @p0 AND Store_ID = 1", prod));
+            Assert.Equal(1m, Dec("SELECT SUM(Qty) FROM Product_Qty WHERE Prod_ID = @p0 AND Store_ID = @p1", prod, store));
         });
         [Fact]
         public void Purchase_invoice_with_vat_and_discount_books_the_tax_and_keeps_the_cost_when_price_change_is_off() => Ui.Run(async () =>

@@ -640,8 +640,8 @@ namespace DrataLio.Forms
 
         /// <summary>
         /// Before an edited return is saved again, this takes the quantities of the old return back
-        /// out of stock. Every detail line is subtracted through sp_AdjustProductStock, using the
-        /// store currently selected on the form.
+        /// out of stock. Every detail line is subtracted through sp_AdjustProductStock from the store
+        /// its last RETURN_SALE stock movement went into (the selected store if none is found).
         /// </summary>
         private void UpQtyBeforeUpdate(int RETOID, SqlConnection conn, SqlTransaction trans)
         {
@@ -658,10 +658,12 @@ namespace DrataLio.Forms
                     int prodId = Convert.ToInt32(row["Prod_ID"]);
                     string unitName = Convert.ToString(row["Unit_Name"]);
                     decimal revertQty = Convert.ToDecimal(row["Ret_Qty"]);
+                    DataTable storeRow = db.readDataV3("SELECT TOP 1 Store_ID FROM Products_Qty_History WHERE Prod_ID = @ProdID AND Doc_ID = @RetID AND Doc_Type = N'RETURN_SALE' ORDER BY History_ID DESC",
+                        new Dictionary<string, object> { { "@ProdID", prodId }, { "@RetID", RETOID } }, false, trans).Item1;
                     var spParams = new Dictionary<string, object>
                     {
                         { "@Prod_ID", prodId },
-                        { "@Store_ID", Convert.ToInt32(cbxStores.SelectedValue) },
+                        { "@Store_ID", storeRow.Rows.Count > 0 && storeRow.Rows[0][0] != DBNull.Value ? Convert.ToInt32(storeRow.Rows[0][0]) : Convert.ToInt32(cbxStores.SelectedValue) },
                         { "@Unit_Name", unitName },
                         { "@Qty", revertQty },
                         { "@Operation", "SUBTRACT" },
