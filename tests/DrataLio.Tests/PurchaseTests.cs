@@ -488,6 +488,8 @@ namespace DrataLio.Tests
             await Ui.Call(form, "btnPay_Click");
             int ret = Convert.ToInt32(Scalar("SELECT MAX(RetOrder_ID) FROM Returns_Details WHERE Prod_ID = @p0", prod));
             db.GetData("UPDATE Returns_Details SET Curr_ID = 2, Curr_Factor = 80000 WHERE RetOrder_ID = @p0", new Dictionary<string, object> { { "@p0", ret } }, false);   // pounds at an earlier rate
+            int store = Convert.ToInt32(Scalar("SELECT ISNULL(MAX(Store_ID), 0) + 1 FROM Stores"));
+            Scalar("INSERT INTO Stores (Store_ID, Store_Name) VALUES (@p0, @p1); EXEC dbo.sp_AdjustProductStock @Prod_ID = @p2, @Store_ID = @p0, @Qty = 5; SELECT 1", store, "مخزن-" + Guid.NewGuid().ToString("N").Substring(0, 6), prod);
 
             var edit = new frmINV_ReturnPurchase { IsEditMode = true, EditInvoiceID = ret, MdiParent = main };
             edit.Show();
@@ -496,6 +498,13 @@ namespace DrataLio.Tests
             await Task.Delay(500);
             Assert.Equal(2, Convert.ToInt32(edit.cbxCurrency.SelectedValue));
             Assert.Equal(80000m, Convert.ToDecimal(Ui.Get<DevExpress.XtraEditors.TextEdit>(edit, "CurrFac").EditValue));
+
+            // saved again from another store: the piece goes back into store 1 and leaves that store
+            edit.cbxStores.SelectedValue = store;
+            Ui.PayWhenAsked();
+            await Ui.Call(edit, "btnPay_Click");
+            Assert.Equal(10m, Dec("SELECT SUM(Qty) FROM Product_Qty WHERE Prod_ID = @p0 AND Store_ID = 1", prod));
+            Assert.Equal(4m, Dec("SELECT SUM(Qty) FROM Product_Qty WHERE Prod_ID = @p0 AND Store_ID = @p1", prod, store));
         });
         [Fact]
         public void Oldest_return_screen_titles_the_invoice_kind_and_records_a_line_capped_at_the_sold_quantity() => Ui.Run(async () =>

@@ -106,9 +106,8 @@ namespace DrataLio.Forms
         }
         /// <summary>
         /// Adds back to stock every quantity this return took out when it was last saved, so
-        /// re-inserting the edited lines does not subtract twice. The store comes from the current
-        /// combo value, so changing the store during an edit puts the stock back into the newly
-        /// chosen store.
+        /// re-inserting the edited lines does not subtract twice. Each line goes back into the store
+        /// its last RETURN_PURCHASE stock movement took it from (the selected store if none is found).
         /// </summary>
         private void UpQtyBeforeUpdate(int RETOID, SqlConnection conn, SqlTransaction trans)
         {
@@ -127,11 +126,13 @@ namespace DrataLio.Forms
                     int prodId = Convert.ToInt32(dt.Rows[i]["Prod_ID"]);
                     string unitName = Convert.ToString(dt.Rows[i]["Unit_Name"]);
                     decimal qty = Convert.ToDecimal(dt.Rows[i]["Ret_Qty"]);
+                    DataTable storeRow = db.readDataV3("SELECT TOP 1 Store_ID FROM Products_Qty_History WHERE Prod_ID = @ProdID AND Doc_ID = @RetID AND Doc_Type = N'RETURN_PURCHASE' ORDER BY History_ID DESC",
+                        new Dictionary<string, object> { { "@ProdID", prodId }, { "@RetID", RETOID } }, false, trans).Item1;
 
                     var spParams = new Dictionary<string, object>
                     {
                         { "@Prod_ID", prodId },
-                        { "@Store_ID", Convert.ToInt32(cbxStores.SelectedValue) },
+                        { "@Store_ID", storeRow.Rows.Count > 0 && storeRow.Rows[0][0] != DBNull.Value ? Convert.ToInt32(storeRow.Rows[0][0]) : Convert.ToInt32(cbxStores.SelectedValue) },
                         { "@Unit_Name", unitName },
                         { "@Qty", qty },
                         { "@Operation", "ADD" }, // Reversing ADD: revert SUBTRACT which was done during returns
