@@ -434,6 +434,7 @@ namespace DrataLio.Tests
             frmMain main = await StartTests.LoginAsAdmin();
             string a = Uniq("QC");
             int pa = AddProduct(a, 10, 4, 6), cust = AddCustomer(Uniq("زبون"));
+            Q("INSERT INTO Product_Unit (Prod_ID, Unit_ID, Unit_Name, QtyInMain, UnitSale_Price, TotalSale_Price) VALUES (@p0, NULL, N'علبة', 6, 30, 30)", pa);
             decimal safe0 = Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1");
             try
             {
@@ -446,6 +447,15 @@ namespace DrataLio.Tests
                     Ui.Get<DevExpress.XtraEditors.TextEdit>(pos, "txtBarcode").Text = a;
                     await Ui.Call(pos, "txtBarcode_KeyPress", null, new KeyPressEventArgs('\r'));
                 }
+                var lines = Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(pos, "GRD_INV");
+                lines.FocusedColumn = Ui.Get<DevExpress.XtraGrid.Columns.GridColumn>(pos, "Col_Prod_Unit");
+                foreach (string unit in new[] { "علبة", "قطعة" })                              // a unit change keeps the bill's currency
+                {
+                    lines.ShowEditor();
+                    ((DevExpress.XtraEditors.ComboBoxEdit)lines.ActiveEditor).SelectedItem = unit;
+                    lines.CloseEditor();
+                }
+                Assert.Equal(537000m, Convert.ToDecimal(lines.GetFocusedRowCellValue("Price")));
                 Ui.When<frmSelectCustomer>(async c =>
                 {
                     FocusRow(Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(c, "gridViewCustomers"), "Cust_ID", cust);
@@ -469,7 +479,7 @@ namespace DrataLio.Tests
                 Assert.EndsWith("ليرة لبنانية", shown);                                        // named in the bill's currency
                 Assert.Equal(537000m, Dec("SELECT Sale_Price FROM Sale_Details WHERE Order_ID = @p0 AND Curr_ID = 2", id));
                 Assert.Equal(6m, Dec("SELECT Sale_Price FROM Products WHERE Prod_ID = @p0", pa));   // the price update in dollars
-                Assert.Equal(6m, Dec("SELECT UnitSale_Price FROM Product_Unit WHERE Prod_ID = @p0", pa));
+                Assert.Equal(6m, Dec("SELECT UnitSale_Price FROM Product_Unit WHERE Prod_ID = @p0 AND Unit_Name = N'قطعة'", pa));
                 Assert.Equal(1m, Dec("SELECT Paid_Money FROM Customers_Paid WHERE Order_ID = @p0 AND Cust_ID = @p1", id, cust));
                 Assert.Equal(11m, Dec("SELECT Remaining_Money FROM Customers_Money WHERE SaleOrder_ID = @p0 AND Cust_ID = @p1", id, cust));
                 Assert.Equal(safe0 + 1m, Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1"));

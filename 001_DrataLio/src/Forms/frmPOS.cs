@@ -84,7 +84,7 @@ namespace DrataLio.Forms
         }
         /// <summary>
         /// Reprices the focused line when its unit changes. The price is fetched for one of the new
-        /// unit, then multiplied by the line's existing quantity, less the line's discount.
+        /// unit in the bill's currency, then multiplied by the line's existing quantity, less the line's discount.
         /// </summary>
         private void cbxUNT_SelectedValueChanged(object sender, EventArgs e)
         {
@@ -110,7 +110,7 @@ namespace DrataLio.Forms
                 if (qtyObj == null || !decimal.TryParse(qtyObj.ToString(), out decimal prev_qty))
                     throw new Exception("Invalid quantity");
 
-                decimal price = clsFillData.GetPriceByUnit(prodId, selectedUnit, 1);
+                decimal price = GetConvertedPrice(prodId, selectedUnit, 1);
                 decimal discount = SafeDecimal(GRD_INV.GetFocusedRowCellValue("Discount"));
                 // For example, a unit price of 12.5 with a previous quantity of 3 and a discount of
                 // 2 gives a total of 35.500.

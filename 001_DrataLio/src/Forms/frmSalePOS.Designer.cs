@@ -169,7 +169,7 @@ namespace DrataLio.Forms
 
             if (!string.IsNullOrEmpty(UNT_Name))
             {
-                decimal Unit_Price = clsFillData.GetPriceByUnit(Prod_ID, UNT_Name, 1);
+                decimal Unit_Price = clsFillData.GetPriceByUnit(Prod_ID, UNT_Name, 1) * Convert.ToDecimal(CurrFac.EditValue);
                 decimal TOT = (Unit_Price * Prod_QTY) - Convert.ToDecimal(GRD_INV.GetFocusedRowCellValue("Discount"));
                 GRD_INV.SetFocusedRowCellValue("Price", Unit_Price);
                 GRD_INV.SetFocusedRowCellValue("Total", TOT);
