@@ -144,6 +144,10 @@ namespace DrataLio.Tests
             await Ui.Until(() => Ui.Get<DevExpress.XtraGrid.GridControl>(form, "gridProd").DataSource != null);
             Ui.Get<CheckEdit>(form, "chkErrorQty").Checked = true;
             await Ui.Until(() => view.LocateByValue("Prod_ID", prod) >= 0);
+            object shown = Ui.Get<DevExpress.XtraGrid.GridControl>(form, "gridProd").DataSource;
+            Ui.Get<CheckEdit>(form, "chkErrorQty").Checked = false;   // unchecking the mode's box keeps its mode for the fix
+            Assert.True(Ui.Get<CheckEdit>(form, "chkErrorQty").Checked);
+            await Ui.Until(() => Ui.Get<DevExpress.XtraGrid.GridControl>(form, "gridProd").DataSource != shown && view.LocateByValue("Prod_ID", prod) >= 0);
             view.FocusedRowHandle = view.LocateByValue("Prod_ID", prod);
             Assert.Equal(7m, Convert.ToDecimal(view.GetFocusedRowCellValue("UNITPRICE")));
 

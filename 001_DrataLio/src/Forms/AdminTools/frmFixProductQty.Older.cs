@@ -1056,10 +1056,10 @@ namespace DrataLio.Forms.AdminTools
         #region Toggle Checkbox Events
         private async void chkNegative_EditValueChanged(object sender, EventArgs e)
         {
-            // Only a box becoming checked changes mode. Unchecking a box by hand leaves the
-            // current mode and grid as they are.
+            // A box becoming checked changes mode. Unchecking the current mode's box by hand
+            // checks it again, so the fix buttons, which branch on the boxes, keep their mode.
             if (_suppressCheckboxEvents) return;
-            if (chkNegative.Checked)
+            if (chkNegative.Checked || _currentMode == "Negative")
             {
                 await SetModeAsync("Negative");
             }
@@ -1068,7 +1068,7 @@ namespace DrataLio.Forms.AdminTools
         private async void chkAll_EditValueChanged(object sender, EventArgs e)
         {
             if (_suppressCheckboxEvents) return;
-            if (chkAll.Checked)
+            if (chkAll.Checked || _currentMode == "All")
             {
                 await SetModeAsync("All");
             }
@@ -1077,7 +1077,7 @@ namespace DrataLio.Forms.AdminTools
         private async void chkZero_EditValueChanged(object sender, EventArgs e)
         {
             if (_suppressCheckboxEvents) return;
-            if (chkZero.Checked)
+            if (chkZero.Checked || _currentMode == "Zero")
             {
                 await SetModeAsync("Zero");
             }
@@ -1086,7 +1086,7 @@ namespace DrataLio.Forms.AdminTools
         private async void chkErrorQty_EditValueChanged(object sender, EventArgs e)
         {
             if (_suppressCheckboxEvents) return;
-            if (chkErrorQty.Checked)
+            if (chkErrorQty.Checked || _currentMode == "ErrorQty")
             {
                 await SetModeAsync("ErrorQty");
             }
@@ -1095,7 +1095,7 @@ namespace DrataLio.Forms.AdminTools
         private async void chkDiffPrice_EditValueChanged(object sender, EventArgs e)
         {
             if (_suppressCheckboxEvents) return;
-            if (chkDiffPrice.Checked)
+            if (chkDiffPrice.Checked || _currentMode == "DiffPrice")
             {
                 await SetModeAsync("DiffPrice");
             }
@@ -1104,7 +1104,7 @@ namespace DrataLio.Forms.AdminTools
         private async void chkDiffPriceQty_EditValueChanged(object sender, EventArgs e)
         {
             if (_suppressCheckboxEvents) return;
-            if (chkDiffPriceQty.Checked)
+            if (chkDiffPriceQty.Checked || _currentMode == "DiffPriceQty")
             {
                 await SetModeAsync("DiffPriceQty");
             }

@@ -1611,9 +1611,9 @@ namespace DrataLio.Forms.AdminTools
         private async void chkNegative_EditValueChanged(object sender, EventArgs e)
         {
             if (_suppressCheckboxEvents) return;
-            // Only a change to checked acts. Unchecking the current box directly leaves the mode
-            // as it is.
-            if (chkNegative.Checked)
+            // Unchecking the current mode's box checks it again, so one box always stays checked
+            // for the fix buttons, which branch on the boxes.
+            if (chkNegative.Checked || _currentMode == "Negative")
             {
                 await SetModeAsync("Negative");
             }
@@ -1622,7 +1622,7 @@ namespace DrataLio.Forms.AdminTools
         private async void chkAll_EditValueChanged(object sender, EventArgs e)
         {
             if (_suppressCheckboxEvents) return;
-            if (chkAll.Checked)
+            if (chkAll.Checked || _currentMode == "All")
             {
                 await SetModeAsync("All");
             }
@@ -1631,7 +1631,7 @@ namespace DrataLio.Forms.AdminTools
         private async void chkZero_EditValueChanged(object sender, EventArgs e)
         {
             if (_suppressCheckboxEvents) return;
-            if (chkZero.Checked)
+            if (chkZero.Checked || _currentMode == "Zero")
             {
                 await SetModeAsync("Zero");
             }
@@ -1640,7 +1640,7 @@ namespace DrataLio.Forms.AdminTools
         private async void chkErrorQty_EditValueChanged(object sender, EventArgs e)
         {
             if (_suppressCheckboxEvents) return;
-            if (chkErrorQty.Checked)
+            if (chkErrorQty.Checked || _currentMode == "ErrorQty")
             {
                 await SetModeAsync("ErrorQty");
             }
@@ -1649,7 +1649,7 @@ namespace DrataLio.Forms.AdminTools
         private async void chkDiffPrice_EditValueChanged(object sender, EventArgs e)
         {
             if (_suppressCheckboxEvents) return;
-            if (chkDiffPrice.Checked)
+            if (chkDiffPrice.Checked || _currentMode == "DiffPrice")
             {
                 await SetModeAsync("DiffPrice");
             }
@@ -1658,7 +1658,7 @@ namespace DrataLio.Forms.AdminTools
         private async void chkDiffPriceQty_EditValueChanged(object sender, EventArgs e)
         {
             if (_suppressCheckboxEvents) return;
-            if (chkDiffPriceQty.Checked)
+            if (chkDiffPriceQty.Checked || _currentMode == "DiffPriceQty")
             {
                 await SetModeAsync("DiffPriceQty");
             }
