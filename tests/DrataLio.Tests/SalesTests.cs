@@ -370,14 +370,15 @@ namespace DrataLio.Tests
                 Assert.Equal(0, Q("SELECT 1 FROM Sales_OnHold WHERE Hold_ID = @p0", hold).Rows.Count);
                 Assert.Equal(29.7m, Properties.Settings.Default.matlop);                           // 27 + 10 % VAT, once
                 FocusRow(lines, "ProdID", pa);                                                     // the recalled QA line (2.000): 2 pieces become 2 boxes of 6
+                lines.SetFocusedRowCellValue("Discount", 6m);                                      // a line discount, kept by the unit change
                 lines.FocusedColumn = Ui.Get<DevExpress.XtraGrid.Columns.GridColumn>(pos, "Col_Prod_Unit");
                 lines.ShowEditor();                                                                // loads the product's units
                 ((DevExpress.XtraEditors.ComboBoxEdit)lines.ActiveEditor).SelectedItem = "علبة";  // cbxUNT_SelectedValueChanged
                 lines.CloseEditor();
                 Assert.Equal("علبة", lines.GetFocusedRowCellValue("Unit_Name"));
                 Assert.Equal(30m, Convert.ToDecimal(lines.GetFocusedRowCellValue("Price")));
-                Assert.Equal(60m, Convert.ToDecimal(lines.GetFocusedRowCellValue("Total")));
-                Assert.Equal(82.5m, Properties.Settings.Default.matlop);                           // (60 + 15) + 10 % VAT
+                Assert.Equal(54m, Convert.ToDecimal(lines.GetFocusedRowCellValue("Total")));     // 2 × 30 - 6
+                Assert.Equal(75.9m, Properties.Settings.Default.matlop);                           // (54 + 15) + 10 % VAT
 
                 Ui.When<frmSelectCustomer>(async c =>
                 {
@@ -433,6 +434,7 @@ namespace DrataLio.Tests
             frmMain main = await StartTests.LoginAsAdmin();
             string a = Uniq("QC");
             int pa = AddProduct(a, 10, 4, 6), cust = AddCustomer(Uniq("زبون"));
+            Q("INSERT INTO Product_Unit (Prod_ID, Unit_ID, Unit_Name, QtyInMain, UnitSale_Price, TotalSale_Price) VALUES (@p0, NULL, N'علبة', 6, 30, 30)", pa);
             decimal safe0 = Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1");
             try
             {
@@ -445,6 +447,15 @@ namespace DrataLio.Tests
                     Ui.Get<DevExpress.XtraEditors.TextEdit>(pos, "txtBarcode").Text = a;
                     await Ui.Call(pos, "txtBarcode_KeyPress", null, new KeyPressEventArgs('\r'));
                 }
+                var lines = Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(pos, "GRD_INV");
+                lines.FocusedColumn = Ui.Get<DevExpress.XtraGrid.Columns.GridColumn>(pos, "Col_Prod_Unit");
+                foreach (string unit in new[] { "علبة", "قطعة" })                              // a unit change keeps the bill's currency
+                {
+                    lines.ShowEditor();
+                    ((DevExpress.XtraEditors.ComboBoxEdit)lines.ActiveEditor).SelectedItem = unit;
+                    lines.CloseEditor();
+                }
+                Assert.Equal(537000m, Convert.ToDecimal(lines.GetFocusedRowCellValue("Price")));
                 Ui.When<frmSelectCustomer>(async c =>
                 {
                     FocusRow(Ui.Get<DevExpress.XtraGrid.Views.Grid.GridView>(c, "gridViewCustomers"), "Cust_ID", cust);
@@ -468,7 +479,7 @@ namespace DrataLio.Tests
                 Assert.EndsWith("ليرة لبنانية", shown);                                        // named in the bill's currency
                 Assert.Equal(537000m, Dec("SELECT Sale_Price FROM Sale_Details WHERE Order_ID = @p0 AND Curr_ID = 2", id));
                 Assert.Equal(6m, Dec("SELECT Sale_Price FROM Products WHERE Prod_ID = @p0", pa));   // the price update in dollars
-                Assert.Equal(6m, Dec("SELECT UnitSale_Price FROM Product_Unit WHERE Prod_ID = @p0", pa));
+                Assert.Equal(6m, Dec("SELECT UnitSale_Price FROM Product_Unit WHERE Prod_ID = @p0 AND Unit_Name = N'قطعة'", pa));
                 Assert.Equal(1m, Dec("SELECT Paid_Money FROM Customers_Paid WHERE Order_ID = @p0 AND Cust_ID = @p1", id, cust));
                 Assert.Equal(11m, Dec("SELECT Remaining_Money FROM Customers_Money WHERE SaleOrder_ID = @p0 AND Cust_ID = @p1", id, cust));
                 Assert.Equal(safe0 + 1m, Dec("SELECT Safe_Money FROM Safe_Balance WHERE Safe_ID = 1"));
@@ -630,6 +641,23 @@ namespace DrataLio.Tests
             inv.cbxCustomer.SelectedValue = cust;
             inv.tglSaleType.IsOn = true;
             Ui.PayWhenAsked(89500m);                                          // one dollar of 6
+            await Ui.Call(inv, "btnPay_Click");
+            Assert.Equal(1m, Dec("SELECT Paid_Money FROM Customers_Paid WHERE Order_ID = @p0 AND Cust_ID = @p1", id, cust));
+            Assert.Equal(5m, Dec("SELECT Remaining_Money FROM Customers_Money WHERE SaleOrder_ID = @p0 AND Cust_ID = @p1", id, cust));
+
+            // the same with the pay dialog switched to its second currency: one dollar typed as 1
+            inv.cbxCurrency.SelectedValue = 2;
+            id = int.Parse(Ui.Get<Control>(inv, "TextID").Text);
+            await Ui.Call(inv, "AddProd2Grid", pa);
+            inv.cbxCustomer.SelectedValue = cust;
+            inv.tglSaleType.IsOn = true;
+            Ui.When<frm_Pay>(pay =>
+            {
+                Ui.Get<DevExpress.XtraEditors.ToggleSwitch>(pay, "tglCurrency").IsOn = true;
+                Ui.Get<DevExpress.XtraEditors.SpinEdit>(pay, "spinPaid").Value = 1m;
+                Ui.Get<DevExpress.XtraEditors.SimpleButton>(pay, "btnConfirm").PerformClick();
+                return Task.CompletedTask;
+            });
             await Ui.Call(inv, "btnPay_Click");
             Assert.Equal(1m, Dec("SELECT Paid_Money FROM Customers_Paid WHERE Order_ID = @p0 AND Cust_ID = @p1", id, cust));
             Assert.Equal(5m, Dec("SELECT Remaining_Money FROM Customers_Money WHERE SaleOrder_ID = @p0 AND Cust_ID = @p1", id, cust));
