@@ -206,7 +206,8 @@ namespace DrataLio
                 };
                 // With this flag set, errors of low enough severity arrive through InfoMessage
                 // instead of throwing, so such errors end up in messages and not in the catch
-                // block.
+                // block. A caller's connection gets it back off below, so its later writes throw
+                // again.
                 conn.FireInfoMessageEventOnUserErrors = true; // لازم تفعيل هذا
 
                 if (conn.State != ConnectionState.Open)
@@ -241,6 +242,7 @@ namespace DrataLio
                 }
 
                 if (externalTransaction == null) conn.Close();
+                else conn.FireInfoMessageEventOnUserErrors = false;
             }
             catch (Exception ex)
             {

@@ -826,9 +826,6 @@ namespace DrataLio.Forms
                 // The profit row is written through a stored procedure inside the same
                 // transaction. Buy_Price carries the line cost, not a unit cost.
                 var (result, messages) = db.readDataV3("AddOrUpdateSaleProfit", sqlParameters, true, tx); // Call stored procedure
-                // readDataV3 leaves this connection turning user errors into info messages; set back,
-                // so a failed write of the next line throws again and excuteDataV3 reports it.
-                conn.FireInfoMessageEventOnUserErrors = false;
                 // readDataV3 catches a failure itself: the procedure's closing SELECT 1 AS Success
                 // row is then missing, or the server's error came as an info message.
                 if (result.Rows.Count == 0 || !string.IsNullOrEmpty(messages))
